@@ -1,0 +1,9 @@
+namespace OSGeo.MapGuide
+{
+#if !SWIG
+#endif
+
+    public class GeometryApi
+    {
+    }
+}
