@@ -1,0 +1,21 @@
+// A short tour of the library through the native stand-in: each line prints what came back.
+using System;
+using OSGeo.MapGuide;
+
+class Program
+{
+    static void Main()
+    {
+        var cities = new MgPropertyCollection();
+        cities.Add(new MgStringProperty("Capital", "Oslo"));
+        cities.Add(new MgStringProperty("Port", "Bergen"));
+        foreach (MgStringProperty p in cities)
+            Console.WriteLine($"{p.GetName()} = {p.GetValue()}");
+        Console.WriteLine(cities.ToXml().ToString());
+
+        var what = new MgStringCollection();
+        what.Add("cities.xml");
+        try { throw new MgFileNotFoundException("Main", 1, "Program.cs", what, "NotFound", null); }
+        catch (MgException e) { Console.WriteLine(e.GetExceptionMessage()); }
+    }
+}

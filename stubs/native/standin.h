@@ -1,0 +1,81 @@
+// Stand-in for the native geospatial engine behind the wrapper classes (the engine itself is not
+// available). This header holds the object model that every module's source file shares: one
+// reference-counted object type that keeps what it is given, the UTF-16 string helpers and the
+// export macros. Real work is handed to GEOS, PROJ, SQLite and libpng in the module files.
+#pragma once
+#include <atomic>
+#include <cstdint>
+#include <cstdlib>
+#include <cstring>
+#include <map>
+#include <string>
+#include <vector>
+
+#define API extern "C" __attribute__((visibility("default")))
+
+namespace standin {
+
+typedef std::u16string ustr;
+
+struct Obj;
+
+// A counted reference: holding one keeps the object alive.
+struct Ref {
+  Obj* p = nullptr;
+  Ref() {}
+  explicit Ref(Obj* o, bool add = true);
+  Ref(const Ref& r);
+  Ref& operator=(const Ref& r);
+  ~Ref();
+  Obj* operator->() const { return p; }
+  Obj* get() const { return p; }
+  explicit operator bool() const { return p != nullptr; }
+};
+
+// Every native object: its managed wrapper's class name, named fields of three kinds, and the
+// lists a collection needs. A module keeps its own data in these fields.
+struct Obj {
+  std::atomic<int> refs{1};
+  std::string cls;
+  std::map<std::string, ustr> s;
+  std::map<std::string, double> n;
+  std::map<std::string, Ref> o;
+  std::vector<Ref> items;
+  std::vector<ustr> strs;
+  std::vector<double> nums;
+  std::string bytes;
+  explicit Obj(const std::string& c) : cls(c) {}
+  virtual ~Obj() {}
+  ustr str(const std::string& k) const { auto i = s.find(k); return i == s.end() ? ustr() : i->second; }
+  double num(const std::string& k, double d = 0) const { auto i = n.find(k); return i == n.end() ? d : i->second; }
+  Obj* obj(const std::string& k) const { auto i = o.find(k); return i == o.end() ? nullptr : i->second.get(); }
+  bool has(const std::string& k) const { return n.count(k) || s.count(k) || o.count(k); }
+};
+
+Obj* make(const std::string& cls);   // a new object holding one reference
+Obj* addref(Obj* o);                 // one more reference, for a pointer handed out as owned
+void release(Obj* o);                // drops one reference
+int classId(const std::string& cls); // the same id for the same class name
+
+ustr in(const char16_t* s);           // a borrowed UTF-16 argument
+char16_t* out(const ustr& s);         // a malloc'd UTF-16 result
+ustr u16(const std::string& utf8);
+std::string u8(const ustr& s);
+ustr num16(double v);                 // a number as text, without trailing zeros
+ustr xmlEscape(const ustr& s);
+ustr xmlTag(const char* name, const ustr& text);
+ustr xmlGet(const ustr& xml, const char* name, size_t from = 0, size_t* end = nullptr);
+Obj* byteReader(const std::string& content, const std::string& mimeType);
+Obj* stringCollection(const std::vector<ustr>& items);
+
+}  // namespace standin
+
+// Pointer conversions to a base class return the same object; a delete drops one reference.
+#define CONV(A, B) API void* CSharp_##A##To##B(void* p) { return p; }
+#define DEL(A) API void CSharp_delete_##A(void* p) { standin::release((standin::Obj*)p); }
+#define O(p) ((standin::Obj*)(p))
+
+// An exception class: its constructor with what/why arguments, its conversion and its delete.
+void* newException(const char* cls, const char16_t* method, int line, const char16_t* file, void* what, const char16_t* why, void* whyArgs);
+#define EXCEPTION(A, B) CONV(A, B) DEL(A) \
+  API void* CSharp_new_##A(const char16_t* m, int l, const char16_t* f, void* w, const char16_t* y, void* ya) { return newException(#A, m, l, f, w, y, ya); }
