@@ -13,6 +13,12 @@ class Program
             Console.WriteLine($"{p.GetName()} = {p.GetValue()}");
         Console.WriteLine(cities.ToXml().ToString());
 
+        var geometry = new MgGeometryFactory();
+        var cs = new MgCoordinateSystemFactory();
+        var toMercator = cs.GetTransform(cs.CreateFromCode("EPSG:4326"), cs.CreateFromCode("EPSG:3857"));
+        var oslo = (MgPoint)geometry.CreatePoint(geometry.CreateCoordinateXY(10.75, 59.91)).Transform(toMercator);
+        Console.WriteLine($"Oslo in EPSG:3857: {oslo.GetCoordinate().GetX():F1}, {oslo.GetCoordinate().GetY():F1}");
+
         var what = new MgStringCollection();
         what.Add("cities.xml");
         try { throw new MgFileNotFoundException("Main", 1, "Program.cs", what, "NotFound", null); }

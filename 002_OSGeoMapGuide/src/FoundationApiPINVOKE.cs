@@ -53,6 +53,24 @@ internal partial class FoundationApiPINVOKE {
   [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_delete_MgApplicationException")]
   public static extern void delete_MgApplicationException(IntPtr jarg1);
 
+  [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_MgBatchPropertyCollectionToMgCollection")]
+  public static extern IntPtr MgBatchPropertyCollectionToMgCollection(IntPtr jarg1);
+
+  [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_delete_MgBatchPropertyCollection")]
+  public static extern void delete_MgBatchPropertyCollection(IntPtr jarg1);
+
+  [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_new_MgBatchPropertyCollection")]
+  public static extern IntPtr new_MgBatchPropertyCollection();
+
+  [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_MgBatchPropertyCollection_GetCount")]
+  public static extern int MgBatchPropertyCollection_GetCount(IntPtr jarg1);
+
+  [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_MgBatchPropertyCollection_GetItem")]
+  public static extern IntPtr MgBatchPropertyCollection_GetItem(IntPtr jarg1, int jarg2);
+
+  [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_MgBatchPropertyCollection_Add")]
+  public static extern void MgBatchPropertyCollection_Add(IntPtr jarg1, IntPtr jarg2);
+
   [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_MgByteReaderToMgSerializable")]
   public static extern IntPtr MgByteReaderToMgSerializable(IntPtr jarg1);
 

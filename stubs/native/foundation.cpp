@@ -291,3 +291,9 @@ EXCEPTION(MgTemporaryFileNotAvailableException, MgApplicationException)
 EXCEPTION(MgFileIoException, MgIoException) EXCEPTION(MgStreamIoException, MgIoException)
 EXCEPTION(MgDirectoryNotFoundException, MgFileIoException) EXCEPTION(MgFileNotFoundException, MgFileIoException)
 EXCEPTION(MgIndexOutOfRangeException, MgOutOfRangeException) EXCEPTION(MgXmlException, MgThirdPartyException)
+
+CONV(MgBatchPropertyCollection, MgCollection) DEL(MgBatchPropertyCollection)
+API void* CSharp_new_MgBatchPropertyCollection() { return make("MgBatchPropertyCollection"); }
+API int CSharp_MgBatchPropertyCollection_GetCount(void* p) { return (int)O(p)->items.size(); }
+API void* CSharp_MgBatchPropertyCollection_GetItem(void* p, int i) { return itemAt(O(p), i); }
+API void CSharp_MgBatchPropertyCollection_Add(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); }

@@ -13,6 +13,9 @@
 
 #define API extern "C" __attribute__((visibility("default")))
 
+// The core is shared by every module library, so its declarations are exported.
+#pragma GCC visibility push(default)
+
 namespace standin {
 
 typedef std::u16string ustr;
@@ -79,3 +82,21 @@ Obj* stringCollection(const std::vector<ustr>& items);
 void* newException(const char* cls, const char16_t* method, int line, const char16_t* file, void* what, const char16_t* why, void* whyArgs);
 #define EXCEPTION(A, B) CONV(A, B) DEL(A) \
   API void* CSharp_new_##A(const char16_t* m, int l, const char16_t* f, void* w, const char16_t* y, void* ya) { return newException(#A, m, l, f, w, y, ya); }
+
+// Geometry (geometry.cpp): coordinates are objects of class MgCoordinateXY/XYZ/XYM/XYZM with
+// nums {x, y, z, m} and n["Dim"]; a point holds o["Coord"]; line strings, rings and segments hold
+// their coordinates as items; curve strings and rings their segments; polygons o["Outer"] and
+// their inner rings as items; multi geometries their members as items.
+namespace standin {
+enum Dim { XY = 0, XYZ = 1, XYM = 2, XYZM = 3 };
+Obj* coordinate(int dim, double x, double y, double z = 0, double m = 0);
+void coords(Obj* g, std::vector<Obj*>& out);  // every coordinate of g, in order
+Obj* clone(Obj* g);                             // a deep copy
+std::string wkt(Obj* g);                        // GEOS-readable text, arcs made linear
+Obj* fromWkt(const std::string& text);          // a geometry from WKT, null when unreadable
+bool relate(Obj* a, Obj* b, const char* predicate); // a GEOS predicate between two geometries
+// Applies a coordinate system transform in place (coordsys.cpp); false when it fails.
+bool transformXYZ(Obj* transform, double& x, double& y, double& z);
+}
+
+#pragma GCC visibility pop
