@@ -101,6 +101,18 @@ internal partial class FoundationApiPINVOKE {
   [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_MgCollection_ToXml")]
   public static extern IntPtr MgCollection_ToXml(IntPtr jarg1);
 
+  [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_MgDateTimeToMgSerializable")]
+  public static extern IntPtr MgDateTimeToMgSerializable(IntPtr jarg1);
+
+  [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_delete_MgDateTime")]
+  public static extern void delete_MgDateTime(IntPtr jarg1);
+
+  [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_new_MgDateTime")]
+  public static extern IntPtr new_MgDateTime(short jarg1, short jarg2, short jarg3, short jarg4, short jarg5, short jarg6, int jarg7);
+
+  [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_MgDateTime_ToString")]
+  public static extern IntPtr MgDateTime_ToString(IntPtr jarg1);
+
   [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_MgDateTimeExceptionToMgApplicationException")]
   public static extern IntPtr MgDateTimeExceptionToMgApplicationException(IntPtr jarg1);
 

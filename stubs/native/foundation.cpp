@@ -297,3 +297,31 @@ API void* CSharp_new_MgBatchPropertyCollection() { return make("MgBatchPropertyC
 API int CSharp_MgBatchPropertyCollection_GetCount(void* p) { return (int)O(p)->items.size(); }
 API void* CSharp_MgBatchPropertyCollection_GetItem(void* p, int i) { return itemAt(O(p), i); }
 API void CSharp_MgBatchPropertyCollection_Add(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); }
+
+// Data property definitions: a name and the type code of the values.
+CONV(MgPropertyDefinition, MgProperty) DEL(MgPropertyDefinition)
+API void* CSharp_new_MgPropertyDefinition(const char16_t* name, short type) {
+  Obj* p = make("MgPropertyDefinition");
+  p->s["Name"] = in(name); p->n["Type"] = type;
+  return p;
+}
+API short CSharp_MgPropertyDefinition_GetPropertyType(void* p) { return (short)O(p)->num("Type"); }
+API char16_t* CSharp_MgPropertyDefinition_GetDescription(void* p) { return out(O(p)->str("Description")); }
+API void CSharp_MgPropertyDefinition_SetDescription(void* p, const char16_t* v) { O(p)->s["Description"] = in(v); }
+API char16_t* CSharp_MgPropertyDefinition_GetQualifiedName(void* p) { return out(O(p)->str("QualifiedName")); }
+API void CSharp_MgPropertyDefinition_SetQualifiedName(void* p, const char16_t* v) { O(p)->s["QualifiedName"] = in(v); }
+
+
+// Date and time
+CONV(MgDateTime, MgSerializable) DEL(MgDateTime)
+API void* CSharp_new_MgDateTime(short year, short month, short day, short hour, short minute, short second, int micro) {
+  Obj* d = make("MgDateTime");
+  d->nums = {(double)year, (double)month, (double)day, (double)hour, (double)minute, (double)second, (double)micro};
+  return d;
+}
+API char16_t* CSharp_MgDateTime_ToString(void* p) {
+  auto& v = O(p)->nums;
+  char buf[64];
+  snprintf(buf, sizeof buf, "%04d-%02d-%02dT%02d:%02d:%02d", (int)v[0], (int)v[1], (int)v[2], (int)v[3], (int)v[4], (int)v[5]);
+  return out(u16(buf));
+}

@@ -1,0 +1,38 @@
+namespace OSGeo.MapGuide {
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// The base of the maps: a named set of layers and layer groups.
+/// </summary>
+public class MgMapBase : MgResource {
+  private IntPtr swigCPtr;
+
+  public MgMapBase(IntPtr cPtr, bool cMemoryOwn) : base(PlatformBaseApiPINVOKE.MgMapBaseToMgResource(cPtr), cMemoryOwn) {
+    swigCPtr = cPtr;
+  }
+
+  protected MgMapBase() : this(IntPtr.Zero, false) {
+  }
+
+  ~MgMapBase() {
+    Dispose();
+  }
+
+  public override void Dispose() {
+    if (swigCPtr != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PlatformBaseApiPINVOKE.delete_MgMapBase(swigCPtr);
+    }
+    swigCPtr = IntPtr.Zero;
+    GC.SuppressFinalize(this);
+    base.Dispose();
+  }
+
+  public static IntPtr getCPtr(MgMapBase obj) {
+    return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
+  }
+
+}
+
+}

@@ -1,0 +1,300 @@
+// Stand-in for the engine's platform base library (PlatformBaseUnmanagedApi): typed property
+// values, the platform collections, feature schemas, class and property definitions, query and
+// aggregate options and feature commands. Each keeps what it is given and returns it.
+#include "standin.h"
+#include <type_traits>
+
+using namespace standin;
+
+// Property type codes of the stand-in.
+enum PropertyType { Boolean = 1, Byte = 2, DateTime = 3, Single = 4, Double = 5, Int16 = 6, Int32 = 7, Int64 = 8,
+                    String = 9, Blob = 10, Clob = 11, Feature = 12, Geometry = 13, Raster = 14 };
+// Feature command types.
+enum CommandType { InsertCommand = 0, UpdateCommand = 1, DeleteCommand = 2 };
+
+static Obj* property(const char* cls, const char16_t* name, int type) {
+  Obj* p = make(cls);
+  p->s["Name"] = in(name);
+  p->n["Type"] = type;
+  return p;
+}
+
+template <typename T> static ustr text(T v) {
+  if (std::is_floating_point<T>::value) {
+    char buf[40];
+    snprintf(buf, sizeof buf, "%.17g", (double)v);
+    return u16(buf);
+  }
+  return u16(std::to_string(v));
+}
+
+// Scalar values are kept as text in s["Value"], so a 64-bit integer keeps every digit.
+#define SCALAR(C, T, TYPE, PARSE) \
+  CONV(C, MgNullableProperty) DEL(C) \
+  API void* CSharp_new_##C(const char16_t* name, T v) { Obj* p = property(#C, name, TYPE); p->s["Value"] = text(v); return p; } \
+  API T CSharp_##C##_GetValue(void* p) { return (T)PARSE(u8(O(p)->str("Value")).c_str()); } \
+  API void CSharp_##C##_SetValue(void* p, T v) { O(p)->s["Value"] = text(v); } \
+  API short CSharp_##C##_GetPropertyType(void* p) { return (short)O(p)->num("Type"); }
+SCALAR(MgInt16Property, short, Int16, atoll) SCALAR(MgInt32Property, int, Int32, atoll) SCALAR(MgInt64Property, long long, Int64, atoll)
+SCALAR(MgSingleProperty, float, Single, atof) SCALAR(MgDoubleProperty, double, Double, atof)
+
+// Geometry (WKT text in a byte reader), feature and raster values are objects.
+#define OBJECT(C, TYPE) \
+  CONV(C, MgNullableProperty) DEL(C) \
+  API void* CSharp_new_##C(const char16_t* name, void* v) { Obj* p = property(#C, name, TYPE); if (v) p->o["Value"] = Ref(O(v)); return p; } \
+  API void* CSharp_##C##_GetValue(void* p) { return addref(O(p)->obj("Value")); } \
+  API void CSharp_##C##_SetValue(void* p, void* v) { O(p)->o["Value"] = Ref(O(v)); } \
+  API short CSharp_##C##_GetPropertyType(void* p) { return (short)O(p)->num("Type"); }
+OBJECT(MgGeometryProperty, Geometry) OBJECT(MgFeatureProperty, Feature) OBJECT(MgRasterProperty, Raster)
+CONV(MgRaster, MgSerializable) DEL(MgRaster)
+API void* CSharp_new_MgRaster() { return make("MgRaster"); }
+
+// Collections of objects, with the reference rules of the foundation collections.
+static int find(Obj* c, Obj* v) {
+  for (size_t i = 0; i < c->items.size(); i++) if (c->items[i].get() == v) return (int)i;
+  return -1;
+}
+static bool in_range(Obj* c, int i, bool end = false) { return i >= 0 && (size_t)i < c->items.size() + (end ? 1 : 0); }
+#define ITEMS(C) \
+  API int CSharp_##C##_GetCount(void* p) { return (int)O(p)->items.size(); } \
+  API void* CSharp_##C##_GetItem(void* p, int i) { return in_range(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; } \
+  API void CSharp_##C##_Add(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); }
+#define LIST(C) ITEMS(C) \
+  API void* CSharp_new_##C() { return make(#C); } \
+  API void CSharp_##C##_SetItem(void* p, int i, void* v) { if (in_range(O(p), i)) O(p)->items[i] = Ref(O(v)); } \
+  API void CSharp_##C##_Insert(void* p, int i, void* v) { if (in_range(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(O(v))); } \
+  API void CSharp_##C##_Clear(void* p) { O(p)->items.clear(); } \
+  API int CSharp_##C##_IndexOf(void* p, void* v) { return find(O(p), O(v)); } \
+  API int CSharp_##C##_Contains(void* p, void* v) { return find(O(p), O(v)) >= 0; } \
+  API void CSharp_##C##_RemoveAt(void* p, int i) { if (in_range(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); } \
+  API int CSharp_##C##_Remove(void* p, void* v) { int i = find(O(p), O(v)); CSharp_##C##_RemoveAt(p, i); return i >= 0; }
+static void* namesXml(Obj* c, const char* root) {
+  ustr x = u"<" + u16(root) + u">";
+  for (auto& i : c->items) x += xmlTag("Item", i->str("Name"));
+  return byteReader(u8(x + u"</" + u16(root) + u">"), "text/xml");
+}
+
+CONV(MgParameterCollection, MgCollection) DEL(MgParameterCollection) LIST(MgParameterCollection)
+API void* CSharp_MgParameterCollection_ToXml(void* p) { return namesXml(O(p), "ParameterCollection"); }
+CONV(MgFeatureSchemaCollection, MgCollection) DEL(MgFeatureSchemaCollection) LIST(MgFeatureSchemaCollection)
+CONV(MgFeatureCommandCollection, MgSerializable) DEL(MgFeatureCommandCollection) LIST(MgFeatureCommandCollection)
+CONV(MgClassDefinitionCollection, MgCollection) DEL(MgClassDefinitionCollection) ITEMS(MgClassDefinitionCollection)
+
+// Integers
+CONV(MgIntCollection, MgCollection) DEL(MgIntCollection)
+static int intIndex(Obj* c, int v) {
+  for (size_t i = 0; i < c->nums.size(); i++) if (c->nums[i] == v) return (int)i;
+  return -1;
+}
+API void* CSharp_new_MgIntCollection() { return make("MgIntCollection"); }
+API int CSharp_MgIntCollection_GetCount(void* p) { return (int)O(p)->nums.size(); }
+API int CSharp_MgIntCollection_GetItem(void* p, int i) { auto& v = O(p)->nums; return i >= 0 && (size_t)i < v.size() ? (int)v[i] : 0; }
+API void CSharp_MgIntCollection_SetItem(void* p, int i, int x) { auto& v = O(p)->nums; if (i >= 0 && (size_t)i < v.size()) v[i] = x; }
+API void CSharp_MgIntCollection_Add(void* p, int x) { O(p)->nums.push_back(x); }
+API void CSharp_MgIntCollection_Insert(void* p, int i, int x) { auto& v = O(p)->nums; if (i >= 0 && (size_t)i <= v.size()) v.insert(v.begin() + i, x); }
+API void CSharp_MgIntCollection_Clear(void* p) { O(p)->nums.clear(); }
+API int CSharp_MgIntCollection_IndexOf(void* p, int x) { return intIndex(O(p), x); }
+API int CSharp_MgIntCollection_Contains(void* p, int x) { return intIndex(O(p), x) >= 0; }
+API void CSharp_MgIntCollection_RemoveAt(void* p, int i) { auto& v = O(p)->nums; if (i >= 0 && (size_t)i < v.size()) v.erase(v.begin() + i); }
+API int CSharp_MgIntCollection_Remove(void* p, int x) { int i = intIndex(O(p), x); CSharp_MgIntCollection_RemoveAt(p, i); return i >= 0; }
+API void* CSharp_MgIntCollection_ToXml(void* p) {
+  ustr x = u"<IntCollection>";
+  for (double v : O(p)->nums) x += xmlTag("Item", num16(v));
+  return byteReader(u8(x + u"</IntCollection>"), "text/xml");
+}
+
+// Name/value pairs, kept as string properties.
+CONV(MgStringPropertyCollection, MgCollection) DEL(MgStringPropertyCollection) LIST(MgStringPropertyCollection)
+static int keyIndex(Obj* c, const ustr& key) {
+  for (size_t i = 0; i < c->items.size(); i++) if (c->items[i]->str("Name") == key) return (int)i;
+  return -1;
+}
+static Obj* pair(const char16_t* key, const char16_t* value) {
+  Obj* p = property("MgStringProperty", key, String);
+  p->s["Value"] = in(value);
+  return p;
+}
+API char16_t* CSharp_MgStringPropertyCollection_GetName(void* p, int i) { return in_range(O(p), i) ? out(O(p)->items[i]->str("Name")) : nullptr; }
+API char16_t* CSharp_MgStringPropertyCollection_GetValue__SWIG_0(void* p, int i) { return in_range(O(p), i) ? out(O(p)->items[i]->str("Value")) : nullptr; }
+API char16_t* CSharp_MgStringPropertyCollection_GetValue__SWIG_1(void* p, const char16_t* k) {
+  int i = keyIndex(O(p), in(k));
+  return i >= 0 ? out(O(p)->items[i]->str("Value")) : nullptr;
+}
+API void CSharp_MgStringPropertyCollection_SetValue(void* p, const char16_t* k, const char16_t* v) {
+  int i = keyIndex(O(p), in(k));
+  if (i >= 0) O(p)->items[i]->s["Value"] = in(v);
+}
+API void CSharp_MgStringPropertyCollection_Add__SWIG_0(void* p, const char16_t* k, const char16_t* v) { O(p)->items.push_back(Ref(pair(k, v), false)); }
+API void CSharp_MgStringPropertyCollection_Add__SWIG_1(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); }
+API void CSharp_MgStringPropertyCollection_Insert__SWIG_0(void* p, int i, const char16_t* k, const char16_t* v) {
+  if (in_range(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(pair(k, v), false));
+}
+API void CSharp_MgStringPropertyCollection_Insert__SWIG_1(void* p, int i, void* v) { CSharp_MgStringPropertyCollection_Insert(p, i, v); }
+API int CSharp_MgStringPropertyCollection_Remove__SWIG_0(void* p, const char16_t* k) {
+  int i = keyIndex(O(p), in(k));
+  CSharp_MgStringPropertyCollection_RemoveAt(p, i);
+  return i >= 0;
+}
+API int CSharp_MgStringPropertyCollection_Remove__SWIG_1(void* p, void* v) { return CSharp_MgStringPropertyCollection_Remove(p, v); }
+API int CSharp_MgStringPropertyCollection_Contains__SWIG_0(void* p, const char16_t* k) { return keyIndex(O(p), in(k)) >= 0; }
+API int CSharp_MgStringPropertyCollection_Contains__SWIG_1(void* p, void* v) { return find(O(p), O(v)) >= 0; }
+API int CSharp_MgStringPropertyCollection_IndexOf__SWIG_0(void* p, const char16_t* k) { return keyIndex(O(p), in(k)); }
+API int CSharp_MgStringPropertyCollection_IndexOf__SWIG_1(void* p, void* v) { return find(O(p), O(v)); }
+API void* CSharp_MgStringPropertyCollection_ToXml(void* p) {
+  ustr x = u"<StringPropertyCollection>";
+  for (auto& i : O(p)->items) x += u"<Property>" + xmlTag("Name", i->str("Name")) + xmlTag("Value", i->str("Value")) + u"</Property>";
+  return byteReader(u8(x + u"</StringPropertyCollection>"), "text/xml");
+}
+
+// Parameters of SQL statements
+CONV(MgNamedSerializable, MgSerializable) DEL(MgNamedSerializable)
+CONV(MgParameter, MgNamedSerializable) DEL(MgParameter)
+API void* CSharp_new_MgParameter(void* property) { Obj* p = make("MgParameter"); p->o["Value"] = Ref(O(property)); return p; }
+API void* CSharp_MgParameter_GetProperty(void* p) { return addref(O(p)->obj("Value")); }
+
+// Schemas and class definitions
+CONV(MgFeatureSchema, MgNamedSerializable) DEL(MgFeatureSchema)
+static Obj* schema(const ustr& name, const ustr& description) {
+  Obj* s = make("MgFeatureSchema");
+  s->s["Name"] = name; s->s["Description"] = description;
+  s->o["Classes"] = Ref(make("MgClassDefinitionCollection"), false);
+  return s;
+}
+API void* CSharp_new_MgFeatureSchema__SWIG_0() { return schema(u"", u""); }
+API void* CSharp_new_MgFeatureSchema__SWIG_1(const char16_t* n, const char16_t* d) { return schema(in(n), in(d)); }
+API char16_t* CSharp_MgFeatureSchema_GetName(void* p) { return out(O(p)->str("Name")); }
+API void CSharp_MgFeatureSchema_SetName(void* p, const char16_t* v) { O(p)->s["Name"] = in(v); }
+API char16_t* CSharp_MgFeatureSchema_GetDescription(void* p) { return out(O(p)->str("Description")); }
+API void CSharp_MgFeatureSchema_SetDescription(void* p, const char16_t* v) { O(p)->s["Description"] = in(v); }
+API void* CSharp_MgFeatureSchema_GetClasses(void* p) { return addref(O(p)->obj("Classes")); }
+API void CSharp_MgFeatureSchema_Delete(void* p) { O(p)->n["Deleted"] = 1; }
+
+CONV(MgClassDefinition, MgNamedSerializable) DEL(MgClassDefinition)
+API void* CSharp_new_MgClassDefinition() {
+  Obj* c = make("MgClassDefinition");
+  c->o["Properties"] = Ref(make("MgPropertyCollection"), false);
+  c->o["Identity"] = Ref(make("MgPropertyCollection"), false);
+  return c;
+}
+API char16_t* CSharp_MgClassDefinition_GetName(void* p) { return out(O(p)->str("Name")); }
+API void CSharp_MgClassDefinition_SetName(void* p, const char16_t* v) { O(p)->s["Name"] = in(v); }
+API void* CSharp_MgClassDefinition_GetProperties(void* p) { return addref(O(p)->obj("Properties")); }
+API void* CSharp_MgClassDefinition_GetIdentityProperties(void* p) { return addref(O(p)->obj("Identity")); }
+API char16_t* CSharp_MgClassDefinition_GetDefaultGeometryPropertyName(void* p) { return out(O(p)->str("DefaultGeometry")); }
+API void CSharp_MgClassDefinition_SetDefaultGeometryPropertyName(void* p, const char16_t* v) { O(p)->s["DefaultGeometry"] = in(v); }
+
+// Geometric and raster property definitions; data property definitions are the foundation's.
+#define FLAG(C, N) \
+  API int CSharp_##C##_Get##N(void* p) { return O(p)->num(#N) != 0; } \
+  API void CSharp_##C##_Set##N(void* p, int v) { O(p)->n[#N] = v != 0; }
+#define NUMBER(C, N) \
+  API int CSharp_##C##_Get##N(void* p) { return (int)O(p)->num(#N); } \
+  API void CSharp_##C##_Set##N(void* p, int v) { O(p)->n[#N] = v; }
+#define TEXT(C, N) \
+  API char16_t* CSharp_##C##_Get##N(void* p) { return out(O(p)->str(#N)); } \
+  API void CSharp_##C##_Set##N(void* p, const char16_t* v) { O(p)->s[#N] = in(v); }
+CONV(MgGeometricPropertyDefinition, MgPropertyDefinition) DEL(MgGeometricPropertyDefinition)
+API void* CSharp_new_MgGeometricPropertyDefinition(const char16_t* name) { return property("MgGeometricPropertyDefinition", name, Geometry); }
+NUMBER(MgGeometricPropertyDefinition, GeometryTypes) FLAG(MgGeometricPropertyDefinition, ReadOnly)
+FLAG(MgGeometricPropertyDefinition, HasElevation) FLAG(MgGeometricPropertyDefinition, HasMeasure)
+TEXT(MgGeometricPropertyDefinition, SpatialContextAssociation)
+API void* CSharp_MgGeometricPropertyDefinition_GetSpecificGeometryTypes(void* p) { return addref(O(p)->obj("Specific")); }
+API void CSharp_MgGeometricPropertyDefinition_SetSpecificGeometryTypes(void* p, void* t) { O(p)->o["Specific"] = Ref(O(t)); }
+CONV(MgRasterPropertyDefinition, MgPropertyDefinition) DEL(MgRasterPropertyDefinition)
+API void* CSharp_new_MgRasterPropertyDefinition(const char16_t* name) { return property("MgRasterPropertyDefinition", name, Raster); }
+FLAG(MgRasterPropertyDefinition, ReadOnly) FLAG(MgRasterPropertyDefinition, Nullable)
+NUMBER(MgRasterPropertyDefinition, DefaultImageXSize) NUMBER(MgRasterPropertyDefinition, DefaultImageYSize)
+TEXT(MgRasterPropertyDefinition, SpatialContextAssociation)
+
+CONV(MgGeometryTypeInfo, MgSerializable) DEL(MgGeometryTypeInfo)
+API void* CSharp_new_MgGeometryTypeInfo() { return make("MgGeometryTypeInfo"); }
+API int CSharp_MgGeometryTypeInfo_GetCount(void* p) { return (int)O(p)->nums.size(); }
+API int CSharp_MgGeometryTypeInfo_GetType(void* p, int i) { auto& v = O(p)->nums; return i >= 0 && (size_t)i < v.size() ? (int)v[i] : -1; }
+API void CSharp_MgGeometryTypeInfo_SetTypes(void* p, void* types) { O(p)->nums = O(types)->nums; }
+
+// Query and aggregate options: the feature service reads what is kept here.
+CONV(MgFeatureQueryOptions, MgSerializable) DEL(MgFeatureQueryOptions)
+CONV(MgFeatureAggregateOptions, MgFeatureQueryOptions) DEL(MgFeatureAggregateOptions)
+API void* CSharp_new_MgFeatureQueryOptions() { return make("MgFeatureQueryOptions"); }
+API void* CSharp_new_MgFeatureAggregateOptions() { return make("MgFeatureAggregateOptions"); }
+API int CSharp_MgFeatureQueryOptions_AddFeatureProperty(void* p, const char16_t* name) { O(p)->strs.push_back(in(name)); return (int)O(p)->strs.size() - 1; }
+API void CSharp_MgFeatureQueryOptions_RemoveFeatureProperty(void* p, const char16_t* name) {
+  auto& v = O(p)->strs;
+  for (size_t i = 0; i < v.size(); i++) if (v[i] == in(name)) { v.erase(v.begin() + i); return; }
+}
+// Computed properties: items of string properties, alias as name and expression as value.
+API int CSharp_MgFeatureQueryOptions_AddComputedProperty(void* p, const char16_t* alias, const char16_t* expression) {
+  O(p)->items.push_back(Ref(pair(alias, expression), false));
+  return (int)O(p)->items.size() - 1;
+}
+API void CSharp_MgFeatureQueryOptions_RemoveComputedProperty(void* p, const char16_t* alias) {
+  int i = keyIndex(O(p), in(alias));
+  if (i >= 0) O(p)->items.erase(O(p)->items.begin() + i);
+}
+API void CSharp_MgFeatureQueryOptions_SetFilter(void* p, const char16_t* f) { O(p)->s["Filter"] = in(f); }
+API void CSharp_MgFeatureQueryOptions_SetBinaryOperator(void* p, int andOr) { O(p)->n["Or"] = andOr == 0; }
+API void CSharp_MgFeatureQueryOptions_SetSpatialFilter(void* p, const char16_t* property, void* g, int op) {
+  O(p)->s["SpatialProperty"] = in(property);
+  O(p)->o["SpatialGeometry"] = Ref(O(g));
+  O(p)->n["SpatialOperation"] = op;
+}
+API void CSharp_MgFeatureQueryOptions_SetOrderingFilter(void* p, void* names, int option) {
+  O(p)->o["OrderBy"] = Ref(O(names));
+  O(p)->n["OrderOption"] = option;
+}
+API void CSharp_MgFeatureQueryOptions_SetFetchSize(void* p, int size) { O(p)->n["FetchSize"] = size; }
+API void CSharp_MgFeatureAggregateOptions_SelectDistinct(void* p, int yes) { O(p)->n["Distinct"] = yes != 0; }
+API void CSharp_MgFeatureAggregateOptions_SetGroupingFilter(void* p, void* names, const char16_t* filter) {
+  O(p)->o["GroupBy"] = Ref(O(names));
+  O(p)->s["GroupFilter"] = in(filter);
+}
+
+// Feature commands
+CONV(MgFeatureCommand, MgSerializable) DEL(MgFeatureCommand)
+static Obj* command(const char* cls, int type, const char16_t* className, void* values, const char16_t* filter) {
+  Obj* c = make(cls);
+  c->n["CommandType"] = type;
+  c->s["ClassName"] = in(className);
+  if (values) c->o["Values"] = Ref(O(values));
+  if (filter) c->s["Filter"] = in(filter);
+  return c;
+}
+API int CSharp_MgFeatureCommand_GetCommandType(void* p) { return (int)O(p)->num("CommandType"); }
+#define COMMAND(C) CONV(C, MgFeatureCommand) DEL(C) \
+  API int CSharp_##C##_GetCommandType(void* p) { return (int)O(p)->num("CommandType"); } \
+  API char16_t* CSharp_##C##_GetFeatureClassName(void* p) { return out(O(p)->str("ClassName")); }
+COMMAND(MgInsertFeatures) COMMAND(MgUpdateFeatures) COMMAND(MgDeleteFeatures)
+API void* CSharp_new_MgInsertFeatures__SWIG_0(const char16_t* c, void* values) { return command("MgInsertFeatures", InsertCommand, c, values, nullptr); }
+API void* CSharp_new_MgInsertFeatures__SWIG_1(const char16_t* c, void* batch) { return command("MgInsertFeatures", InsertCommand, c, batch, nullptr); }
+API void* CSharp_new_MgUpdateFeatures(const char16_t* c, void* values, const char16_t* f) { return command("MgUpdateFeatures", UpdateCommand, c, values, f); }
+API void* CSharp_new_MgDeleteFeatures(const char16_t* c, const char16_t* f) { return command("MgDeleteFeatures", DeleteCommand, c, nullptr, f); }
+API void* CSharp_MgInsertFeatures_GetPropertyValues(void* p) {
+  Obj* v = O(p)->obj("Values");
+  return v && v->cls == "MgBatchPropertyCollection" ? (v->items.empty() ? nullptr : addref(v->items[0].get())) : addref(v);
+}
+API void* CSharp_MgUpdateFeatures_GetPropertyValues(void* p) { return addref(O(p)->obj("Values")); }
+API char16_t* CSharp_MgUpdateFeatures_GetFilterText(void* p) { return out(O(p)->str("Filter")); }
+API char16_t* CSharp_MgDeleteFeatures_GetFilterText(void* p) { return out(O(p)->str("Filter")); }
+
+// Exceptions of the platform base module
+EXCEPTION(MgInvalidMapDefinitionException, MgApplicationException)
+EXCEPTION(MgInvalidRepositoryNameException, MgApplicationException)
+EXCEPTION(MgInvalidRepositoryTypeException, MgApplicationException)
+EXCEPTION(MgInvalidResourceDataNameException, MgApplicationException)
+EXCEPTION(MgInvalidResourceDataTypeException, MgApplicationException)
+EXCEPTION(MgInvalidResourceNameException, MgApplicationException)
+EXCEPTION(MgInvalidResourcePathException, MgApplicationException)
+EXCEPTION(MgInvalidResourcePreProcessingTypeException, MgApplicationException)
+EXCEPTION(MgInvalidResourceTypeException, MgApplicationException)
+EXCEPTION(MgArrayTypeMismatchException, MgSystemException)
+EXCEPTION(MgDuplicateResourceDataException, MgApplicationException)
+EXCEPTION(MgDuplicateResourceException, MgApplicationException)
+EXCEPTION(MgEmptyFeatureSetException, MgSystemException)
+CONV(MgFdoException, MgThirdPartyException) DEL(MgFdoException)
+API void* CSharp_new_MgFdoException__SWIG_0(const char16_t* m, int l, const char16_t* f, void* w, const char16_t* y, void* ya) {
+  return newException("MgFdoException", m, l, f, w, y, ya);
+}
+EXCEPTION(MgFeatureServiceException, MgApplicationException)
+EXCEPTION(MgServiceNotAvailableException, MgApplicationException)
+EXCEPTION(MgServiceNotSupportedException, MgApplicationException)
+EXCEPTION(MgUserNotFoundException, MgApplicationException)
