@@ -19,6 +19,10 @@ class Program
         var oslo = (MgPoint)geometry.CreatePoint(geometry.CreateCoordinateXY(10.75, 59.91)).Transform(toMercator);
         Console.WriteLine($"Oslo in EPSG:3857: {oslo.GetCoordinate().GetX():F1}, {oslo.GetCoordinate().GetY():F1}");
 
+        var resources = (MgResourceService)new MgdServiceFactory().CreateService(0);
+        resources.SetResource(new MgResourceIdentifier("Library://Example/Cities.FeatureSource"), new MgByteReader("<FeatureSource/>", "text/xml"), null);
+        Console.WriteLine(resources.GetRepositoryContent(new MgResourceIdentifier("Library://Example/")).ToString());
+
         var what = new MgStringCollection();
         what.Add("cities.xml");
         try { throw new MgFileNotFoundException("Main", 1, "Program.cs", what, "NotFound", null); }

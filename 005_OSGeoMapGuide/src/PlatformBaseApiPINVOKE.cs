@@ -148,6 +148,15 @@ internal partial class PlatformBaseApiPINVOKE {
   [DllImport("PlatformBaseUnmanagedApi", EntryPoint="CSharp_MgClassDefinitionCollection_Add")]
   public static extern void MgClassDefinitionCollection_Add(IntPtr jarg1, IntPtr jarg2);
 
+  [DllImport("PlatformBaseUnmanagedApi", EntryPoint="CSharp_MgColorToMgSerializable")]
+  public static extern IntPtr MgColorToMgSerializable(IntPtr jarg1);
+
+  [DllImport("PlatformBaseUnmanagedApi", EntryPoint="CSharp_delete_MgColor")]
+  public static extern void delete_MgColor(IntPtr jarg1);
+
+  [DllImport("PlatformBaseUnmanagedApi", EntryPoint="CSharp_new_MgColor")]
+  public static extern IntPtr new_MgColor(byte jarg1, byte jarg2, byte jarg3, byte jarg4);
+
   [DllImport("PlatformBaseUnmanagedApi", EntryPoint="CSharp_MgDataReaderToMgReader")]
   public static extern IntPtr MgDataReaderToMgReader(IntPtr jarg1);
 

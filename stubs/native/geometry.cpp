@@ -35,7 +35,7 @@ void coords(Obj* g, std::vector<Obj*>& out) {
 
 Obj* clone(Obj* g) {
   Obj* c = make(g->cls);
-  c->s = g->s; c->n = g->n; c->nums = g->nums; c->strs = g->strs;
+  c->s = g->s; c->n = g->n; c->nums = g->nums; c->strs = g->strs; c->bytes = g->bytes;
   for (auto& kv : g->o) c->o[kv.first] = Ref(clone(kv.second.get()), false);
   for (auto& i : g->items) c->items.push_back(Ref(clone(i.get()), false));
   return c;

@@ -298,3 +298,26 @@ EXCEPTION(MgFeatureServiceException, MgApplicationException)
 EXCEPTION(MgServiceNotAvailableException, MgApplicationException)
 EXCEPTION(MgServiceNotSupportedException, MgApplicationException)
 EXCEPTION(MgUserNotFoundException, MgApplicationException)
+
+// Resource identifiers and the repository they name
+Obj* standin::repository() {
+  static Obj* r = make("Repository");
+  return r;
+}
+Obj* standin::resource(const ustr& path) {
+  for (auto& r : repository()->items) if (r->str("Path") == path) return r.get();
+  return nullptr;
+}
+ustr standin::pathOf(Obj* id) { return id ? id->str("Path") : ustr(); }
+CONV(MgResourceIdentifier, MgSerializable) DEL(MgResourceIdentifier)
+API void* CSharp_new_MgResourceIdentifier(const char16_t* path) { Obj* r = make("MgResourceIdentifier"); r->s["Path"] = in(path); return r; }
+API char16_t* CSharp_MgResourceIdentifier_ToString(void* p) { return out(O(p)->str("Path")); }
+
+CONV(MgService, MgGuardDisposable) DEL(MgService) CONV(MgResourceService, MgService) DEL(MgResourceService)
+CONV(MgFeatureService, MgService) DEL(MgFeatureService)
+CONV(MgColor, MgSerializable) DEL(MgColor)
+API void* CSharp_new_MgColor(unsigned char r, unsigned char g, unsigned char b, unsigned char a) {
+  Obj* c = make("MgColor");
+  c->nums = {(double)r, (double)g, (double)b, (double)a};
+  return c;
+}

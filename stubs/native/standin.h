@@ -99,4 +99,13 @@ bool relate(Obj* a, Obj* b, const char* predicate); // a GEOS predicate between 
 bool transformXYZ(Obj* transform, double& x, double& y, double& z);
 }
 
+
+// The resource repository (platformbase.cpp), kept in memory: each resource an object with
+// s["Path"], its content in bytes, s["Header"], and its data as items (s["Name"], s["Type"], bytes).
+namespace standin {
+Obj* repository();                       // the resources, as items
+Obj* resource(const ustr& path);         // a stored resource, or null
+ustr pathOf(Obj* resourceIdentifier);
+}
+
 #pragma GCC visibility pop
