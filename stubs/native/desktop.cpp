@@ -1,7 +1,10 @@
 // Stand-in for the engine's desktop library (MapGuideDesktopUnmanagedApi): the service factory and
 // the desktop services. The resource service keeps resources in the in-memory repository.
 #include "standin.h"
+#include <algorithm>
 #include <mutex>
+#include <sqlite3.h>
+#include <unistd.h>
 
 using namespace standin;
 
@@ -135,3 +138,555 @@ EXCEPTION(MgdStylizeLayerFailedException, MgApplicationException)
 CONV(MgdFeatureService, MgFeatureService) DEL(MgdFeatureService)
 CONV(MgdRenderingService, MgService) DEL(MgdRenderingService)
 CONV(MgdTileService, MgService) DEL(MgdTileService)
+
+// ---------------------------------------------------------------------------------------------
+// Feature service, handed to SQLite: a feature source is a SQLite file under a temporary folder;
+// each class of its schema a table, each data or geometric property a column (a geometry as WKT).
+// Filters and orderings become WHERE and ORDER BY clauses; values are bound as parameters.
+
+// Spatial operations of a spatial filter, the feature's geometry tested against the filter's.
+static const char* spatialOperations[] = {"Contains", "Crosses", "Disjoint", "Intersects", "Overlaps", "Touches", "Within"};
+enum PropertyType { Boolean = 1, Byte = 2, DateTime = 3, Single = 4, Double = 5, Int16 = 6, Int32 = 7, Int64 = 8,
+                    String = 9, Blob = 10, Clob = 11, Geometry = 13 };
+
+struct Source : Obj {
+  sqlite3* handle = nullptr;
+  Source() : Obj("FeatureSource") {}
+  ~Source() { if (handle) sqlite3_close(handle); }
+  sqlite3* db() {
+    if (!handle && sqlite3_open(u8(str("File")).c_str(), &handle) != SQLITE_OK) { sqlite3_close(handle); handle = nullptr; }
+    return handle;
+  }
+};
+static std::map<ustr, Ref> sources;
+static std::vector<ustr> providers;
+
+static Source* source(void* id) {
+  auto it = sources.find(pathOf(O(id)));
+  return it == sources.end() ? nullptr : (Source*)it->second.get();
+}
+static std::string folder() {
+  static std::string f = [] {
+    const char* t = getenv("TMPDIR");
+    std::string tmpl = std::string(t && *t ? t : "/tmp") + "/standin-XXXXXX";
+    return std::string(mkdtemp(&tmpl[0]) ? tmpl.c_str() : "/tmp");
+  }();
+  return f;
+}
+static std::string quote(const ustr& name) {
+  std::string r = "\"";
+  for (char c : u8(name)) { if (c == '"') r += '"'; r += c; }
+  return r + "\"";
+}
+static ustr bare(const ustr& cls) { size_t i = cls.find(u':'); return i == ustr::npos ? cls : cls.substr(i + 1); }
+static Obj* classOf(Source* s, const ustr& name) {
+  Obj* schema = s ? s->obj("Schema") : nullptr;
+  if (schema) for (auto& c : schema->obj("Classes")->items) if (c->str("Name") == bare(name)) return c.get();
+  return nullptr;
+}
+static int typeOf(Obj* cls, const std::string& column) {
+  if (cls) for (auto& p : cls->obj("Properties")->items) if (u8(p->str("Name")) == column) return (int)p->num("Type");
+  return -1;
+}
+static const char* sqlType(int type) {
+  switch (type) {
+    case Boolean: case Byte: case Int16: case Int32: case Int64: return "INTEGER";
+    case Single: case Double: return "REAL";
+    case Blob: return "BLOB";
+    default: return "TEXT";
+  }
+}
+static bool integerIdentity(Obj* cls, Obj* p) {
+  Obj* ids = cls->obj("Identity");
+  int t = (int)p->num("Type");
+  return ids->items.size() == 1 && ids->items[0]->str("Name") == p->str("Name") && (t == Int16 || t == Int32 || t == Int64);
+}
+static bool exec(sqlite3* db, const std::string& sql) { return db && sqlite3_exec(db, sql.c_str(), nullptr, nullptr, nullptr) == SQLITE_OK; }
+static void createTable(sqlite3* db, Obj* cls) {
+  std::string sql = "CREATE TABLE IF NOT EXISTS " + quote(cls->str("Name")) + " (";
+  bool first = true;
+  for (auto& p : cls->obj("Properties")->items) {
+    sql += (first ? "" : ", ") + quote(p->str("Name")) + " " + sqlType((int)p->num("Type"));
+    if (integerIdentity(cls, p.get())) sql += " PRIMARY KEY";
+    first = false;
+  }
+  exec(db, sql + ")");
+}
+
+// A property value as a cell to bind: its text, or the WKT or bytes of its value object.
+static Cell cellOf(Obj* p) {
+  Cell c;
+  int t = (int)p->num("Type");
+  Obj* v = p->obj("Value");
+  if (t == Geometry || t == Blob || t == Clob) { if (v) { c.kind = t == Blob ? Bytes : Text; c.s = v->bytes; } return c; }
+  if (t == DateTime) { if (v) { c.kind = Text; c.s = u8(p->str("Value")); } return c; }
+  if (!p->s.count("Value")) return c;
+  std::string s = u8(p->str("Value"));
+  if (t == Single || t == Double) { c.kind = Real; c.d = atof(s.c_str()); }
+  else if (t == String) { c.kind = Text; c.s = s; }
+  else { c.kind = Integer; c.i = atoll(s.c_str()); }
+  return c;
+}
+static void bind(sqlite3_stmt* st, int i, const Cell& c) {
+  if (c.kind == Integer) sqlite3_bind_int64(st, i, c.i);
+  else if (c.kind == Real) sqlite3_bind_double(st, i, c.d);
+  else if (c.kind == Text) sqlite3_bind_text(st, i, c.s.c_str(), (int)c.s.size(), SQLITE_TRANSIENT);
+  else if (c.kind == Bytes) sqlite3_bind_blob(st, i, c.s.data(), (int)c.s.size(), SQLITE_TRANSIENT);
+  else sqlite3_bind_null(st, i);
+}
+// Named parameters bind by :name, @name or $name; the rest by position.
+static void bindParameters(sqlite3_stmt* st, Obj* parameters) {
+  if (!parameters) return;
+  int position = 1;
+  for (auto& prm : parameters->items) {
+    Obj* p = prm->obj("Value");
+    if (!p) continue;
+    int i = 0;
+    for (const char* prefix : {":", "@", "$"})
+      if (!i) i = sqlite3_bind_parameter_index(st, (prefix + u8(p->str("Name"))).c_str());
+    bind(st, i ? i : position++, cellOf(p));
+  }
+}
+static Rows* run(sqlite3* db, const std::string& sql, const std::vector<Cell>& values, Obj* parameters, const char* readerClass, Obj* cls) {
+  sqlite3_stmt* st = nullptr;
+  if (!db || sqlite3_prepare_v2(db, sql.c_str(), -1, &st, nullptr) != SQLITE_OK) return nullptr;
+  for (size_t i = 0; i < values.size(); i++) bind(st, (int)i + 1, values[i]);
+  bindParameters(st, parameters);
+  Rows* r = new Rows(readerClass);
+  if (cls) r->o["Class"] = Ref(cls);
+  int n = sqlite3_column_count(st);
+  for (int i = 0; i < n; i++) { r->names.push_back(sqlite3_column_name(st, i)); r->types.push_back(typeOf(cls, r->names.back())); }
+  int rc;
+  while ((rc = sqlite3_step(st)) == SQLITE_ROW) {
+    std::vector<Cell> row(n);
+    for (int i = 0; i < n; i++) {
+      Cell& c = row[i];
+      switch (sqlite3_column_type(st, i)) {
+        case SQLITE_INTEGER: c.kind = Integer; c.i = sqlite3_column_int64(st, i); break;
+        case SQLITE_FLOAT: c.kind = Real; c.d = sqlite3_column_double(st, i); break;
+        case SQLITE_TEXT: c.kind = Text; c.s = (const char*)sqlite3_column_text(st, i); break;
+        case SQLITE_BLOB: c.kind = Bytes; c.s.assign((const char*)sqlite3_column_blob(st, i), sqlite3_column_bytes(st, i)); break;
+        default: break;
+      }
+      if (r->types[i] < 0 && c.kind != Null) r->types[i] = c.kind == Integer ? Int64 : c.kind == Real ? Double : c.kind == Bytes ? Blob : String;
+    }
+    r->rows.push_back(row);
+  }
+  r->n["Changes"] = sqlite3_changes(db);
+  sqlite3_finalize(st);
+  if (rc != SQLITE_DONE) { release(r); return nullptr; }
+  return r;
+}
+static int change(sqlite3* db, const std::string& sql, const std::vector<Cell>& values, Obj* parameters = nullptr) {
+  Rows* r = run(db, sql, values, parameters, "MgReader", nullptr);
+  int n = r ? (int)r->num("Changes") : -1;
+  release(r);
+  return n;
+}
+
+// Creating a source: its file, a table a class, and a resource that names them.
+CONV(MgdRdbmsFeatureSourceParams, MgFeatureSourceParams) DEL(MgdRdbmsFeatureSourceParams)
+API void* CSharp_new_MgdRdbmsFeatureSourceParams() { return make("MgdRdbmsFeatureSourceParams"); }
+#define FIELD(N) \
+  API char16_t* CSharp_MgdRdbmsFeatureSourceParams_Get##N(void* p) { return out(O(p)->str(#N)); } \
+  API void CSharp_MgdRdbmsFeatureSourceParams_Set##N(void* p, const char16_t* v) { O(p)->s[#N] = in(v); }
+FIELD(ProviderName) FIELD(Service) FIELD(Password) FIELD(Username) FIELD(DataStore) FIELD(SpatialContextName)
+FIELD(SpatialContextDescription) FIELD(CoordinateSystemWkt) FIELD(CoordinateSystemName)
+API double CSharp_MgdRdbmsFeatureSourceParams_GetXYTolerance(void* p) { return O(p)->num("XYTolerance"); }
+API void CSharp_MgdRdbmsFeatureSourceParams_SetXYTolerance(void* p, double v) { O(p)->n["XYTolerance"] = v; }
+API double CSharp_MgdRdbmsFeatureSourceParams_GetZTolerance(void* p) { return O(p)->num("ZTolerance"); }
+API void CSharp_MgdRdbmsFeatureSourceParams_SetZTolerance(void* p, double v) { O(p)->n["ZTolerance"] = v; }
+API int CSharp_MgdRdbmsFeatureSourceParams_GetIsFdoEnabled(void* p) { return O(p)->num("IsFdoEnabled") != 0; }
+API void CSharp_MgdRdbmsFeatureSourceParams_SetIsFdoEnabled(void* p, int v) { O(p)->n["IsFdoEnabled"] = v != 0; }
+API void* CSharp_MgdRdbmsFeatureSourceParams_GetFeatureSchema(void* p) { return addref(O(p)->obj("FeatureSchema")); }
+API void CSharp_MgdRdbmsFeatureSourceParams_SetFeatureSchema(void* p, void* v) { O(p)->o["FeatureSchema"] = Ref(O(v)); }
+API void* CSharp_MgdRdbmsFeatureSourceParams_GetSpatialContextExtents(void* p) { return addref(O(p)->obj("SpatialContextExtents")); }
+API void CSharp_MgdRdbmsFeatureSourceParams_SetSpatialContextExtents(void* p, void* v) { O(p)->o["SpatialContextExtents"] = Ref(O(v)); }
+
+API void CSharp_MgdFeatureService_CreateFeatureSource(void*, void* id, void* params) {
+  LOCKED;
+  Obj* p = O(params);
+  ustr name = p->str(p->cls == "MgdRdbmsFeatureSourceParams" ? "DataStore" : "FileName");
+  std::string base;
+  for (char c : u8(name.empty() ? u"source" : name)) base += isalnum((unsigned char)c) || c == '.' || c == '-' ? c : '_';
+  Source* s = new Source();
+  s->s["File"] = u16(folder() + "/" + std::to_string(sources.size()) + "-" + base + ".sqlite");
+  for (const char* k : {"ProviderName", "SpatialContextName", "SpatialContextDescription", "CoordinateSystemWkt"}) s->s[k] = p->str(k);
+  s->n["XYTolerance"] = p->num("XYTolerance"); s->n["ZTolerance"] = p->num("ZTolerance");
+  Obj* schema = p->obj("FeatureSchema");
+  s->o["Schema"] = Ref(schema ? clone(schema) : make("MgFeatureSchema"), false);
+  if (!schema) s->obj("Schema")->o["Classes"] = Ref(make("MgClassDefinitionCollection"), false);
+  unlink(u8(s->str("File")).c_str());
+  for (auto& c : s->obj("Schema")->obj("Classes")->items) createTable(s->db(), c.get());
+  sources[pathOf(O(id))] = Ref(s, false);
+  bool known = false;
+  for (auto& pr : providers) known |= pr == s->str("ProviderName");
+  if (!known) providers.push_back(s->str("ProviderName"));
+  Obj* r = store(pathOf(O(id)));
+  r->bytes = u8(u"<FeatureSource>" + xmlTag("Provider", s->str("ProviderName")) + xmlTag("File", s->str("File")) + u"</FeatureSource>");
+}
+// New classes become tables and new properties columns.
+API void CSharp_MgdFeatureService_ApplySchema(void*, void* id, void* schema) {
+  LOCKED;
+  Source* s = source(id);
+  if (!s) return;
+  Obj* mine = s->obj("Schema")->obj("Classes");
+  for (auto& c : O(schema)->obj("Classes")->items) {
+    Obj* have = classOf(s, c->str("Name"));
+    if (!have) { Obj* k = clone(c.get()); mine->items.push_back(Ref(k, false)); createTable(s->db(), k); continue; }
+    for (auto& p : c->obj("Properties")->items) {
+      if (typeOf(have, u8(p->str("Name"))) >= 0) continue;
+      exec(s->db(), "ALTER TABLE " + quote(have->str("Name")) + " ADD COLUMN " + quote(p->str("Name")) + " " + sqlType((int)p->num("Type")));
+      have->obj("Properties")->items.push_back(Ref(clone(p.get()), false));
+    }
+  }
+}
+
+// Select: the property list, the computed properties, the filter, the spatial filter and the
+// ordering of the query options.
+static Rows* select(Source* s, const ustr& className, Obj* q, const char* readerClass, bool aggregate) {
+  Obj* cls = classOf(s, className);
+  if (!s || !cls) return nullptr;
+  std::string cols;
+  auto add = [&](const std::string& c) { cols += (cols.empty() ? "" : ", ") + c; };
+  if (q) for (auto& p : q->strs) add(quote(p));
+  if (cols.empty() && !aggregate) for (auto& p : cls->obj("Properties")->items) add(quote(p->str("Name")));
+  if (q) for (auto& c : q->items) add(u8(c->str("Value")) + " AS " + quote(c->str("Name")));
+  ustr filter = q ? q->str("Filter") : ustr();
+  Obj* spatial = q ? q->obj("SpatialGeometry") : nullptr;
+  bool either = spatial && !filter.empty() && q->num("Or") != 0;
+  if (either) add("CASE WHEN (" + u8(filter) + ") THEN 1 ELSE 0 END AS __filter");
+  if (spatial) add(quote(q->str("SpatialProperty")) + " AS __spatial");
+  std::string sql = std::string("SELECT ") + (q && q->num("Distinct") ? "DISTINCT " : "") + cols + " FROM " + quote(cls->str("Name"));
+  if (!filter.empty() && !either) sql += " WHERE " + u8(filter);
+  if (Obj* group = q ? q->obj("GroupBy") : nullptr) {
+    std::string g;
+    for (auto& n : group->strs) g += (g.empty() ? "" : ", ") + quote(n);
+    if (!g.empty()) sql += " GROUP BY " + g;
+    if (!q->str("GroupFilter").empty()) sql += " HAVING " + u8(q->str("GroupFilter"));
+  }
+  if (Obj* order = q ? q->obj("OrderBy") : nullptr) {
+    std::string o;
+    for (auto& n : order->strs) o += (o.empty() ? "" : ", ") + quote(n) + (q->num("OrderOption") ? " DESC" : " ASC");
+    if (!o.empty()) sql += " ORDER BY " + o;
+  }
+  Rows* r = run(s->db(), sql, {}, nullptr, readerClass, cls);
+  if (!r || !spatial) return r;
+  const char* op = spatialOperations[std::min(std::max((int)q->num("SpatialOperation"), 0), 6)];
+  int extra = either ? 2 : 1;
+  std::vector<std::vector<Cell>> kept;
+  for (auto& row : r->rows) {
+    const Cell& g = row.back();
+    Obj* geom = g.kind == Text ? fromWkt(g.s) : nullptr;
+    bool hit = geom && relate(geom, spatial, op);
+    release(geom);
+    if (either) hit = hit || row[row.size() - 2].i != 0;
+    if (hit) { row.resize(row.size() - extra); kept.push_back(row); }
+  }
+  r->rows = kept;
+  r->names.resize(r->names.size() - extra);
+  r->types.resize(r->types.size() - extra);
+  return r;
+}
+API void* CSharp_MgdFeatureService_SelectFeatures__SWIG_0(void*, void* id, const char16_t* cls, void* q) { LOCKED; return select(source(id), in(cls), O(q), "MgdFeatureReader", false); }
+API void* CSharp_MgdFeatureService_SelectFeatures__SWIG_1(void*, void* id, const char16_t* cls, void* q, const char16_t*) { LOCKED; return select(source(id), in(cls), O(q), "MgdFeatureReader", false); }
+API void* CSharp_MgdFeatureService_SelectAggregate(void*, void* id, const char16_t* cls, void* q) {
+  LOCKED;
+  Rows* r = select(source(id), in(cls), O(q), "MgDataReader", true);
+  if (r) r->n["ReaderType"] = 1;
+  return r;
+}
+API void* CSharp_MgdFeatureService_SelectFeaturesExtended(void*, void* id, const char16_t* cls, void* q) {
+  LOCKED; return select(source(id), in(cls), O(q), "MgdScrollableFeatureReader", false);
+}
+
+// Insert, update and delete
+static Rows* insert(Source* s, const ustr& className, Obj* values) {
+  Obj* cls = classOf(s, className);
+  if (!cls || !values) return nullptr;
+  std::string cols, marks;
+  std::vector<Cell> cells;
+  for (auto& p : values->items) {
+    cols += (cols.empty() ? "" : ", ") + quote(p->str("Name"));
+    marks += marks.empty() ? "?" : ", ?";
+    cells.push_back(cellOf(p.get()));
+  }
+  if (change(s->db(), "INSERT INTO " + quote(cls->str("Name")) + " (" + cols + ") VALUES (" + marks + ")", cells) != 1) return nullptr;
+  Cell rowid;
+  rowid.kind = Integer; rowid.i = sqlite3_last_insert_rowid(s->db());
+  return run(s->db(), "SELECT * FROM " + quote(cls->str("Name")) + " WHERE rowid = ?", {rowid}, nullptr, "MgdFeatureReader", cls);
+}
+// A batch insert answers with the rows inserted, in order.
+static Rows* insertBatch(Source* s, const ustr& className, Obj* batch) {
+  Rows* all = nullptr;
+  for (auto& row : batch->items) {
+    Rows* r = insert(s, className, row.get());
+    if (!r) continue;
+    if (!all) { all = r; continue; }
+    all->rows.insert(all->rows.end(), r->rows.begin(), r->rows.end());
+    release(r);
+  }
+  return all;
+}
+static int update(Source* s, const ustr& className, Obj* values, const ustr& filter) {
+  Obj* cls = classOf(s, className);
+  if (!cls || !values) return 0;
+  std::string set;
+  std::vector<Cell> cells;
+  for (auto& p : values->items) { set += (set.empty() ? "" : ", ") + quote(p->str("Name")) + " = ?"; cells.push_back(cellOf(p.get())); }
+  return std::max(0, change(s->db(), "UPDATE " + quote(cls->str("Name")) + " SET " + set + (filter.empty() ? "" : " WHERE " + u8(filter)), cells));
+}
+static int erase(Source* s, const ustr& className, const ustr& filter) {
+  Obj* cls = classOf(s, className);
+  if (!cls) return 0;
+  return std::max(0, change(s->db(), "DELETE FROM " + quote(cls->str("Name")) + (filter.empty() ? "" : " WHERE " + u8(filter)), {}));
+}
+API void* CSharp_MgdFeatureService_InsertFeatures__SWIG_0(void*, void* id, const char16_t* c, void* v) { LOCKED; return insert(source(id), in(c), O(v)); }
+API void* CSharp_MgdFeatureService_InsertFeatures__SWIG_1(void*, void* id, const char16_t* c, void* v, void*) { LOCKED; return insert(source(id), in(c), O(v)); }
+API void* CSharp_MgdFeatureService_InsertFeatures__SWIG_2(void*, void* id, const char16_t* c, void* b) { LOCKED; return source(id) ? insertBatch(source(id), in(c), O(b)) : nullptr; }
+API void* CSharp_MgdFeatureService_InsertFeatures__SWIG_3(void*, void* id, const char16_t* c, void* b, void*) { LOCKED; return source(id) ? insertBatch(source(id), in(c), O(b)) : nullptr; }
+API int CSharp_MgdFeatureService_UpdateMatchingFeatures__SWIG_0(void*, void* id, const char16_t* c, void* v, const char16_t* f) { LOCKED; return source(id) ? update(source(id), in(c), O(v), in(f)) : 0; }
+API int CSharp_MgdFeatureService_UpdateMatchingFeatures__SWIG_1(void*, void* id, const char16_t* c, void* v, const char16_t* f, void*) { LOCKED; return source(id) ? update(source(id), in(c), O(v), in(f)) : 0; }
+API int CSharp_MgdFeatureService_DeleteFeatures__SWIG_0(void*, void* id, const char16_t* c, const char16_t* f) { LOCKED; return source(id) ? erase(source(id), in(c), in(f)) : 0; }
+API int CSharp_MgdFeatureService_DeleteFeatures__SWIG_1(void*, void* id, const char16_t* c, const char16_t* f, void*) { LOCKED; return source(id) ? erase(source(id), in(c), in(f)) : 0; }
+
+// A command collection: one result property a command, named by its index; an insert's result is
+// the features inserted, an update's or delete's the number of features changed. In a transaction
+// of its own, a failed command rolls every command back.
+static void* commands(Source* s, Obj* list, bool ownTransaction) {
+  if (!s) return nullptr;
+  if (ownTransaction) exec(s->db(), "BEGIN");
+  Obj* results = make("MgPropertyCollection");
+  bool ok = true;
+  for (size_t i = 0; i < list->items.size(); i++) {
+    Obj* c = list->items[i].get();
+    ustr name = u16(std::to_string(i)), cls = c->str("ClassName");
+    Obj* p;
+    if (c->cls == "MgInsertFeatures") {
+      Obj* v = c->obj("Values");
+      Rows* r = v && v->cls == "MgBatchPropertyCollection" ? insertBatch(s, cls, v) : insert(s, cls, v);
+      ok = ok && r;
+      p = make("MgFeatureProperty");
+      p->n["Type"] = 12;
+      if (r) p->o["Value"] = Ref(r, false);
+    } else {
+      int n = c->cls == "MgUpdateFeatures" ? update(s, cls, c->obj("Values"), c->str("Filter")) : erase(s, cls, c->str("Filter"));
+      p = make("MgInt32Property");
+      p->n["Type"] = Int32;
+      p->s["Value"] = u16(std::to_string(n));
+    }
+    p->s["Name"] = name;
+    results->items.push_back(Ref(p, false));
+  }
+  if (ownTransaction) exec(s->db(), ok ? "COMMIT" : "ROLLBACK");
+  return results;
+}
+API void* CSharp_MgdFeatureService_UpdateFeatures__SWIG_0(void*, void* id, void* list, int useTransaction) { LOCKED; return commands(source(id), O(list), useTransaction != 0); }
+API void* CSharp_MgdFeatureService_UpdateFeatures__SWIG_1(void*, void* id, void* list, void*) { LOCKED; return commands(source(id), O(list), false); }
+
+// Transactions are SQLite transactions, save points SQLite save points.
+CONV(MgdTransaction, MgTransaction) DEL(MgdTransaction)
+API void* CSharp_MgdFeatureService_BeginTransaction(void*, void* id) {
+  LOCKED;
+  Source* s = source(id);
+  if (!s || !exec(s->db(), "BEGIN")) return nullptr;
+  Obj* t = make("MgdTransaction");
+  t->o["Source"] = Ref(s);
+  t->s["Path"] = pathOf(O(id));
+  return t;
+}
+static sqlite3* dbOf(void* t) { return ((Source*)O(t)->obj("Source"))->db(); }
+API void CSharp_MgdTransaction_Commit(void* t) { LOCKED; exec(dbOf(t), "COMMIT"); }
+API void CSharp_MgdTransaction_Rollback__SWIG_0(void* t, const char16_t* point) { LOCKED; exec(dbOf(t), "ROLLBACK TO " + quote(in(point))); }
+API void CSharp_MgdTransaction_Rollback__SWIG_1(void* t) { LOCKED; exec(dbOf(t), "ROLLBACK"); }
+API char16_t* CSharp_MgdTransaction_AddSavePoint(void* t, const char16_t* name) {
+  LOCKED;
+  ustr point = in(name) + u16(std::to_string((long)O(t)->num("SavePoints")));
+  O(t)->n["SavePoints"] = O(t)->num("SavePoints") + 1;
+  return exec(dbOf(t), "SAVEPOINT " + quote(point)) ? out(point) : nullptr;
+}
+API void CSharp_MgdTransaction_ReleaseSavePoint(void* t, const char16_t* point) { LOCKED; exec(dbOf(t), "RELEASE " + quote(in(point))); }
+API void* CSharp_MgdTransaction_GetFeatureSource(void* t) { Obj* r = make("MgResourceIdentifier"); r->s["Path"] = O(t)->str("Path"); return r; }
+
+// SQL as given, with a parameter collection bound as parameters.
+static void* query(void* id, const char16_t* sql, void* parameters) {
+  LOCKED;
+  Source* s = source(id);
+  Rows* r = s ? run(s->db(), u8(in(sql)), {}, O(parameters), "MgdSqlDataReader", nullptr) : nullptr;
+  if (r) r->n["ReaderType"] = 2;
+  return r;
+}
+static int nonQuery(void* id, const char16_t* sql, void* parameters) {
+  LOCKED;
+  Source* s = source(id);
+  return s ? std::max(0, change(s->db(), u8(in(sql)), {}, O(parameters))) : 0;
+}
+API void* CSharp_MgdFeatureService_ExecuteSqlQuery__SWIG_0(void*, void* id, const char16_t* sql) { return query(id, sql, nullptr); }
+API void* CSharp_MgdFeatureService_ExecuteSqlQuery__SWIG_1(void*, void* id, const char16_t* sql, void* prm, void*) { return query(id, sql, prm); }
+API int CSharp_MgdFeatureService_ExecuteSqlNonQuery__SWIG_0(void*, void* id, const char16_t* sql) { return nonQuery(id, sql, nullptr); }
+API int CSharp_MgdFeatureService_ExecuteSqlNonQuery__SWIG_1(void*, void* id, const char16_t* sql, void* prm, void*) { return nonQuery(id, sql, prm); }
+
+// Readers of the desktop classes; the reader members are platformbase.cpp's.
+CONV(MgdFeatureReader, MgFeatureReader) DEL(MgdFeatureReader) CONV(MgdSqlDataReader, MgSqlDataReader) DEL(MgdSqlDataReader)
+CONV(MgdScrollableFeatureReader, MgdFeatureReader) DEL(MgdScrollableFeatureReader)
+static int keyRow(Rows* r, Obj* key) {
+  for (size_t i = 0; i < r->rows.size(); i++) {
+    bool all = true;
+    for (auto& k : key->items) {
+      int c = r->index(u8(k->str("Name")));
+      Cell want = cellOf(k.get());
+      const Cell& have = r->rows[i][c < 0 ? 0 : c];
+      all = all && c >= 0 && (want.kind == Integer ? have.i == want.i : want.kind == Real ? have.d == want.d : have.s == want.s);
+    }
+    if (all) return (int)i;
+  }
+  return -1;
+}
+static int moveTo(void* p, long i) { Rows* r = (Rows*)p; r->pos = i; return i >= 0 && (size_t)i < r->rows.size(); }
+API int CSharp_MgdScrollableFeatureReader_Count(void* p) { return (int)((Rows*)p)->rows.size(); }
+API int CSharp_MgdScrollableFeatureReader_ReadFirst(void* p) { return moveTo(p, 0); }
+API int CSharp_MgdScrollableFeatureReader_ReadLast(void* p) { return moveTo(p, (long)((Rows*)p)->rows.size() - 1); }
+API int CSharp_MgdScrollableFeatureReader_ReadPrevious(void* p) { return moveTo(p, std::max(((Rows*)p)->pos - 1, -1L)); }
+API int CSharp_MgdScrollableFeatureReader_ReadAtIndex(void* p, int i) { return moveTo(p, i); }
+API int CSharp_MgdScrollableFeatureReader_IndexOf(void* p, void* key) { return keyRow((Rows*)p, O(key)); }
+API int CSharp_MgdScrollableFeatureReader_ReadAt(void* p, void* key) { int i = keyRow((Rows*)p, O(key)); return i >= 0 && moveTo(p, i); }
+
+// Schemas: what the source was created and given, and XML both ways.
+static Obj* schemas(Source* s, const ustr& name, Obj* classNames) {
+  Obj* all = make("MgFeatureSchemaCollection");
+  Obj* schema = s ? s->obj("Schema") : nullptr;
+  if (!schema || (!name.empty() && name != schema->str("Name"))) return all;
+  Obj* copy = clone(schema);
+  if (classNames && !classNames->strs.empty()) {
+    auto& v = copy->obj("Classes")->items;
+    for (size_t i = v.size(); i-- > 0;) {
+      bool wanted = false;
+      for (auto& n : classNames->strs) wanted |= bare(n) == v[i]->str("Name");
+      if (!wanted) v.erase(v.begin() + i);
+    }
+  }
+  all->items.push_back(Ref(copy, false));
+  return all;
+}
+static ustr schemaXml(Obj* collection) {
+  ustr x = u"<Schemas>";
+  for (auto& sc : collection->items) {
+    x += u"<Schema>" + xmlTag("Name", sc->str("Name")) + xmlTag("Description", sc->str("Description"));
+    for (auto& c : sc->obj("Classes")->items) {
+      x += u"<Class>" + xmlTag("Name", c->str("Name")) + xmlTag("DefaultGeometry", c->str("DefaultGeometry"));
+      for (auto& p : c->obj("Properties")->items) {
+        bool id = false;
+        for (auto& k : c->obj("Identity")->items) id |= k->str("Name") == p->str("Name");
+        x += u"<Property>" + xmlTag("Name", p->str("Name")) + xmlTag("Kind", u16(p->cls)) + xmlTag("Type", num16(p->num("Type"))) +
+             xmlTag("Identity", id ? u"true" : u"false") + xmlTag("Description", p->str("Description")) +
+             xmlTag("GeometryTypes", num16(p->num("GeometryTypes"))) +
+             xmlTag("SpatialContextAssociation", p->str("SpatialContextAssociation")) + u"</Property>";
+      }
+      x += u"</Class>";
+    }
+    x += u"</Schema>";
+  }
+  return x + u"</Schemas>";
+}
+// The blocks <tag>...</tag> of xml, in order.
+static std::vector<ustr> blocks(const ustr& xml, const char* tag) {
+  std::vector<ustr> r;
+  ustr open = u"<" + u16(tag) + u">", close = u"</" + u16(tag) + u">";
+  for (size_t a = xml.find(open); a != ustr::npos; a = xml.find(open, a)) {
+    size_t b = xml.find(close, a);
+    if (b == ustr::npos) break;
+    r.push_back(xml.substr(a + open.size(), b - a - open.size()));
+    a = b + close.size();
+  }
+  return r;
+}
+static Obj* schemaFromXml(const ustr& xml) {
+  Obj* all = make("MgFeatureSchemaCollection");
+  for (auto& sx : blocks(xml, "Schema")) {
+    Obj* sc = make("MgFeatureSchema");
+    sc->s["Name"] = xmlGet(sx, "Name"); sc->s["Description"] = xmlGet(sx, "Description");
+    Obj* classes = make("MgClassDefinitionCollection");
+    sc->o["Classes"] = Ref(classes, false);
+    for (auto& cx : blocks(sx, "Class")) {
+      Obj* c = make("MgClassDefinition");
+      c->s["Name"] = xmlGet(cx, "Name"); c->s["DefaultGeometry"] = xmlGet(cx, "DefaultGeometry");
+      Obj* props = make("MgPropertyCollection"); Obj* ids = make("MgPropertyCollection");
+      c->o["Properties"] = Ref(props, false); c->o["Identity"] = Ref(ids, false);
+      for (auto& px : blocks(cx, "Property")) {
+        Obj* p = make(u8(xmlGet(px, "Kind")));
+        p->s["Name"] = xmlGet(px, "Name");
+        p->n["Type"] = atof(u8(xmlGet(px, "Type")).c_str());
+        for (const char* k : {"Description", "SpatialContextAssociation"}) if (!xmlGet(px, k).empty()) p->s[k] = xmlGet(px, k);
+        if (p->cls == "MgGeometricPropertyDefinition") p->n["GeometryTypes"] = atof(u8(xmlGet(px, "GeometryTypes")).c_str());
+        props->items.push_back(Ref(p, false));
+        if (xmlGet(px, "Identity") == u"true") ids->items.push_back(Ref(p));
+      }
+      classes->items.push_back(Ref(c, false));
+    }
+    all->items.push_back(Ref(sc, false));
+  }
+  return all;
+}
+API void* CSharp_MgdFeatureService_DescribeSchema__SWIG_0(void*, void* id, const char16_t* n, void* cls) { LOCKED; return schemas(source(id), in(n), O(cls)); }
+API void* CSharp_MgdFeatureService_DescribeSchema__SWIG_1(void*, void* id, const char16_t* n) { LOCKED; return schemas(source(id), in(n), nullptr); }
+API char16_t* CSharp_MgdFeatureService_DescribeSchemaAsXml__SWIG_0(void*, void* id, const char16_t* n, void* cls) {
+  LOCKED; Obj* all = schemas(source(id), in(n), O(cls)); ustr x = schemaXml(all); release(all); return out(x);
+}
+API char16_t* CSharp_MgdFeatureService_DescribeSchemaAsXml__SWIG_1(void* f, void* id, const char16_t* n) { return CSharp_MgdFeatureService_DescribeSchemaAsXml__SWIG_0(f, id, n, nullptr); }
+API char16_t* CSharp_MgdFeatureService_SchemaToXml(void*, void* collection) { return out(schemaXml(O(collection))); }
+API void* CSharp_MgdFeatureService_XmlToSchema(void*, const char16_t* xml) { return schemaFromXml(in(xml)); }
+API void* CSharp_MgdFeatureService_GetSchemas(void*, void* id) {
+  LOCKED;
+  Source* s = source(id);
+  return s ? stringCollection({s->obj("Schema")->str("Name")}) : nullptr;
+}
+API void* CSharp_MgdFeatureService_GetClasses(void*, void* id, const char16_t* schemaName) {
+  LOCKED;
+  Source* s = source(id);
+  if (!s) return nullptr;
+  Obj* schema = s->obj("Schema");
+  std::vector<ustr> names;
+  if (in(schemaName).empty() || in(schemaName) == schema->str("Name"))
+    for (auto& c : schema->obj("Classes")->items) names.push_back(schema->str("Name") + u":" + c->str("Name"));
+  return stringCollection(names);
+}
+API void* CSharp_MgdFeatureService_GetClassDefinition(void*, void* id, const char16_t*, const char16_t* cls) {
+  LOCKED;
+  Obj* c = classOf(source(id), in(cls));
+  return c ? clone(c) : nullptr;
+}
+API void* CSharp_MgdFeatureService_GetSpatialContexts(void*, void* id, int) {
+  LOCKED;
+  Source* s = source(id);
+  if (!s) return nullptr;
+  Obj* r = make("MgSpatialContextReader");
+  Obj* c = make("SpatialContext");
+  c->s["Name"] = s->str("SpatialContextName");
+  c->s["Description"] = s->str("SpatialContextDescription");
+  c->s["CoordinateSystemWkt"] = s->str("CoordinateSystemWkt");
+  c->s["CoordinateSystem"] = s->str("CoordinateSystemWkt");
+  c->n["XYTolerance"] = s->num("XYTolerance"); c->n["ZTolerance"] = s->num("ZTolerance");
+  r->items.push_back(Ref(c, false));
+  return r;
+}
+
+// Providers used so far, the sources whose files are open, and closing them.
+API void* CSharp_MgdFeatureService_GetFeatureProviders(void*) {
+  LOCKED;
+  ustr x = u"<FeatureProviderRegistry>";
+  for (auto& p : providers) x += u"<FeatureProvider>" + xmlTag("Name", p) + u"</FeatureProvider>";
+  return byteReader(u8(x + u"</FeatureProviderRegistry>"), "text/xml");
+}
+API void* CSharp_MgdFeatureService_QueryCacheInfo(void*) {
+  LOCKED;
+  ustr x = u"<FeatureSourceCacheInfo>";
+  for (auto& kv : sources)
+    if (((Source*)kv.second.get())->handle) x += u"<FeatureSource>" + xmlTag("ResourceId", kv.first) + u"</FeatureSource>";
+  return byteReader(u8(x + u"</FeatureSourceCacheInfo>"), "text/xml");
+}
+API void CSharp_MgdFeatureService_PurgeCache(void*, void* id) {
+  LOCKED;
+  Source* s = source(id);
+  if (s && s->handle) { sqlite3_close(s->handle); s->handle = nullptr; }
+}
+API int CSharp_MgdFeatureService_TestConnection__SWIG_1(void*, void* id) { LOCKED; Source* s = source(id); return s && s->db(); }

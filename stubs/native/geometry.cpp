@@ -429,3 +429,17 @@ API void* CSharp_MgGeometrySimplifier_Simplify(void*, void* g, double tolerance,
   GEOSGeom_destroy_r(geos(), in);
   return r;
 }
+
+std::string standin::geoJson(const std::string& text) {
+  GEOSWKTReader* r = GEOSWKTReader_create_r(geos());
+  GEOSGeometry* g = GEOSWKTReader_read_r(geos(), r, text.c_str());
+  GEOSWKTReader_destroy_r(geos(), r);
+  if (!g) return "null";
+  GEOSGeoJSONWriter* w = GEOSGeoJSONWriter_create_r(geos());
+  char* json = GEOSGeoJSONWriter_writeGeometry_r(geos(), w, g, -1);
+  std::string out = json ? json : "null";
+  GEOSFree_r(geos(), json);
+  GEOSGeoJSONWriter_destroy_r(geos(), w);
+  GEOSGeom_destroy_r(geos(), g);
+  return out;
+}

@@ -2,6 +2,7 @@
 // values, the platform collections, feature schemas, class and property definitions, query and
 // aggregate options and feature commands. Each keeps what it is given and returns it.
 #include "standin.h"
+#include <algorithm>
 #include <type_traits>
 
 using namespace standin;
@@ -314,10 +315,162 @@ API void* CSharp_new_MgResourceIdentifier(const char16_t* path) { Obj* r = make(
 API char16_t* CSharp_MgResourceIdentifier_ToString(void* p) { return out(O(p)->str("Path")); }
 
 CONV(MgService, MgGuardDisposable) DEL(MgService) CONV(MgResourceService, MgService) DEL(MgResourceService)
-CONV(MgFeatureService, MgService) DEL(MgFeatureService)
+CONV(MgFeatureService, MgService) DEL(MgFeatureService) CONV(MgTransaction, MgSerializable) DEL(MgTransaction)
 CONV(MgColor, MgSerializable) DEL(MgColor)
 API void* CSharp_new_MgColor(unsigned char r, unsigned char g, unsigned char b, unsigned char a) {
   Obj* c = make("MgColor");
   c->nums = {(double)r, (double)g, (double)b, (double)a};
   return c;
 }
+
+// Readers
+int Rows::index(const std::string& name) const {
+  for (size_t i = 0; i < names.size(); i++) if (names[i] == name) return (int)i;
+  return -1;
+}
+const Cell* Rows::cell(int column) const {
+  if (pos < 0 || (size_t)pos >= rows.size() || column < 0 || (size_t)column >= names.size()) return nullptr;
+  return &rows[pos][column];
+}
+static const Cell* at(void* p, int i) { return ((Rows*)p)->cell(i); }
+static const Cell* at(void* p, const char16_t* name) { return ((Rows*)p)->cell(((Rows*)p)->index(u8(in(name)))); }
+static long long integer(const Cell* c) { return !c ? 0 : c->kind == Integer ? c->i : c->kind == Real ? (long long)c->d : atoll(c->s.c_str()); }
+static double real(const Cell* c) { return !c ? 0 : c->kind == Real ? c->d : c->kind == Integer ? (double)c->i : atof(c->s.c_str()); }
+static ustr string(const Cell* c) {
+  if (!c || c->kind == Null) return ustr();
+  if (c->kind == Integer) return u16(std::to_string(c->i));
+  if (c->kind == Real) return text(c->d);
+  return u16(c->s);
+}
+static void* dateTime(const Cell* c) {
+  if (!c || c->kind == Null) return nullptr;
+  int v[6] = {0, 0, 0, 0, 0, 0};
+  sscanf(c->s.c_str(), "%d-%d-%dT%d:%d:%d", &v[0], &v[1], &v[2], &v[3], &v[4], &v[5]);
+  Obj* d = make("MgDateTime");
+  d->nums = {(double)v[0], (double)v[1], (double)v[2], (double)v[3], (double)v[4], (double)v[5], 0};
+  return d;
+}
+static void* bytes(const Cell* c, const char* mime) { return c && c->kind != Null ? byteReader(c->s, mime) : nullptr; }
+// The reader members, for each native class name that the wrappers call them through.
+#define GETTERS(C, K, A) \
+  API int CSharp_##C##_IsNull__SWIG_##K(void* p, A x) { const Cell* c = at(p, x); return !c || c->kind == Null; } \
+  API int CSharp_##C##_GetBoolean__SWIG_##K(void* p, A x) { return integer(at(p, x)) != 0; } \
+  API unsigned char CSharp_##C##_GetByte__SWIG_##K(void* p, A x) { return (unsigned char)integer(at(p, x)); } \
+  API short CSharp_##C##_GetInt16__SWIG_##K(void* p, A x) { return (short)integer(at(p, x)); } \
+  API int CSharp_##C##_GetInt32__SWIG_##K(void* p, A x) { return (int)integer(at(p, x)); } \
+  API long long CSharp_##C##_GetInt64__SWIG_##K(void* p, A x) { return integer(at(p, x)); } \
+  API float CSharp_##C##_GetSingle__SWIG_##K(void* p, A x) { return (float)real(at(p, x)); } \
+  API double CSharp_##C##_GetDouble__SWIG_##K(void* p, A x) { return real(at(p, x)); } \
+  API char16_t* CSharp_##C##_GetString__SWIG_##K(void* p, A x) { return out(string(at(p, x))); } \
+  API void* CSharp_##C##_GetDateTime__SWIG_##K(void* p, A x) { return dateTime(at(p, x)); } \
+  API void* CSharp_##C##_GetGeometry__SWIG_##K(void* p, A x) { return bytes(at(p, x), "text/plain"); } \
+  API void* CSharp_##C##_GetBLOB__SWIG_##K(void* p, A x) { return bytes(at(p, x), "application/octet-stream"); } \
+  API void* CSharp_##C##_GetCLOB__SWIG_##K(void* p, A x) { return bytes(at(p, x), "text/plain"); } \
+  API void* CSharp_##C##_GetRaster__SWIG_##K(void*, A) { return nullptr; } \
+  API int CSharp_##C##_GetPropertyType__SWIG_##K(void* p, A x) { \
+    Rows* r = (Rows*)p; int i = index(r, x); return i >= 0 && (size_t)i < r->types.size() ? r->types[i] : -1; }
+static int index(Rows* r, const char16_t* name) { return r->index(u8(in(name))); }
+static int index(Rows*, int i) { return i; }
+#define READER(C) GETTERS(C, 0, const char16_t*) GETTERS(C, 1, int) \
+  API int CSharp_##C##_ReadNext(void* p) { Rows* r = (Rows*)p; if ((size_t)(r->pos + 1) > r->rows.size()) return 0; return (size_t)++r->pos < r->rows.size(); } \
+  API int CSharp_##C##_GetPropertyCount(void* p) { return (int)((Rows*)p)->names.size(); } \
+  API char16_t* CSharp_##C##_GetPropertyName(void* p, int i) { Rows* r = (Rows*)p; return i >= 0 && (size_t)i < r->names.size() ? out(u16(r->names[i])) : nullptr; } \
+  API int CSharp_##C##_GetPropertyIndex(void* p, const char16_t* name) { return index((Rows*)p, name); } \
+  API int CSharp_##C##_GetReaderType(void* p) { return (int)O(p)->num("ReaderType"); } \
+  API void CSharp_##C##_Close(void* p) { ((Rows*)p)->pos = (long)((Rows*)p)->rows.size(); }
+READER(MgReader) READER(MgdSqlDataReader)  // the desktop SQL reader resolves here through its library
+CONV(MgReader, MgSerializable) DEL(MgReader) CONV(MgFeatureReader, MgReader) DEL(MgFeatureReader)
+CONV(MgDataReader, MgReader) DEL(MgDataReader) CONV(MgSqlDataReader, MgReader) DEL(MgSqlDataReader)
+API void* CSharp_MgFeatureReader_GetClassDefinition(void* p) { Obj* c = O(p)->obj("Class"); return c ? clone(c) : nullptr; }
+
+// GeoJSON of a reader's current row: the identity, the other properties and the geometry.
+CONV(MgGeoJsonWriter, MgGuardDisposable) DEL(MgGeoJsonWriter)
+API void* CSharp_new_MgGeoJsonWriter() { return make("MgGeoJsonWriter"); }
+static std::string jsonString(const std::string& s) {
+  std::string r = "\"";
+  for (char c : s) {
+    if (c == '"' || c == '\\') { r += '\\'; r += c; }
+    else if ((unsigned char)c < 0x20) { char b[8]; snprintf(b, sizeof b, "\\u%04x", c); r += b; }
+    else r += c;
+  }
+  return r + "\"";
+}
+static std::string json(const Cell* c) {
+  if (!c || c->kind == Null) return "null";
+  if (c->kind == Integer) return std::to_string(c->i);
+  if (c->kind == Real) return u8(text(c->d));
+  return jsonString(c->s);
+}
+static std::string moved(const std::string& wkt, Obj* transform) {
+  Obj* g = transform ? fromWkt(wkt) : nullptr;
+  if (!g) return wkt;
+  std::vector<Obj*> c;
+  coords(g, c);
+  for (Obj* k : c) transformXYZ(transform, k->nums[0], k->nums[1], k->nums[2]);
+  std::string r = standin::wkt(g);
+  release(g);
+  return r;
+}
+static char16_t* feature(Rows* r, Obj* transform, const std::string& idName, const std::string& geomName) {
+  if (!r->cell(0)) return nullptr;
+  std::string props, id = "null", geometry = "null";
+  for (size_t i = 0; i < r->names.size(); i++) {
+    const Cell* c = r->cell((int)i);
+    if (r->names[i] == geomName || (geomName.empty() && r->types[i] == Geometry)) { if (c->kind != Null) geometry = geoJson(moved(c->s, transform)); continue; }
+    if (r->names[i] == idName) { id = json(c); continue; }
+    props += (props.empty() ? "" : ",") + jsonString(r->names[i]) + ":" + json(c);
+  }
+  return out(u16("{\"type\":\"Feature\",\"id\":" + id + ",\"properties\":{" + props + "},\"geometry\":" + geometry + "}"));
+}
+static std::string identity(Rows* r) {
+  Obj* cls = r->obj("Class");
+  Obj* ids = cls ? cls->obj("Identity") : nullptr;
+  return ids && !ids->items.empty() ? u8(ids->items[0]->str("Name")) : "";
+}
+API char16_t* CSharp_MgGeoJsonWriter_FeatureToGeoJson__SWIG_0(void*, void* reader, void* t) { return feature((Rows*)reader, O(t), identity((Rows*)reader), ""); }
+API char16_t* CSharp_MgGeoJsonWriter_FeatureToGeoJson__SWIG_1(void*, void* reader, void* t, const char16_t* id, const char16_t* geom) {
+  return feature((Rows*)reader, O(t), u8(in(id)), u8(in(geom)));
+}
+
+// File feature source parameters: the feature service reads the same fields from every kind.
+CONV(MgFeatureSourceParams, MgSerializable) DEL(MgFeatureSourceParams)
+CONV(MgFileFeatureSourceParams, MgFeatureSourceParams) DEL(MgFileFeatureSourceParams)
+static Obj* fileParams(const char16_t* provider, const char16_t* context, const char16_t* wkt, void* schema) {
+  Obj* p = make("MgFileFeatureSourceParams");
+  p->s["ProviderName"] = in(provider); p->s["SpatialContextName"] = in(context); p->s["CoordinateSystemWkt"] = in(wkt);
+  if (schema) p->o["FeatureSchema"] = Ref(O(schema));
+  return p;
+}
+API void* CSharp_new_MgFileFeatureSourceParams__SWIG_0() { return fileParams(nullptr, nullptr, nullptr, nullptr); }
+API void* CSharp_new_MgFileFeatureSourceParams__SWIG_1(const char16_t* provider) { return fileParams(provider, nullptr, nullptr, nullptr); }
+API void* CSharp_new_MgFileFeatureSourceParams__SWIG_2(const char16_t* provider, const char16_t* context, const char16_t* wkt, void* schema) {
+  return fileParams(provider, context, wkt, schema);
+}
+#define REAL(C, N) \
+  API double CSharp_##C##_Get##N(void* p) { return O(p)->num(#N); } \
+  API void CSharp_##C##_Set##N(void* p, double v) { O(p)->n[#N] = v; }
+#define OBJ(C, N) \
+  API void* CSharp_##C##_Get##N(void* p) { return addref(O(p)->obj(#N)); } \
+  API void CSharp_##C##_Set##N(void* p, void* v) { O(p)->o[#N] = Ref(O(v)); }
+TEXT(MgFileFeatureSourceParams, ProviderName) TEXT(MgFileFeatureSourceParams, FileName)
+TEXT(MgFileFeatureSourceParams, SpatialContextName) TEXT(MgFileFeatureSourceParams, SpatialContextDescription)
+TEXT(MgFileFeatureSourceParams, CoordinateSystemWkt) REAL(MgFileFeatureSourceParams, XYTolerance)
+REAL(MgFileFeatureSourceParams, ZTolerance) OBJ(MgFileFeatureSourceParams, FeatureSchema)
+
+// Spatial contexts, one item each, walked with ReadNext.
+CONV(MgSpatialContextReader, MgSerializable) DEL(MgSpatialContextReader)
+static Obj* context(void* p) {
+  int i = (int)O(p)->num("Pos", -1);
+  return i >= 0 && (size_t)i < O(p)->items.size() ? O(p)->items[i].get() : nullptr;
+}
+API int CSharp_MgSpatialContextReader_ReadNext(void* p) {
+  O(p)->n["Pos"] = std::min(O(p)->num("Pos", -1) + 1, (double)O(p)->items.size());
+  return context(p) != nullptr;
+}
+API void CSharp_MgSpatialContextReader_Reset(void* p) { O(p)->n["Pos"] = -1; }
+API void CSharp_MgSpatialContextReader_Close(void* p) { O(p)->n["Pos"] = (double)O(p)->items.size(); }
+#define CONTEXT_TEXT(N) API char16_t* CSharp_MgSpatialContextReader_Get##N(void* p) { Obj* c = context(p); return c ? out(c->str(#N)) : nullptr; }
+#define CONTEXT_REAL(N) API double CSharp_MgSpatialContextReader_Get##N(void* p) { Obj* c = context(p); return c ? c->num(#N) : 0; }
+CONTEXT_TEXT(Name) CONTEXT_TEXT(Description) CONTEXT_TEXT(CoordinateSystem) CONTEXT_TEXT(CoordinateSystemWkt)
+CONTEXT_REAL(XYTolerance) CONTEXT_REAL(ZTolerance)
+API int CSharp_MgSpatialContextReader_IsActive(void* p) { return context(p) != nullptr; }

@@ -108,4 +108,21 @@ Obj* resource(const ustr& path);         // a stored resource, or null
 ustr pathOf(Obj* resourceIdentifier);
 }
 
+// Readers (platformbase.cpp): rows read into memory, walked with ReadNext. A cell is null, an
+// integer, a real, text or bytes; a geometry is WKT text. Types are property type codes.
+namespace standin {
+struct Cell { int kind = 0; long long i = 0; double d = 0; std::string s; };
+enum CellKind { Null = 0, Integer = 1, Real = 2, Text = 3, Bytes = 4 };
+struct Rows : Obj {
+  std::vector<std::string> names;
+  std::vector<int> types;
+  std::vector<std::vector<Cell>> rows;
+  long pos = -1;
+  explicit Rows(const std::string& cls) : Obj(cls) {}
+  int index(const std::string& name) const;
+  const Cell* cell(int column) const;  // in the current row, null when out of range
+};
+std::string geoJson(const std::string& wkt);   // geometry.cpp
+}
+
 #pragma GCC visibility pop
