@@ -80,6 +80,9 @@ internal partial class FoundationApiPINVOKE {
   [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_new_MgByteReader")]
   public static extern IntPtr new_MgByteReader([MarshalAs(UnmanagedType.LPWStr)]string jarg1, [MarshalAs(UnmanagedType.LPWStr)]string jarg2);
 
+  [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_MgByteReader_ToFile")]
+  public static extern void MgByteReader_ToFile(IntPtr jarg1, [MarshalAs(UnmanagedType.LPWStr)]string jarg2);
+
   [DllImport("FoundationUnmanagedApi", EntryPoint="CSharp_MgByteReader_ToString")]
   public static extern IntPtr MgByteReader_ToString(IntPtr jarg1);
 

@@ -40,6 +40,13 @@ public class MgByteReader : MgSerializable {
   }
 
   /// <summary>
+  /// Writes the whole content, as bytes, to the file at the given path.
+  /// </summary>
+  public void ToFile(string destinationPath) {
+    FoundationApiPINVOKE.MgByteReader_ToFile(swigCPtr, destinationPath);
+  }
+
+  /// <summary>
   /// The whole content as text, read as UTF-8.
   /// </summary>
   public override string ToString() {

@@ -36,6 +36,10 @@ public class MgdMap : MgMapBase {
   public MgdMap(MgResourceIdentifier mapDefinition) : this(MapGuideDesktopApiPINVOKE.new_MgdMap__SWIG_0(MgResourceIdentifier.getCPtr(mapDefinition)), true) {
   }
 
+  public void SetDisplaySize(int width, int height) {
+    MapGuideDesktopApiPINVOKE.MgdMap_SetDisplaySize(swigCPtr, width, height);
+  }
+
 }
 
 }

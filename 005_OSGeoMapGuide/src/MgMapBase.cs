@@ -3,7 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// The base of the maps: a named set of layers and layer groups.
+/// The base of the maps: a named set of layers and layer groups, kept in order.
 /// </summary>
 public class MgMapBase : MgResource {
   private IntPtr swigCPtr;
@@ -31,6 +31,23 @@ public class MgMapBase : MgResource {
 
   public static IntPtr getCPtr(MgMapBase obj) {
     return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
+  }
+
+  public string GetName() {
+    IntPtr zz = PlatformBaseApiPINVOKE.MgMapBase_GetName(swigCPtr);
+    string ret = Marshal.PtrToStringUni(zz);
+    Marshal.FreeCoTaskMem(zz);
+    return ret;
+  }
+
+  public MgLayerCollection GetLayers() {
+    IntPtr cPtr = PlatformBaseApiPINVOKE.MgMapBase_GetLayers(swigCPtr);
+    return (cPtr == IntPtr.Zero) ? null : (MgLayerCollection)PlatformBaseApiPINVOKE.createObject(PlatformBaseApiPINVOKE.getClassId(cPtr), PlatformBaseApiPINVOKE.getNameSpace(cPtr), PlatformBaseApiPINVOKE.getClassName(cPtr), cPtr, true);
+  }
+
+  public MgLayerGroupCollection GetLayerGroups() {
+    IntPtr cPtr = PlatformBaseApiPINVOKE.MgMapBase_GetLayerGroups(swigCPtr);
+    return (cPtr == IntPtr.Zero) ? null : (MgLayerGroupCollection)PlatformBaseApiPINVOKE.createObject(PlatformBaseApiPINVOKE.getClassId(cPtr), PlatformBaseApiPINVOKE.getNameSpace(cPtr), PlatformBaseApiPINVOKE.getClassName(cPtr), cPtr, true);
   }
 
 }

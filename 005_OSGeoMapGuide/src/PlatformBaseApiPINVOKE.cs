@@ -1102,6 +1102,15 @@ internal partial class PlatformBaseApiPINVOKE {
   [DllImport("PlatformBaseUnmanagedApi", EntryPoint="CSharp_delete_MgMapBase")]
   public static extern void delete_MgMapBase(IntPtr jarg1);
 
+  [DllImport("PlatformBaseUnmanagedApi", EntryPoint="CSharp_MgMapBase_GetName")]
+  public static extern IntPtr MgMapBase_GetName(IntPtr jarg1);
+
+  [DllImport("PlatformBaseUnmanagedApi", EntryPoint="CSharp_MgMapBase_GetLayers")]
+  public static extern IntPtr MgMapBase_GetLayers(IntPtr jarg1);
+
+  [DllImport("PlatformBaseUnmanagedApi", EntryPoint="CSharp_MgMapBase_GetLayerGroups")]
+  public static extern IntPtr MgMapBase_GetLayerGroups(IntPtr jarg1);
+
   [DllImport("PlatformBaseUnmanagedApi", EntryPoint="CSharp_MgNamedSerializableToMgSerializable")]
   public static extern IntPtr MgNamedSerializableToMgSerializable(IntPtr jarg1);
 

@@ -3,6 +3,7 @@
 #include "standin.h"
 #include <algorithm>
 #include <mutex>
+#include <png.h>
 #include <sqlite3.h>
 #include <unistd.h>
 
@@ -588,31 +589,19 @@ static ustr schemaXml(Obj* collection) {
   }
   return x + u"</Schemas>";
 }
-// The blocks <tag>...</tag> of xml, in order.
-static std::vector<ustr> blocks(const ustr& xml, const char* tag) {
-  std::vector<ustr> r;
-  ustr open = u"<" + u16(tag) + u">", close = u"</" + u16(tag) + u">";
-  for (size_t a = xml.find(open); a != ustr::npos; a = xml.find(open, a)) {
-    size_t b = xml.find(close, a);
-    if (b == ustr::npos) break;
-    r.push_back(xml.substr(a + open.size(), b - a - open.size()));
-    a = b + close.size();
-  }
-  return r;
-}
 static Obj* schemaFromXml(const ustr& xml) {
   Obj* all = make("MgFeatureSchemaCollection");
-  for (auto& sx : blocks(xml, "Schema")) {
+  for (auto& sx : xmlBlocks(xml, "Schema")) {
     Obj* sc = make("MgFeatureSchema");
     sc->s["Name"] = xmlGet(sx, "Name"); sc->s["Description"] = xmlGet(sx, "Description");
     Obj* classes = make("MgClassDefinitionCollection");
     sc->o["Classes"] = Ref(classes, false);
-    for (auto& cx : blocks(sx, "Class")) {
+    for (auto& cx : xmlBlocks(sx, "Class")) {
       Obj* c = make("MgClassDefinition");
       c->s["Name"] = xmlGet(cx, "Name"); c->s["DefaultGeometry"] = xmlGet(cx, "DefaultGeometry");
       Obj* props = make("MgPropertyCollection"); Obj* ids = make("MgPropertyCollection");
       c->o["Properties"] = Ref(props, false); c->o["Identity"] = Ref(ids, false);
-      for (auto& px : blocks(cx, "Property")) {
+      for (auto& px : xmlBlocks(cx, "Property")) {
         Obj* p = make(u8(xmlGet(px, "Kind")));
         p->s["Name"] = xmlGet(px, "Name");
         p->n["Type"] = atof(u8(xmlGet(px, "Type")).c_str());
@@ -690,3 +679,173 @@ API void CSharp_MgdFeatureService_PurgeCache(void*, void* id) {
   if (s && s->handle) { sqlite3_close(s->handle); s->handle = nullptr; }
 }
 API int CSharp_MgdFeatureService_TestConnection__SWIG_1(void*, void* id) { LOCKED; Source* s = source(id); return s && s->db(); }
+
+// Layers reach the feature service through these.
+static Obj* layerSelect(const ustr& src, const ustr& cls, Obj* q) { LOCKED; return sources.count(src) ? select((Source*)sources[src].get(), cls, q, "MgdFeatureReader", false) : nullptr; }
+static Obj* layerInsert(const ustr& src, const ustr& cls, Obj* v) {
+  LOCKED;
+  if (!sources.count(src)) return nullptr;
+  Source* s = (Source*)sources[src].get();
+  return v->cls == "MgBatchPropertyCollection" ? insertBatch(s, cls, v) : insert(s, cls, v);
+}
+static int layerUpdate(const ustr& src, const ustr& cls, Obj* v, const ustr& f) { LOCKED; return sources.count(src) ? update((Source*)sources[src].get(), cls, v, f) : 0; }
+static int layerErase(const ustr& src, const ustr& cls, const ustr& f) { LOCKED; return sources.count(src) ? erase((Source*)sources[src].get(), cls, f) : 0; }
+static Obj* layerClass(const ustr& src, const ustr& cls) {
+  LOCKED;
+  Obj* c = sources.count(src) ? classOf((Source*)sources[src].get(), cls) : nullptr;
+  return c ? clone(c) : nullptr;
+}
+static Obj* layerContexts(const ustr& src) {
+  Obj* id = make("MgResourceIdentifier");
+  id->s["Path"] = src;
+  void* r = CSharp_MgdFeatureService_GetSpatialContexts(nullptr, id, 1);
+  release(id);
+  return O(r);
+}
+static bool hooked = (featureCalls = {layerSelect, layerInsert, layerUpdate, layerErase, layerClass, layerContexts}, true);
+
+// ---------------------------------------------------------------------------------------------
+// Groups and layer selects of platformbase.cpp
+extern "C" void* CSharp_new_MgLayerGroup(const char16_t* name);
+extern "C" void* CSharp_MgLayerBase_SelectFeatures__SWIG_0(void* layer, void* options);
+
+// Maps from map definitions: <MapDefinition> with <Name>, <MapLayerGroup> elements (<Name>,
+// <Group>, <Visible>) and <MapLayer> elements (<Name>, <ResourceId>, <Group>, <Visible>).
+CONV(MgdMap, MgMapBase) DEL(MgdMap)
+API void* CSharp_new_MgdMap__SWIG_0(void* id) {
+  LOCKED;
+  Obj* r = resource(pathOf(O(id)));
+  if (!r) return nullptr;
+  ustr xml = u16(r->bytes);
+  Obj* map = make("MgdMap");
+  map->s["Name"] = xmlGet(xml, "Name");
+  map->o["MapDefinition"] = Ref(O(id));
+  Obj* layers = make("MgLayerCollection"); Obj* groups = make("MgLayerGroupCollection");
+  map->o["Layers"] = Ref(layers, false); map->o["Groups"] = Ref(groups, false);
+  auto groupNamed = [&](const ustr& n) -> Obj* { for (auto& g : groups->items) if (g->str("Name") == n) return g.get(); return nullptr; };
+  auto place = [&](Obj* o, const ustr& element) {
+    if (Obj* g = groupNamed(xmlGet(element, "Group"))) o->o["Group"] = Ref(g);
+    if (xmlGet(element, "Visible") == u"false") o->n["Visible"] = 0;
+  };
+  for (auto& gx : xmlBlocks(xml, "MapLayerGroup")) {
+    Obj* g = O(CSharp_new_MgLayerGroup(xmlGet(gx, "Name").c_str()));
+    groups->items.push_back(Ref(g, false));
+    place(g, gx);
+  }
+  for (auto& lx : xmlBlocks(xml, "MapLayer")) {
+    Obj* definition = make("MgResourceIdentifier");
+    definition->s["Path"] = xmlGet(lx, "ResourceId");
+    Obj* l = layer(definition);
+    release(definition);
+    if (!xmlGet(lx, "Name").empty()) l->s["Name"] = xmlGet(lx, "Name");
+    layers->items.push_back(Ref(l, false));
+    place(l, lx);
+  }
+  return map;
+}
+API void CSharp_MgdMap_SetDisplaySize(void* m, int width, int height) { O(m)->n["Width"] = width; O(m)->n["Height"] = height; }
+
+// Selections on a desktop map
+CONV(MgdSelection, MgSelectionBase) DEL(MgdSelection)
+API void* CSharp_new_MgdSelection__SWIG_0(void* map) { return selection(O(map)); }
+API void* CSharp_new_MgdSelection__SWIG_1(void* map, const char16_t* xml) { Obj* s = selection(O(map)); selectionFromXml(s, in(xml)); return s; }
+API void* CSharp_new_MgdSelection__SWIG_2() { return selection(nullptr); }
+API void CSharp_MgdSelection_Clear(void* s) { O(s)->items.clear(); }
+static void* selected(void* s, void* l, const char16_t* cls, Obj* q) {
+  ustr f = selectionFilter(O(s), O(l), in(cls));
+  if (f.empty()) return nullptr;
+  q->s["Filter"] = f;
+  Obj* r = layerSelect(O(l)->str("FeatureSourceId"), in(cls), q);
+  release(q);
+  return r;
+}
+API void* CSharp_MgdSelection_GetSelectedFeatures__SWIG_0(void* s, void* l, const char16_t* cls, int) { return selected(s, l, cls, make("MgFeatureQueryOptions")); }
+API void* CSharp_MgdSelection_GetSelectedFeatures__SWIG_1(void* s, void* l, const char16_t* cls, void* names) {
+  Obj* q = make("MgFeatureQueryOptions");
+  if (names) q->strs = O(names)->strs;
+  return selected(s, l, cls, q);
+}
+
+// ---------------------------------------------------------------------------------------------
+// Rendering is not rebuilt: map, overlay, legend and tile images are plain PNG images of the
+// asked size (libpng), filled with the background colour given, or transparent.
+std::string standin::png(int width, int height, const unsigned char rgba[4]) {
+  std::string data;
+  if (width <= 0 || height <= 0) return data;
+  png_structp p = png_create_write_struct(PNG_LIBPNG_VER_STRING, nullptr, nullptr, nullptr);
+  png_infop info = png_create_info_struct(p);
+  if (setjmp(png_jmpbuf(p))) { png_destroy_write_struct(&p, &info); return std::string(); }
+  png_set_write_fn(p, &data, [](png_structp w, png_bytep bytes, png_size_t n) { ((std::string*)png_get_io_ptr(w))->append((const char*)bytes, n); }, nullptr);
+  png_set_IHDR(p, info, width, height, 8, PNG_COLOR_TYPE_RGBA, PNG_INTERLACE_NONE, PNG_COMPRESSION_TYPE_DEFAULT, PNG_FILTER_TYPE_DEFAULT);
+  png_write_info(p, info);
+  std::vector<unsigned char> row(width * 4);
+  for (int x = 0; x < width; x++) memcpy(&row[x * 4], rgba, 4);
+  for (int y = 0; y < height; y++) png_write_row(p, row.data());
+  png_write_end(p, nullptr);
+  png_destroy_write_struct(&p, &info);
+  return data;
+}
+static const unsigned char clear[4] = {0, 0, 0, 0};
+static const int tileSize = 256;
+static void* image(int width, int height, const char16_t* format, const unsigned char* rgba = clear) {
+  std::string f = u8(in(format));
+  if (f.compare(0, 3, "PNG") != 0) return nullptr;
+  return byteReader(png(width, height, rgba), "image/png");
+}
+static void* mapImage(void* map, const char16_t* format) { return image((int)O(map)->num("Width"), (int)O(map)->num("Height"), format); }
+API void* CSharp_MgdRenderingService_RenderMap__SWIG_0(void*, void* map, void*, const char16_t* f) { return mapImage(map, f); }
+API void* CSharp_MgdRenderingService_RenderMap__SWIG_1(void*, void* map, void*, const char16_t* f, int) { return mapImage(map, f); }
+API void* CSharp_MgdRenderingService_RenderMap__SWIG_2(void*, void* map, void*, const char16_t* f, int, int) { return mapImage(map, f); }
+API void* CSharp_MgdRenderingService_RenderDynamicOverlay__SWIG_0(void*, void* map, void*, const char16_t* f) { return mapImage(map, f); }
+API void* CSharp_MgdRenderingService_RenderDynamicOverlay__SWIG_1(void*, void* map, void*, const char16_t* f, int) { return mapImage(map, f); }
+API void* CSharp_MgdRenderingService_RenderDynamicOverlay__SWIG_2(void*, void* map, void*, void* options) { return mapImage(map, O(options)->str("Format").c_str()); }
+API void* CSharp_MgdRenderingService_RenderMapLegend(void*, void*, int width, int height, void* color, const char16_t* f) {
+  unsigned char rgba[4] = {0, 0, 0, 0};
+  if (color) for (int i = 0; i < 4; i++) rgba[i] = (unsigned char)O(color)->nums[i];
+  return image(width, height, f, rgba);
+}
+API void* CSharp_MgdRenderingService_RenderTile(void*, void*, const char16_t*, int, int) { return image(tileSize, tileSize, u"PNG"); }
+API void* CSharp_MgdTileService_GetTile__SWIG_0(void*, void*, const char16_t*, int, int) { return image(tileSize, tileSize, u"PNG"); }
+API int CSharp_MgdTileService_GetDefaultTileSizeX(void*) { return tileSize; }
+API int CSharp_MgdTileService_GetDefaultTileSizeY(void*) { return tileSize; }
+CONV(MgdRenderingOptions, MgSerializable) DEL(MgdRenderingOptions)
+API void* CSharp_new_MgdRenderingOptions(const char16_t* format, int behavior, void* color) {
+  Obj* o = make("MgdRenderingOptions");
+  o->s["Format"] = in(format);
+  o->n["Behavior"] = behavior;
+  if (color) o->o["SelectionColor"] = Ref(O(color));
+  return o;
+}
+API char16_t* CSharp_MgdRenderingOptions_GetImageFormat(void* p) { return out(O(p)->str("Format")); }
+API int CSharp_MgdRenderingOptions_GetBehavior(void* p) { return (int)O(p)->num("Behavior"); }
+API void* CSharp_MgdRenderingOptions_GetSelectionColor(void* p) { return addref(O(p)->obj("SelectionColor")); }
+
+// A feature query: the features of the named layers that the geometry meets (selection variant:
+// a spatial operation number), at most maxFeatures of them when that is positive.
+CONV(MgdFeatureInformation, MgSerializable) DEL(MgdFeatureInformation)
+API void* CSharp_MgdRenderingService_QueryFeatures__SWIG_1(void*, void* map, void* names, void* geometry, int variant, const char16_t* filter, int max, int) {
+  Obj* sel = selection(O(map));
+  Obj* layers = O(map)->obj("Layers");
+  for (auto& name : O(names)->strs) {
+    int i = -1;
+    for (size_t k = 0; k < layers->items.size(); k++) if (layers->items[k]->str("Name") == name) i = (int)k;
+    if (i < 0) continue;
+    Obj* l = layers->items[i].get();
+    Obj* q = make("MgFeatureQueryOptions");
+    q->s["Filter"] = in(filter);
+    q->s["SpatialProperty"] = l->str("FeatureGeometryName");
+    q->o["SpatialGeometry"] = Ref(O(geometry));
+    q->n["SpatialOperation"] = variant;
+    Obj* r = O(CSharp_MgLayerBase_SelectFeatures__SWIG_0(l, q));
+    release(q);
+    if (r) selectionAdd(sel, l, r, max <= 0 ? 0 : max - (int)sel->items.size());
+    release(r);
+  }
+  Obj* info = make("MgdFeatureInformation");
+  info->o["Selection"] = Ref(sel, false);
+  return info;
+}
+API void* CSharp_MgdRenderingService_QueryFeatures__SWIG_0(void* s, void* map, void* names, void* geometry, int variant, int max) {
+  return CSharp_MgdRenderingService_QueryFeatures__SWIG_1(s, map, names, geometry, variant, nullptr, max, 0);
+}
+API void* CSharp_MgdFeatureInformation_GetSelection(void* p) { return addref(O(p)->obj("Selection")); }

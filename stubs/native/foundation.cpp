@@ -107,6 +107,18 @@ ustr xmlGet(const ustr& xml, const char* name, size_t from, size_t* end) {
   return r;
 }
 
+std::vector<ustr> xmlBlocks(const ustr& xml, const char* name) {
+  std::vector<ustr> r;
+  ustr open = u"<" + u16(name) + u">", close = u"</" + u16(name) + u">";
+  for (size_t a = xml.find(open); a != ustr::npos; a = xml.find(open, a)) {
+    size_t b = xml.find(close, a);
+    if (b == ustr::npos) break;
+    r.push_back(xml.substr(a + open.size(), b - a - open.size()));
+    a = b + close.size();
+  }
+  return r;
+}
+
 Obj* byteReader(const std::string& content, const std::string& mimeType) {
   Obj* r = make("MgByteReader");
   r->bytes = content;
@@ -138,6 +150,9 @@ DEL(MgProperty) DEL(MgNullableProperty) DEL(MgByteReader)
 // Byte reader
 API void* CSharp_new_MgByteReader(const char16_t* contents, const char16_t* mimeType) { return byteReader(u8(in(contents)), u8(in(mimeType))); }
 API char16_t* CSharp_MgByteReader_ToString(void* p) { return out(u16(O(p)->bytes)); }
+API void CSharp_MgByteReader_ToFile(void* p, const char16_t* path) {
+  if (FILE* f = fopen(u8(in(path)).c_str(), "wb")) { fwrite(O(p)->bytes.data(), 1, O(p)->bytes.size(), f); fclose(f); }
+}
 
 // Properties: a name, a type code and a value
 API short CSharp_MgProperty_GetPropertyType(void* p) { return (short)O(p)->num("Type"); }

@@ -474,3 +474,216 @@ API void CSharp_MgSpatialContextReader_Close(void* p) { O(p)->n["Pos"] = (double
 CONTEXT_TEXT(Name) CONTEXT_TEXT(Description) CONTEXT_TEXT(CoordinateSystem) CONTEXT_TEXT(CoordinateSystemWkt)
 CONTEXT_REAL(XYTolerance) CONTEXT_REAL(ZTolerance)
 API int CSharp_MgSpatialContextReader_IsActive(void* p) { return context(p) != nullptr; }
+
+// ---------------------------------------------------------------------------------------------
+// Maps, layers, groups and selections. A map keeps its layers and groups in order in two lists;
+// a layer reads its feature source, class, geometry and filter from its layer definition.
+FeatureCalls standin::featureCalls = {};
+static int objectIds = 0;
+static ustr newObjectId(const char* prefix) { return u16(prefix + std::to_string(++objectIds)); }
+
+CONV(MgResource, MgSerializable) DEL(MgResource) CONV(MgMapBase, MgResource) DEL(MgMapBase)
+CONV(MgLayerGroupOrder, MgNamedSerializable) DEL(MgLayerGroupOrder)
+CONV(MgLayerBase, MgLayerGroupOrder) DEL(MgLayerBase) CONV(MgLayerGroup, MgLayerGroupOrder) DEL(MgLayerGroup)
+CONV(MgLayerCollection, MgGuardDisposable) DEL(MgLayerCollection) CONV(MgLayerGroupCollection, MgGuardDisposable) DEL(MgLayerGroupCollection)
+CONV(MgReadOnlyLayerCollection, MgGuardDisposable) DEL(MgReadOnlyLayerCollection)
+CONV(MgSelectionBase, MgResource) DEL(MgSelectionBase)
+API char16_t* CSharp_MgMapBase_GetName(void* p) { return out(O(p)->str("Name")); }
+API void* CSharp_MgMapBase_GetLayers(void* p) { return addref(O(p)->obj("Layers")); }
+API void* CSharp_MgMapBase_GetLayerGroups(void* p) { return addref(O(p)->obj("Groups")); }
+
+// Layers and groups by name or position
+#define NAMED_LIST(C) \
+  API int CSharp_##C##_GetCount(void* p) { return (int)O(p)->items.size(); } \
+  API void* CSharp_##C##_GetItem__SWIG_0(void* p, int i) { return in_range(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; } \
+  API void* CSharp_##C##_GetItem__SWIG_1(void* p, const char16_t* n) { int i = keyIndex(O(p), in(n)); return i >= 0 ? addref(O(p)->items[i].get()) : nullptr; } \
+  API void CSharp_##C##_SetItem(void* p, int i, void* v) { if (in_range(O(p), i)) O(p)->items[i] = Ref(O(v)); } \
+  API void CSharp_##C##_Add(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); } \
+  API void CSharp_##C##_Insert(void* p, int i, void* v) { if (in_range(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(O(v))); } \
+  API void CSharp_##C##_Clear(void* p) { O(p)->items.clear(); } \
+  API void CSharp_##C##_RemoveAt(void* p, int i) { if (in_range(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); } \
+  API int CSharp_##C##_Remove(void* p, void* v) { int i = find(O(p), O(v)); CSharp_##C##_RemoveAt(p, i); return i >= 0; } \
+  API int CSharp_##C##_Contains__SWIG_0(void* p, const char16_t* n) { return keyIndex(O(p), in(n)) >= 0; } \
+  API int CSharp_##C##_Contains__SWIG_1(void* p, void* v) { return find(O(p), O(v)) >= 0; } \
+  API int CSharp_##C##_IndexOf__SWIG_0(void* p, const char16_t* n) { return keyIndex(O(p), in(n)); } \
+  API int CSharp_##C##_IndexOf__SWIG_1(void* p, void* v) { return find(O(p), O(v)); }
+NAMED_LIST(MgLayerCollection) NAMED_LIST(MgLayerGroupCollection)
+API int CSharp_MgReadOnlyLayerCollection_GetCount(void* p) { return (int)O(p)->items.size(); }
+API void* CSharp_MgReadOnlyLayerCollection_GetItem(void* p, int i) { return in_range(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; }
+
+// What layers and groups share: name, group, visibility and legend settings.
+static bool visible(Obj* o) { for (; o; o = o->obj("Group")) if (o->num("Visible", 1) == 0) return false; return true; }
+#define LAYER_OR_GROUP(C) \
+  TEXT(C, Name) TEXT(C, LegendLabel) \
+  API char16_t* CSharp_##C##_GetObjectId(void* p) { return out(O(p)->str("ObjectId")); } \
+  API void* CSharp_##C##_GetGroup(void* p) { return addref(O(p)->obj("Group")); } \
+  API void CSharp_##C##_SetGroup(void* p, void* g) { if (g) O(p)->o["Group"] = Ref(O(g)); else O(p)->o.erase("Group"); } \
+  API int CSharp_##C##_GetVisible(void* p) { return O(p)->num("Visible", 1) != 0; } \
+  API void CSharp_##C##_SetVisible(void* p, int v) { O(p)->n["Visible"] = v != 0; } \
+  API int CSharp_##C##_IsVisible(void* p) { return visible(O(p)); } \
+  API int CSharp_##C##_GetDisplayInLegend(void* p) { return O(p)->num("DisplayInLegend", 1) != 0; } \
+  API void CSharp_##C##_SetDisplayInLegend(void* p, int v) { O(p)->n["DisplayInLegend"] = v != 0; } \
+  API int CSharp_##C##_GetExpandInLegend(void* p) { return O(p)->num("ExpandInLegend") != 0; }
+LAYER_OR_GROUP(MgLayerBase) LAYER_OR_GROUP(MgLayerGroup)
+API void CSharp_MgLayerGroup_SetExpandInLegend(void* p, int v) { O(p)->n["ExpandInLegend"] = v != 0; }
+API int CSharp_MgLayerGroup_GetLayerGroupType(void* p) { return (int)O(p)->num("LayerGroupType", 1); }
+API void* CSharp_new_MgLayerGroup(const char16_t* name) {
+  Obj* g = make("MgLayerGroup");
+  g->s["Name"] = in(name);
+  g->s["ObjectId"] = newObjectId("G");
+  return g;
+}
+
+// A layer from its definition: <ResourceId> of the feature source, <FeatureName>, <Geometry>
+// and <Filter>; it is named after the definition.
+static void define(Obj* layer, Obj* definition) {
+  layer->o["LayerDefinition"] = Ref(definition);
+  ustr path = pathOf(definition);
+  Obj* r = resource(path);
+  ustr xml = r ? u16(r->bytes) : ustr();
+  layer->s["FeatureSourceId"] = xmlGet(xml, "ResourceId");
+  layer->s["FeatureClassName"] = xmlGet(xml, "FeatureName");
+  layer->s["FeatureGeometryName"] = xmlGet(xml, "Geometry");
+  layer->s["Filter"] = xmlGet(xml, "Filter");
+  if (layer->str("Name").empty()) {
+    size_t slash = path.rfind(u'/'), dot = path.rfind(u'.');
+    layer->s["Name"] = path.substr(slash + 1, dot == ustr::npos || dot < slash ? ustr::npos : dot - slash - 1);
+  }
+  layer->n["NeedsRefresh"] = 1;
+}
+Obj* standin::layer(Obj* definition) {
+  Obj* l = make("MgLayerBase");
+  l->s["ObjectId"] = newObjectId("L");
+  l->n["LayerType"] = 1;
+  define(l, definition);
+  return l;
+}
+API void* CSharp_new_MgLayerBase(void* definition, void*) { return layer(O(definition)); }
+API void CSharp_MgLayerBase_SetLayerDefinition(void* p, void* definition, void*) { define(O(p), O(definition)); }
+API void* CSharp_MgLayerBase_GetLayerDefinition(void* p) { return addref(O(p)->obj("LayerDefinition")); }
+API int CSharp_MgLayerBase_GetLayerType(void* p) { return (int)O(p)->num("LayerType"); }
+API int CSharp_MgLayerBase_NeedsRefresh(void* p) { return O(p)->num("NeedsRefresh") != 0; }
+API void CSharp_MgLayerBase_ForceRefresh(void* p) { O(p)->n["NeedsRefresh"] = 1; }
+FLAG(MgLayerBase, Selectable)
+API char16_t* CSharp_MgLayerBase_GetFeatureSourceId(void* p) { return out(O(p)->str("FeatureSourceId")); }
+API char16_t* CSharp_MgLayerBase_GetFeatureClassName(void* p) { return out(O(p)->str("FeatureClassName")); }
+API char16_t* CSharp_MgLayerBase_GetFeatureGeometryName(void* p) { return out(O(p)->str("FeatureGeometryName")); }
+API char16_t* CSharp_MgLayerBase_GetFilter(void* p) { return out(O(p)->str("Filter")); }
+
+// A layer's feature calls go to its feature source, with the layer's filter added to a select.
+static ustr sourceOf(void* p) { return O(p)->str("FeatureSourceId"); }
+static ustr classOf(void* p) { return O(p)->str("FeatureClassName"); }
+API void* CSharp_MgLayerBase_GetClassDefinition(void* p) { return featureCalls.classDefinition ? featureCalls.classDefinition(sourceOf(p), classOf(p)) : nullptr; }
+API void* CSharp_MgLayerBase_SelectFeatures__SWIG_0(void* p, void* options) {
+  if (!featureCalls.select) return nullptr;
+  Obj* q = options ? clone(O(options)) : make("MgFeatureQueryOptions");
+  ustr own = O(p)->str("Filter"), given = q->str("Filter");
+  if (!own.empty()) q->s["Filter"] = given.empty() ? own : u"(" + own + u") AND (" + given + u")";
+  Obj* r = featureCalls.select(sourceOf(p), classOf(p), q);
+  release(q);
+  return r;
+}
+API void* CSharp_MgLayerBase_SelectFeatures__SWIG_1(void* p, void* options, const char16_t*) { return CSharp_MgLayerBase_SelectFeatures__SWIG_0(p, options); }
+API void* CSharp_MgLayerBase_InsertFeatures__SWIG_0(void* p, void* values, void*) { return featureCalls.insert ? featureCalls.insert(sourceOf(p), classOf(p), O(values)) : nullptr; }
+API void* CSharp_MgLayerBase_InsertFeatures__SWIG_1(void* p, void* batch, void*) { return featureCalls.insert ? featureCalls.insert(sourceOf(p), classOf(p), O(batch)) : nullptr; }
+API int CSharp_MgLayerBase_UpdateMatchingFeatures(void* p, void* values, const char16_t* f, void*) { return featureCalls.update ? featureCalls.update(sourceOf(p), classOf(p), O(values), in(f)) : 0; }
+API int CSharp_MgLayerBase_DeleteFeatures(void* p, const char16_t* f, void*) { return featureCalls.erase ? featureCalls.erase(sourceOf(p), classOf(p), in(f)) : 0; }
+API void* CSharp_MgLayerBase_GetSpatialContexts(void* p, int) { return featureCalls.spatialContexts ? featureCalls.spatialContexts(sourceOf(p)) : nullptr; }
+
+// Selections: each entry a layer name, a class, an identity value and its type.
+static Obj* layerNamed(Obj* map, const ustr& name) {
+  Obj* layers = map ? map->obj("Layers") : nullptr;
+  int i = layers ? keyIndex(layers, name) : -1;
+  return i >= 0 ? layers->items[i].get() : nullptr;
+}
+static void addId(void* sel, void* layer, const ustr& cls, const ustr& id, int type) {
+  for (auto& e : O(sel)->items)
+    if (e->str("Layer") == O(layer)->str("Name") && e->str("Class") == cls && e->str("Id") == id) return;
+  Obj* e = make("SelectedFeature");
+  e->s["Layer"] = O(layer)->str("Name"); e->s["Class"] = cls; e->s["Id"] = id; e->n["Type"] = type;
+  O(sel)->items.push_back(Ref(e, false));
+}
+Obj* standin::selection(Obj* map) {
+  Obj* s = make("MgdSelection");
+  if (map) s->o["Map"] = Ref(map);
+  return s;
+}
+void standin::selectionAdd(Obj* sel, Obj* layer, Obj* reader, int count) {
+  Obj* cls = featureCalls.classDefinition ? featureCalls.classDefinition(layer->str("FeatureSourceId"), layer->str("FeatureClassName")) : nullptr;
+  Obj* ids = cls ? cls->obj("Identity") : nullptr;
+  Rows* r = (Rows*)reader;
+  int column = ids && !ids->items.empty() ? r->index(u8(ids->items[0]->str("Name"))) : -1;
+  for (int n = 0; column >= 0 && (count <= 0 || n < count) && CSharp_MgReader_ReadNext(r); n++)
+    addId(sel, layer, layer->str("FeatureClassName"), string(r->cell(column)), r->types[column]);
+  release(cls);
+}
+API void CSharp_MgSelectionBase_AddFeatures(void* sel, void* layer, void* reader, int n) { selectionAdd(O(sel), O(layer), O(reader), n); }
+API void CSharp_MgSelectionBase_AddFeatureIdInt16(void* s, void* l, const char16_t* c, short id) { addId(s, l, in(c), text(id), Int16); }
+API void CSharp_MgSelectionBase_AddFeatureIdInt32(void* s, void* l, const char16_t* c, int id) { addId(s, l, in(c), text(id), Int32); }
+API void CSharp_MgSelectionBase_AddFeatureIdInt64(void* s, void* l, const char16_t* c, long long id) { addId(s, l, in(c), text(id), Int64); }
+API void CSharp_MgSelectionBase_AddFeatureIdDouble(void* s, void* l, const char16_t* c, double id) { addId(s, l, in(c), text(id), Double); }
+API void CSharp_MgSelectionBase_AddFeatureIdString(void* s, void* l, const char16_t* c, const char16_t* id) { addId(s, l, in(c), in(id), String); }
+API int CSharp_MgSelectionBase_GetSelectedFeaturesCount(void* s, void* l, const char16_t* c) {
+  int n = 0;
+  for (auto& e : O(s)->items) n += e->str("Layer") == O(l)->str("Name") && e->str("Class") == in(c);
+  return n;
+}
+API int CSharp_MgSelectionBase_Contains(void* s, void* l, const char16_t* c) { return CSharp_MgSelectionBase_GetSelectedFeaturesCount(s, l, c) > 0; }
+API void* CSharp_MgSelectionBase_GetClasses(void* s, const char16_t* layer) {
+  std::vector<ustr> classes;
+  for (auto& e : O(s)->items)
+    if (e->str("Layer") == in(layer) && std::find(classes.begin(), classes.end(), e->str("Class")) == classes.end()) classes.push_back(e->str("Class"));
+  return stringCollection(classes);
+}
+API char16_t* CSharp_MgSelectionBase_GetClass(void* s, const char16_t* layer) {
+  for (auto& e : O(s)->items) if (e->str("Layer") == in(layer)) return out(e->str("Class"));
+  return nullptr;
+}
+API void* CSharp_MgSelectionBase_GetLayers(void* s) {
+  Obj* r = make("MgReadOnlyLayerCollection");
+  for (auto& e : O(s)->items) {
+    Obj* l = layerNamed(O(s)->obj("Map"), e->str("Layer"));
+    if (l && find(r, l) < 0) r->items.push_back(Ref(l));
+  }
+  return r;
+}
+// "Id = 1 OR Id = 2", with the identity property of the layer's class; text values quoted.
+ustr standin::selectionFilter(Obj* sel, Obj* layer, const ustr& cls) {
+  Obj* def = featureCalls.classDefinition ? featureCalls.classDefinition(layer->str("FeatureSourceId"), layer->str("FeatureClassName")) : nullptr;
+  Obj* ids = def ? def->obj("Identity") : nullptr;
+  ustr name = ids && !ids->items.empty() ? ids->items[0]->str("Name") : u"Id", f;
+  release(def);
+  for (auto& e : sel->items) {
+    if (e->str("Layer") != layer->str("Name") || e->str("Class") != cls) continue;
+    ustr v = e->str("Id");
+    if ((int)e->num("Type") == String) {
+      ustr q = u"'";
+      for (char16_t c : v) { if (c == u'\'') q += u'\''; q += c; }
+      v = q + u"'";
+    }
+    f += (f.empty() ? u"" : u" OR ") + name + u" = " + v;
+  }
+  return f;
+}
+API char16_t* CSharp_MgSelectionBase_GenerateFilter(void* s, void* l, const char16_t* c) {
+  ustr f = selectionFilter(O(s), O(l), in(c));
+  return f.empty() ? nullptr : out(f);
+}
+API char16_t* CSharp_MgSelectionBase_ToXml(void* s) {
+  ustr x = u"<FeatureSet>";
+  for (auto& e : O(s)->items)
+    x += u"<Feature>" + xmlTag("Layer", e->str("Layer")) + xmlTag("Class", e->str("Class")) + xmlTag("Type", num16(e->num("Type"))) +
+         xmlTag("ID", e->str("Id")) + u"</Feature>";
+  return out(x + u"</FeatureSet>");
+}
+void standin::selectionFromXml(Obj* s, const ustr& xml) {
+  s->items.clear();
+  for (auto& fx : xmlBlocks(xml, "Feature")) {
+    Obj* e = make("SelectedFeature");
+    e->s["Layer"] = xmlGet(fx, "Layer"); e->s["Class"] = xmlGet(fx, "Class"); e->s["Id"] = xmlGet(fx, "ID");
+    e->n["Type"] = atof(u8(xmlGet(fx, "Type")).c_str());
+    s->items.push_back(Ref(e, false));
+  }
+}
+API void CSharp_MgSelectionBase_FromXml(void* s, const char16_t* xml) { selectionFromXml(O(s), in(xml)); }
+API void CSharp_MgSelectionBase_SetMap(void* s, void* map) { O(s)->o["Map"] = Ref(O(map)); }

@@ -68,6 +68,7 @@ ustr num16(double v);                 // a number as text, without trailing zero
 ustr xmlEscape(const ustr& s);
 ustr xmlTag(const char* name, const ustr& text);
 ustr xmlGet(const ustr& xml, const char* name, size_t from = 0, size_t* end = nullptr);
+std::vector<ustr> xmlBlocks(const ustr& xml, const char* name);  // the text of each <name> element
 Obj* byteReader(const std::string& content, const std::string& mimeType);
 Obj* stringCollection(const std::vector<ustr>& items);
 
@@ -123,6 +124,26 @@ struct Rows : Obj {
   const Cell* cell(int column) const;  // in the current row, null when out of range
 };
 std::string geoJson(const std::string& wkt);   // geometry.cpp
+}
+
+// Layers hand their feature calls to the feature service of the desktop library, which fills
+// these in when it loads (desktop.cpp). Sources are named by resource path.
+namespace standin {
+struct FeatureCalls {
+  Obj* (*select)(const ustr& source, const ustr& cls, Obj* options);
+  Obj* (*insert)(const ustr& source, const ustr& cls, Obj* values);
+  int (*update)(const ustr& source, const ustr& cls, Obj* values, const ustr& filter);
+  int (*erase)(const ustr& source, const ustr& cls, const ustr& filter);
+  Obj* (*classDefinition)(const ustr& source, const ustr& cls);
+  Obj* (*spatialContexts)(const ustr& source);
+};
+extern FeatureCalls featureCalls;
+Obj* layer(Obj* definition);                             // a layer made from its definition
+Obj* selection(Obj* map);                                // an empty selection of a map
+void selectionAdd(Obj* selection, Obj* layer, Obj* reader, int count);  // the identities read
+ustr selectionFilter(Obj* selection, Obj* layer, const ustr& cls);
+void selectionFromXml(Obj* selection, const ustr& xml);
+std::string png(int width, int height, const unsigned char rgba[4]);  // a plain image (desktop.cpp)
 }
 
 #pragma GCC visibility pop
