@@ -11,7 +11,7 @@ using namespace standin;
 
 // Service type numbers of the stand-in.
 enum ServiceType { ResourceService = 0, DrawingService = 1, FeatureService = 2, MappingService = 3, RenderingService = 4,
-                   TileService = 5, KmlService = 6, ProfilingService = 7 };
+                   TileService = 5, KmlService = 6, ProfilingService = 7, ServerRenderingService = 8 };
 
 static std::recursive_mutex repoLock;
 #define LOCKED std::lock_guard<std::recursive_mutex> guard(repoLock)
@@ -20,7 +20,8 @@ CONV(MgdServiceFactory, MgGuardDisposable) DEL(MgdServiceFactory)
 API void* CSharp_new_MgdServiceFactory() { return make("MgdServiceFactory"); }
 API void* CSharp_MgdServiceFactory_CreateService(void*, int type) {
   static const std::map<int, const char*> services = {{ResourceService, "MgdResourceService"}, {FeatureService, "MgdFeatureService"},
-    {RenderingService, "MgdRenderingService"}, {TileService, "MgdTileService"}};
+    {RenderingService, "MgdRenderingService"}, {TileService, "MgdTileService"}, {DrawingService, "MgDrawingService"},
+    {KmlService, "MgKmlService"}, {ProfilingService, "MgProfilingService"}, {ServerRenderingService, "MgRenderingService"}};
   auto it = services.find(type);
   return it == services.end() ? nullptr : make(it->second);
 }
@@ -712,14 +713,14 @@ extern "C" void* CSharp_MgLayerBase_SelectFeatures__SWIG_0(void* layer, void* op
 // Maps from map definitions: <MapDefinition> with <Name>, <MapLayerGroup> elements (<Name>,
 // <Group>, <Visible>) and <MapLayer> elements (<Name>, <ResourceId>, <Group>, <Visible>).
 CONV(MgdMap, MgMapBase) DEL(MgdMap)
-API void* CSharp_new_MgdMap__SWIG_0(void* id) {
+Obj* standin::mapFromDefinition(Obj* id, const char* mapClass, const char* layerClass) {
   LOCKED;
-  Obj* r = resource(pathOf(O(id)));
+  Obj* r = resource(pathOf(id));
   if (!r) return nullptr;
   ustr xml = u16(r->bytes);
-  Obj* map = make("MgdMap");
+  Obj* map = make(mapClass);
   map->s["Name"] = xmlGet(xml, "Name");
-  map->o["MapDefinition"] = Ref(O(id));
+  map->o["MapDefinition"] = Ref(id);
   Obj* layers = make("MgLayerCollection"); Obj* groups = make("MgLayerGroupCollection");
   map->o["Layers"] = Ref(layers, false); map->o["Groups"] = Ref(groups, false);
   auto groupNamed = [&](const ustr& n) -> Obj* { for (auto& g : groups->items) if (g->str("Name") == n) return g.get(); return nullptr; };
@@ -735,7 +736,7 @@ API void* CSharp_new_MgdMap__SWIG_0(void* id) {
   for (auto& lx : xmlBlocks(xml, "MapLayer")) {
     Obj* definition = make("MgResourceIdentifier");
     definition->s["Path"] = xmlGet(lx, "ResourceId");
-    Obj* l = layer(definition);
+    Obj* l = layer(definition, layerClass);
     release(definition);
     if (!xmlGet(lx, "Name").empty()) l->s["Name"] = xmlGet(lx, "Name");
     layers->items.push_back(Ref(l, false));
@@ -743,6 +744,7 @@ API void* CSharp_new_MgdMap__SWIG_0(void* id) {
   }
   return map;
 }
+API void* CSharp_new_MgdMap__SWIG_0(void* id) { return mapFromDefinition(O(id), "MgdMap", "MgLayerBase"); }
 API void CSharp_MgdMap_SetDisplaySize(void* m, int width, int height) { O(m)->n["Width"] = width; O(m)->n["Height"] = height; }
 
 // Selections on a desktop map
@@ -751,7 +753,7 @@ API void* CSharp_new_MgdSelection__SWIG_0(void* map) { return selection(O(map));
 API void* CSharp_new_MgdSelection__SWIG_1(void* map, const char16_t* xml) { Obj* s = selection(O(map)); selectionFromXml(s, in(xml)); return s; }
 API void* CSharp_new_MgdSelection__SWIG_2() { return selection(nullptr); }
 API void CSharp_MgdSelection_Clear(void* s) { O(s)->items.clear(); }
-static void* selected(void* s, void* l, const char16_t* cls, Obj* q) {
+void* standin::selected(void* s, void* l, const char16_t* cls, Obj* q) {
   ustr f = selectionFilter(O(s), O(l), in(cls));
   if (f.empty()) return nullptr;
   q->s["Filter"] = f;

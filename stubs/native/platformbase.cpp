@@ -551,14 +551,14 @@ static void define(Obj* layer, Obj* definition) {
   }
   layer->n["NeedsRefresh"] = 1;
 }
-Obj* standin::layer(Obj* definition) {
-  Obj* l = make("MgLayerBase");
+Obj* standin::layer(Obj* definition, const char* cls) {
+  Obj* l = make(cls);
   l->s["ObjectId"] = newObjectId("L");
   l->n["LayerType"] = 1;
   define(l, definition);
   return l;
 }
-API void* CSharp_new_MgLayerBase(void* definition, void*) { return layer(O(definition)); }
+API void* CSharp_new_MgLayerBase(void* definition, void*) { return layer(O(definition), "MgLayerBase"); }
 API void CSharp_MgLayerBase_SetLayerDefinition(void* p, void* definition, void*) { define(O(p), O(definition)); }
 API void* CSharp_MgLayerBase_GetLayerDefinition(void* p) { return addref(O(p)->obj("LayerDefinition")); }
 API int CSharp_MgLayerBase_GetLayerType(void* p) { return (int)O(p)->num("LayerType"); }

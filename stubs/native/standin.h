@@ -138,7 +138,9 @@ struct FeatureCalls {
   Obj* (*spatialContexts)(const ustr& source);
 };
 extern FeatureCalls featureCalls;
-Obj* layer(Obj* definition);                             // a layer made from its definition
+Obj* layer(Obj* definition, const char* cls);            // a layer made from its definition
+Obj* mapFromDefinition(Obj* id, const char* mapClass, const char* layerClass);  // desktop.cpp
+void* selected(void* selection, void* layer, const char16_t* cls, Obj* options);  // its features
 Obj* selection(Obj* map);                                // an empty selection of a map
 void selectionAdd(Obj* selection, Obj* layer, Obj* reader, int count);  // the identities read
 ustr selectionFilter(Obj* selection, Obj* layer, const ustr& cls);
