@@ -104,6 +104,7 @@ public class PlatformTests
     public void EachPlatformCollectionWorksAsAList()
     {
         WalkList(new MgIntCollection(), 4, 9, i => i.ToString());
+        WalkList(new MgStringPropertyCollection(), new MgStringProperty("a", "1"), new MgStringProperty("b", "2"), p => p.GetName());
         WalkList(new MgFeatureSchemaCollection(), new MgFeatureSchema("s1", ""), new MgFeatureSchema("s2", ""), s => s.GetName());
         WalkList<MgFeatureCommand>(new MgFeatureCommandCollection(), new MgDeleteFeatures("A", "x = 1"), new MgDeleteFeatures("B", "x = 2"),
             c => ((MgDeleteFeatures)c).GetFeatureClassName());
