@@ -31,7 +31,7 @@ public class CommonTests
         var source = new MgResourceIdentifier("Library://J19/Data.FeatureSource");
         rs.SetResource(source, new MgByteReader("<FeatureSource/>", "text/xml"), null);
         admin.MakePackage(source, "backup", "the data");
-        Assert.Contains("backup", Strings(admin.EnumeratePackages()));
+        Assert.Contains("backup", FeatureTests.Strings(admin.EnumeratePackages()));
         var status = admin.GetPackageStatus("backup");
         Assert.Equal("Success", status.GetStatusCode());
         Assert.Equal(16, status.GetPackageSize());
@@ -77,12 +77,6 @@ public class CommonTests
         return id;
     }
 
-    static List<string> Strings(MgStringCollection c)
-    {
-        var r = new List<string>();
-        for (int i = 0; i < c.GetCount(); i++) r.Add(c.GetItem(i));
-        return r;
-    }
 
     [Fact]
     public void AServerGoesOfflineAndComesBack()

@@ -93,7 +93,7 @@ public class CoordinateSystemTests
         nordic.AddCoordinateSystem("EPSG:25833");
         categories.Add(nordic);
         Assert.True(categories.Has("Nordic"));
-        Assert.Contains("Nordic", ToList(Cs.EnumerateCategories()));
+        Assert.Contains("Nordic", FeatureTests.Strings(Cs.EnumerateCategories()));
         var rows = Cs.EnumerateCoordinateSystems("Nordic");
         Assert.Equal(2, rows.GetCount());
         Assert.Equal("ETRS89 / UTM zone 33N", ((MgStringProperty)rows.GetItem(1).GetItem("Description")).GetValue());
@@ -125,12 +125,6 @@ public class CoordinateSystemTests
         Assert.Equal("EPSG:1149", grid.GetFallback());
     }
 
-    static List<string> ToList(MgStringCollection c)
-    {
-        var r = new List<string>();
-        for (int i = 0; i < c.GetCount(); i++) r.Add(c.GetItem(i));
-        return r;
-    }
 
     [Fact]
     public void ACategoryAddsRemovesAndKnowsItsSystems()
@@ -143,7 +137,7 @@ public class CoordinateSystemTests
         c.RemoveCoordinateSystem("EPSG:4326");
         Assert.False(c.HasCoordinateSystem("EPSG:4326"));
         Assert.True(c.HasCoordinateSystem("EPSG:3857"));
-        Assert.Equal(new[] { "EPSG:3857" }, ToList(c.GetCoordinateSystems()));
+        Assert.Equal(new[] { "EPSG:3857" }, FeatureTests.Strings(c.GetCoordinateSystems()));
         c.Clear();
         Assert.Equal(0, c.GetSize());
     }

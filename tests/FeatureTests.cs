@@ -96,7 +96,7 @@ public class FeatureTests
         Assert.False(contexts.ReadNext());
     }
 
-    static List<string> Strings(MgStringCollection c)
+    internal static List<string> Strings(MgStringCollection c)
     {
         var r = new List<string>();
         for (int i = 0; i < c.GetCount(); i++) r.Add(c.GetItem(i));

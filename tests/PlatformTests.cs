@@ -133,14 +133,8 @@ public class PlatformTests
     public void J11_SchemaDefinitionsOptionsAndCommands()
     {
         var schema = new MgFeatureSchema("Places", "towns");
-        var cls = new MgClassDefinition();
-        cls.SetName("Cities");
-        var id = new MgPropertyDefinition("Id", 7);
-        cls.GetProperties().Add(id);
-        cls.GetIdentityProperties().Add(id);
-        cls.GetProperties().Add(new MgPropertyDefinition("Name", 9));
-        var geom = new MgGeometricPropertyDefinition("Geom");
-        geom.SetGeometryTypes(1);
+        var cls = FeatureTests.CityClass();
+        var geom = (MgGeometricPropertyDefinition)cls.GetProperties().GetItem("Geom");
         geom.SetHasElevation(true);
         geom.SetSpatialContextAssociation("WGS84");
         var types = new MgIntCollection();
@@ -148,8 +142,6 @@ public class PlatformTests
         var info = new MgGeometryTypeInfo();
         info.SetTypes(types);
         geom.SetSpecificGeometryTypes(info);
-        cls.GetProperties().Add(geom);
-        cls.SetDefaultGeometryPropertyName("Geom");
         var raster = new MgRasterPropertyDefinition("Image");
         raster.SetDefaultImageXSize(256);
         raster.SetNullable(true);

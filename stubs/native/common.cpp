@@ -435,23 +435,20 @@ API int CSharp_MgMapPlot_GetExpandToFit(void* p) { return O(p)->num("ExpandToFit
 API void CSharp_MgMapPlot_SetExtent(void* p, void* e, int expand) { O(p)->o["Extent"] = Ref(O(e)); O(p)->n["ExpandToFit"] = expand != 0; O(p)->n["MapPlotInstruction"] = 2; }
 
 // Map plots by position or by name (their map's name).
-static bool in_range(Obj* c, int i, bool end = false) { return i >= 0 && (size_t)i < c->items.size() + (end ? 1 : 0); }
-static int find(Obj* c, Obj* v) { for (size_t i = 0; i < c->items.size(); i++) if (c->items[i].get() == v) return (int)i; return -1; }
-static int findName(Obj* c, const ustr& n) { for (size_t i = 0; i < c->items.size(); i++) if (c->items[i]->str("Name") == n) return (int)i; return -1; }
 API void* CSharp_new_MgMapPlotCollection() { return make("MgMapPlotCollection"); }
 API int CSharp_MgMapPlotCollection_GetCount(void* p) { return (int)O(p)->items.size(); }
-API void* CSharp_MgMapPlotCollection_GetItem__SWIG_0(void* p, int i) { return in_range(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; }
-API void* CSharp_MgMapPlotCollection_GetItem__SWIG_1(void* p, const char16_t* n) { int i = findName(O(p), in(n)); return i >= 0 ? addref(O(p)->items[i].get()) : nullptr; }
-API void CSharp_MgMapPlotCollection_SetItem(void* p, int i, void* v) { if (in_range(O(p), i)) O(p)->items[i] = Ref(O(v)); }
+API void* CSharp_MgMapPlotCollection_GetItem__SWIG_0(void* p, int i) { return inRange(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; }
+API void* CSharp_MgMapPlotCollection_GetItem__SWIG_1(void* p, const char16_t* n) { int i = indexOfName(O(p), in(n)); return i >= 0 ? addref(O(p)->items[i].get()) : nullptr; }
+API void CSharp_MgMapPlotCollection_SetItem(void* p, int i, void* v) { if (inRange(O(p), i)) O(p)->items[i] = Ref(O(v)); }
 API void CSharp_MgMapPlotCollection_Add(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); }
-API void CSharp_MgMapPlotCollection_Insert(void* p, int i, void* v) { if (in_range(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(O(v))); }
+API void CSharp_MgMapPlotCollection_Insert(void* p, int i, void* v) { if (inRange(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(O(v))); }
 API void CSharp_MgMapPlotCollection_Clear(void* p) { O(p)->items.clear(); }
-API void CSharp_MgMapPlotCollection_RemoveAt(void* p, int i) { if (in_range(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); }
-API int CSharp_MgMapPlotCollection_Remove(void* p, void* v) { int i = find(O(p), O(v)); CSharp_MgMapPlotCollection_RemoveAt(p, i); return i >= 0; }
-API int CSharp_MgMapPlotCollection_Contains__SWIG_0(void* p, const char16_t* n) { return findName(O(p), in(n)) >= 0; }
-API int CSharp_MgMapPlotCollection_Contains__SWIG_1(void* p, void* v) { return find(O(p), O(v)) >= 0; }
-API int CSharp_MgMapPlotCollection_IndexOf__SWIG_0(void* p, const char16_t* n) { return findName(O(p), in(n)); }
-API int CSharp_MgMapPlotCollection_IndexOf__SWIG_1(void* p, void* v) { return find(O(p), O(v)); }
+API void CSharp_MgMapPlotCollection_RemoveAt(void* p, int i) { if (inRange(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); }
+API int CSharp_MgMapPlotCollection_Remove(void* p, void* v) { int i = indexOf(O(p), O(v)); CSharp_MgMapPlotCollection_RemoveAt(p, i); return i >= 0; }
+API int CSharp_MgMapPlotCollection_Contains__SWIG_0(void* p, const char16_t* n) { return indexOfName(O(p), in(n)) >= 0; }
+API int CSharp_MgMapPlotCollection_Contains__SWIG_1(void* p, void* v) { return indexOf(O(p), O(v)) >= 0; }
+API int CSharp_MgMapPlotCollection_IndexOf__SWIG_0(void* p, const char16_t* n) { return indexOfName(O(p), in(n)); }
+API int CSharp_MgMapPlotCollection_IndexOf__SWIG_1(void* p, void* v) { return indexOf(O(p), O(v)); }
 
 API void* CSharp_new_MgPlotSpecification(float w, float h, const char16_t* units, float left, float top, float right, float bottom) {
   Obj* s = make("MgPlotSpecification");

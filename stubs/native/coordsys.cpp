@@ -10,8 +10,12 @@
 
 namespace standin {
 
+// One PROJ context for the process. A context serves one thread at a time, and finalizers
+// release systems on their own thread, so every use of it holds this lock.
+static std::recursive_mutex projLock;
+#define PROJ_LOCKED std::lock_guard<std::recursive_mutex> projGuard(projLock)
 static PJ_CONTEXT* ctx() {
-  thread_local PJ_CONTEXT* c = [] { PJ_CONTEXT* k = proj_context_create(); proj_log_level(k, PJ_LOG_NONE); return k; }();
+  static PJ_CONTEXT* c = [] { PJ_CONTEXT* k = proj_context_create(); proj_log_level(k, PJ_LOG_NONE); return k; }();
   return c;
 }
 
@@ -19,23 +23,25 @@ static PJ_CONTEXT* ctx() {
 struct System : Obj {
   PJ* pj;
   explicit System(PJ* p) : Obj("MgCoordinateSystem"), pj(p) {}
-  ~System() { proj_destroy(pj); }
+  ~System() { PROJ_LOCKED; proj_destroy(pj); }
 };
 
 // A transform between two systems, longitude before latitude for geographic ones.
 struct Transform : Obj {
   PJ* pj = nullptr;
   Transform(Obj* src, Obj* dst) : Obj("MgCoordinateSystemTransform") {
+    PROJ_LOCKED;
     o["Source"] = Ref(src); o["Target"] = Ref(dst);
     if (PJ* p = proj_create_crs_to_crs_from_pj(ctx(), ((System*)src)->pj, ((System*)dst)->pj, nullptr, nullptr)) {
       pj = proj_normalize_for_visualization(ctx(), p);
       proj_destroy(p);
     }
   }
-  ~Transform() { if (pj) proj_destroy(pj); }
+  ~Transform() { PROJ_LOCKED; if (pj) proj_destroy(pj); }
 };
 
 static std::string code(PJ* pj) {
+  PROJ_LOCKED;
   const char* auth = proj_get_id_auth_name(pj, 0);
   const char* id = proj_get_id_code(pj, 0);
   if (auth && id) return std::string(auth) + ":" + id;
@@ -53,6 +59,7 @@ static std::string code(PJ* pj) {
 }
 
 static System* create(const std::string& definition) {
+  PROJ_LOCKED;
   PJ* pj = proj_create(ctx(), definition.c_str());
   if (!pj) return nullptr;
   if (!proj_is_crs(pj)) { proj_destroy(pj); return nullptr; }
@@ -62,17 +69,20 @@ static System* create(const std::string& definition) {
 }
 
 static std::string wktOf(PJ* pj) {
+  PROJ_LOCKED;
   const char* w = proj_as_wkt(ctx(), pj, PJ_WKT1_GDAL, nullptr);
   if (!w) w = proj_as_wkt(ctx(), pj, PJ_WKT2_2019, nullptr);
   return w ? w : "";
 }
 
 static bool geographic(System* s) {
+  PROJ_LOCKED;
   PJ_TYPE t = proj_get_type(s->pj);
   return t == PJ_TYPE_GEOGRAPHIC_2D_CRS || t == PJ_TYPE_GEOGRAPHIC_3D_CRS;
 }
 
 static geod_geodesic ellipsoid(System* s) {
+  PROJ_LOCKED;
   double a = 6378137, invf = 298.257223563, b; int computed;
   if (PJ* e = proj_get_ellipsoid(ctx(), s->pj)) {
     proj_ellipsoid_get_parameters(ctx(), e, &a, &b, &computed, &invf);
@@ -84,6 +94,7 @@ static geod_geodesic ellipsoid(System* s) {
 }
 
 bool transformXYZ(Obj* t, double& x, double& y, double& z) {
+  PROJ_LOCKED;
   Transform* tr = (Transform*)t;
   if (!tr || !tr->pj) return false;
   PJ_COORD c = proj_trans(tr->pj, PJ_FWD, proj_coord(x, y, z, 0));
@@ -202,6 +213,7 @@ API void* CSharp_MgCoordinateSystemFactory_EnumerateCategories(void*) {
 }
 // Each system of the category as a property collection of its code and its name.
 API void* CSharp_MgCoordinateSystemFactory_EnumerateCoordinateSystems(void*, const char16_t* category) {
+  PROJ_LOCKED;
   std::lock_guard<std::mutex> g(catalogLock);
   Obj* cat = named(catalog()->obj("Categories"), in(category));
   if (!cat) return nullptr;
@@ -226,6 +238,7 @@ API void* CSharp_MgCoordinateSystem_GetMeasure(void* p) {
   return m;
 }
 API void* CSharp_MgCoordinateSystem_GetDatumDefinition(void* p) {
+  PROJ_LOCKED;
   PJ* d = proj_crs_get_datum_forced(ctx(), ((System*)p)->pj);
   if (!d) return nullptr;
   Obj* r = make("MgCoordinateSystemDatum");
@@ -260,6 +273,7 @@ API void* CSharp_MgCoordinateSystemTransform_Transform__SWIG_2(void* t, void* c)
   return moved(t, (int)O(c)->num("Dim"), v[0], v[1], v[2], v[3]);
 }
 API void* CSharp_MgCoordinateSystemTransform_Transform__SWIG_3(void* t, void* e) {
+  PROJ_LOCKED;
   Obj* ll = O(e)->obj("LowerLeft"); Obj* ur = O(e)->obj("UpperRight");
   double x0, y0, x1, y1;
   Transform* tr = (Transform*)t;
@@ -286,6 +300,7 @@ API void* CSharp_MgCoordinateSystemMeasure_GetCoordinate__SWIG_1(void* m, double
 
 // Comparator
 static bool same(Obj* a, Obj* b) {
+  PROJ_LOCKED;
   if (!a || !b || a->cls != b->cls) return false;
   if (a->cls == "MgCoordinateSystem") return proj_is_equivalent_to(((System*)a)->pj, ((System*)b)->pj, PJ_COMP_EQUIVALENT);
   return a->s == b->s && a->strs == b->strs && a->n == b->n;
@@ -452,8 +467,8 @@ API void* CSharp_MgCoordinateSystemGridTick_GetPosition(void* p) { return addref
 API void* CSharp_MgCoordinateSystemGridTick_GetDirectionVector(void* p) { return addref(O(p)->obj("Direction")); }
 #define LIST(C) \
   API int CSharp_##C##_GetCount(void* p) { return (int)O(p)->items.size(); } \
-  API void* CSharp_##C##_GetItem(void* p, int i) { auto& v = O(p)->items; return i >= 0 && (size_t)i < v.size() ? addref(v[i].get()) : nullptr; } \
-  API void CSharp_##C##_RemoveAt(void* p, int i) { auto& v = O(p)->items; if (i >= 0 && (size_t)i < v.size()) v.erase(v.begin() + i); } \
+  API void* CSharp_##C##_GetItem(void* p, int i) { return inRange(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; } \
+  API void CSharp_##C##_RemoveAt(void* p, int i) { if (inRange(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); } \
   API void CSharp_##C##_Clear(void* p) { O(p)->items.clear(); }
 LIST(MgCoordinateSystemGridTickCollection) LIST(MgCoordinateSystemGridRegionCollection)
 

@@ -169,12 +169,12 @@ API short CSharp_MgStringProperty_GetPropertyType(void* p) { return (short)O(p)-
 API void CSharp_MgStringProperty_SetValue(void* p, const char16_t* v) { O(p)->s["Value"] = in(v); }
 
 // String collection
-static bool valid(const Obj* c, int i, size_t size) { return i >= 0 && (size_t)i < size; }
+static bool valid(int i, size_t size) { return i >= 0 && (size_t)i < size; }
 CONV(MgStringCollection, MgCollection) DEL(MgStringCollection)
 API void* CSharp_new_MgStringCollection() { return make("MgStringCollection"); }
 API int CSharp_MgStringCollection_GetCount(void* p) { return (int)O(p)->strs.size(); }
-API char16_t* CSharp_MgStringCollection_GetItem(void* p, int i) { auto& v = O(p)->strs; return valid(O(p), i, v.size()) ? out(v[i]) : nullptr; }
-API void CSharp_MgStringCollection_SetItem(void* p, int i, const char16_t* s) { auto& v = O(p)->strs; if (valid(O(p), i, v.size())) v[i] = in(s); }
+API char16_t* CSharp_MgStringCollection_GetItem(void* p, int i) { auto& v = O(p)->strs; return valid(i, v.size()) ? out(v[i]) : nullptr; }
+API void CSharp_MgStringCollection_SetItem(void* p, int i, const char16_t* s) { auto& v = O(p)->strs; if (valid(i, v.size())) v[i] = in(s); }
 API void CSharp_MgStringCollection_Add(void* p, const char16_t* s) { O(p)->strs.push_back(in(s)); }
 API void CSharp_MgStringCollection_Insert(void* p, int i, const char16_t* s) { auto& v = O(p)->strs; if (i >= 0 && (size_t)i <= v.size()) v.insert(v.begin() + i, in(s)); }
 API void CSharp_MgStringCollection_Clear(void* p) { O(p)->strs.clear(); }
@@ -189,7 +189,7 @@ API int CSharp_MgStringCollection_Remove(void* p, const char16_t* s) {
   if (i >= 0) O(p)->strs.erase(O(p)->strs.begin() + i);
   return i >= 0;
 }
-API void CSharp_MgStringCollection_RemoveAt(void* p, int i) { auto& v = O(p)->strs; if (valid(O(p), i, v.size())) v.erase(v.begin() + i); }
+API void CSharp_MgStringCollection_RemoveAt(void* p, int i) { auto& v = O(p)->strs; if (valid(i, v.size())) v.erase(v.begin() + i); }
 API void* CSharp_MgStringCollection_ToXml(void* p) {
   ustr x = u"<StringCollection>";
   for (auto& s : O(p)->strs) x += xmlTag("Item", s);
@@ -197,19 +197,20 @@ API void* CSharp_MgStringCollection_ToXml(void* p) {
 }
 
 // Collections of objects keep a reference to each item; an item handed out carries its own.
-static int indexOf(Obj* c, Obj* item) {
+int standin::indexOf(Obj* c, Obj* item) {
   for (size_t i = 0; i < c->items.size(); i++) if (c->items[i].get() == item) return (int)i;
   return -1;
 }
-static int indexOfName(Obj* c, const ustr& name) {
+int standin::indexOfName(Obj* c, const ustr& name) {
   for (size_t i = 0; i < c->items.size(); i++) if (c->items[i]->str("Name") == name) return (int)i;
   return -1;
 }
-static void* itemAt(Obj* c, int i) { return valid(c, i, c->items.size()) ? addref(c->items[i].get()) : nullptr; }
-static void setAt(Obj* c, int i, Obj* v) { if (valid(c, i, c->items.size())) c->items[i] = Ref(v); }
-static void insertAt(Obj* c, int i, Obj* v) { if (i >= 0 && (size_t)i <= c->items.size()) c->items.insert(c->items.begin() + i, Ref(v)); }
+bool standin::inRange(Obj* c, int i, bool end) { return i >= 0 && (size_t)i < c->items.size() + (end ? 1 : 0); }
+static void* itemAt(Obj* c, int i) { return inRange(c, i) ? addref(c->items[i].get()) : nullptr; }
+static void setAt(Obj* c, int i, Obj* v) { if (inRange(c, i)) c->items[i] = Ref(v); }
+static void insertAt(Obj* c, int i, Obj* v) { if (inRange(c, i, true)) c->items.insert(c->items.begin() + i, Ref(v)); }
 static int removeItem(Obj* c, Obj* v) { int i = indexOf(c, v); if (i >= 0) c->items.erase(c->items.begin() + i); return i >= 0; }
-static void removeAt(Obj* c, int i) { if (valid(c, i, c->items.size())) c->items.erase(c->items.begin() + i); }
+static void removeAt(Obj* c, int i) { if (inRange(c, i)) c->items.erase(c->items.begin() + i); }
 
 CONV(MgDisposableCollection, MgCollection) DEL(MgDisposableCollection)
 API void* CSharp_new_MgDisposableCollection() { return make("MgDisposableCollection"); }

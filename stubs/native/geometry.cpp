@@ -339,7 +339,7 @@ API void* CSharp_MgEnvelope_GetUpperRightCoordinate(void* p) { return addref(O(p
   API void* CSharp_##C##_GetEndCoordinate(void* p) { std::vector<Obj*> c; coords(O(p), c); return c.empty() ? nullptr : addref(c.back()); }
 #define COORDINATES(C) API void* CSharp_##C##_GetCoordinates(void* p) { return iterator(O(p)); }
 #define COUNT(C) API int CSharp_##C##_GetCount(void* p) { return (int)O(p)->items.size(); }
-#define ITEM(C, M) API void* CSharp_##C##_##M(void* p, int i) { auto& v = O(p)->items; return i >= 0 && (size_t)i < v.size() ? addref(v[i].get()) : nullptr; }
+#define ITEM(C, M) API void* CSharp_##C##_##M(void* p, int i) { return inRange(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; }
 
 ENTITY(MgGeometricEntity) GEOMETRY(MgGeometry) COMPONENT(MgGeometryComponent) COUNT(MgAggregateGeometry)
 GEOMETRY(MgPoint) COORDINATES(MgPoint)
@@ -368,14 +368,14 @@ GEOMETRY(MgMultiGeometry) COUNT(MgMultiGeometry) ITEM(MgMultiGeometry, GetGeomet
 #define COLLECTION(C) \
   API void* CSharp_new_##C() { return make(#C); } \
   COUNT(C) ITEM(C, GetItem) \
-  API void CSharp_##C##_SetItem(void* p, int i, void* v) { auto& l = O(p)->items; if (i >= 0 && (size_t)i < l.size()) l[i] = Ref(O(v)); } \
+  API void CSharp_##C##_SetItem(void* p, int i, void* v) { if (inRange(O(p), i)) O(p)->items[i] = Ref(O(v)); } \
   API void CSharp_##C##_Add(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); } \
-  API void CSharp_##C##_Insert(void* p, int i, void* v) { auto& l = O(p)->items; if (i >= 0 && (size_t)i <= l.size()) l.insert(l.begin() + i, Ref(O(v))); } \
+  API void CSharp_##C##_Insert(void* p, int i, void* v) { if (inRange(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(O(v))); } \
   API void CSharp_##C##_Clear(void* p) { O(p)->items.clear(); } \
-  API int CSharp_##C##_IndexOf(void* p, void* v) { auto& l = O(p)->items; for (size_t i = 0; i < l.size(); i++) if (l[i].get() == O(v)) return (int)i; return -1; } \
-  API int CSharp_##C##_Contains(void* p, void* v) { return CSharp_##C##_IndexOf(p, v) >= 0; } \
-  API void CSharp_##C##_RemoveAt(void* p, int i) { auto& l = O(p)->items; if (i >= 0 && (size_t)i < l.size()) l.erase(l.begin() + i); } \
-  API int CSharp_##C##_Remove(void* p, void* v) { int i = CSharp_##C##_IndexOf(p, v); CSharp_##C##_RemoveAt(p, i); return i >= 0; }
+  API int CSharp_##C##_IndexOf(void* p, void* v) { return indexOf(O(p), O(v)); } \
+  API int CSharp_##C##_Contains(void* p, void* v) { return indexOf(O(p), O(v)) >= 0; } \
+  API void CSharp_##C##_RemoveAt(void* p, int i) { if (inRange(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); } \
+  API int CSharp_##C##_Remove(void* p, void* v) { int i = indexOf(O(p), O(v)); CSharp_##C##_RemoveAt(p, i); return i >= 0; }
 COLLECTION(MgPointCollection) COLLECTION(MgLineStringCollection) COLLECTION(MgPolygonCollection)
 COLLECTION(MgCurvePolygonCollection) COLLECTION(MgCurveRingCollection) COLLECTION(MgCurveSegmentCollection)
 COLLECTION(MgLinearRingCollection)

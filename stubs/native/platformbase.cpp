@@ -51,24 +51,19 @@ CONV(MgRaster, MgSerializable) DEL(MgRaster)
 API void* CSharp_new_MgRaster() { return make("MgRaster"); }
 
 // Collections of objects, with the reference rules of the foundation collections.
-static int find(Obj* c, Obj* v) {
-  for (size_t i = 0; i < c->items.size(); i++) if (c->items[i].get() == v) return (int)i;
-  return -1;
-}
-static bool in_range(Obj* c, int i, bool end = false) { return i >= 0 && (size_t)i < c->items.size() + (end ? 1 : 0); }
 #define ITEMS(C) \
   API int CSharp_##C##_GetCount(void* p) { return (int)O(p)->items.size(); } \
-  API void* CSharp_##C##_GetItem(void* p, int i) { return in_range(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; } \
+  API void* CSharp_##C##_GetItem(void* p, int i) { return inRange(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; } \
   API void CSharp_##C##_Add(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); }
 #define LIST(C) ITEMS(C) \
   API void* CSharp_new_##C() { return make(#C); } \
-  API void CSharp_##C##_SetItem(void* p, int i, void* v) { if (in_range(O(p), i)) O(p)->items[i] = Ref(O(v)); } \
-  API void CSharp_##C##_Insert(void* p, int i, void* v) { if (in_range(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(O(v))); } \
+  API void CSharp_##C##_SetItem(void* p, int i, void* v) { if (inRange(O(p), i)) O(p)->items[i] = Ref(O(v)); } \
+  API void CSharp_##C##_Insert(void* p, int i, void* v) { if (inRange(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(O(v))); } \
   API void CSharp_##C##_Clear(void* p) { O(p)->items.clear(); } \
-  API int CSharp_##C##_IndexOf(void* p, void* v) { return find(O(p), O(v)); } \
-  API int CSharp_##C##_Contains(void* p, void* v) { return find(O(p), O(v)) >= 0; } \
-  API void CSharp_##C##_RemoveAt(void* p, int i) { if (in_range(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); } \
-  API int CSharp_##C##_Remove(void* p, void* v) { int i = find(O(p), O(v)); CSharp_##C##_RemoveAt(p, i); return i >= 0; }
+  API int CSharp_##C##_IndexOf(void* p, void* v) { return indexOf(O(p), O(v)); } \
+  API int CSharp_##C##_Contains(void* p, void* v) { return indexOf(O(p), O(v)) >= 0; } \
+  API void CSharp_##C##_RemoveAt(void* p, int i) { if (inRange(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); } \
+  API int CSharp_##C##_Remove(void* p, void* v) { int i = indexOf(O(p), O(v)); CSharp_##C##_RemoveAt(p, i); return i >= 0; }
 static void* namesXml(Obj* c, const char* root) {
   ustr x = u"<" + u16(root) + u">";
   for (auto& i : c->items) x += xmlTag("Item", i->str("Name"));
@@ -106,41 +101,37 @@ API void* CSharp_MgIntCollection_ToXml(void* p) {
 
 // Name/value pairs, kept as string properties.
 CONV(MgStringPropertyCollection, MgCollection) DEL(MgStringPropertyCollection) LIST(MgStringPropertyCollection)
-static int keyIndex(Obj* c, const ustr& key) {
-  for (size_t i = 0; i < c->items.size(); i++) if (c->items[i]->str("Name") == key) return (int)i;
-  return -1;
-}
 static Obj* pair(const char16_t* key, const char16_t* value) {
   Obj* p = property("MgStringProperty", key, String);
   p->s["Value"] = in(value);
   return p;
 }
-API char16_t* CSharp_MgStringPropertyCollection_GetName(void* p, int i) { return in_range(O(p), i) ? out(O(p)->items[i]->str("Name")) : nullptr; }
-API char16_t* CSharp_MgStringPropertyCollection_GetValue__SWIG_0(void* p, int i) { return in_range(O(p), i) ? out(O(p)->items[i]->str("Value")) : nullptr; }
+API char16_t* CSharp_MgStringPropertyCollection_GetName(void* p, int i) { return inRange(O(p), i) ? out(O(p)->items[i]->str("Name")) : nullptr; }
+API char16_t* CSharp_MgStringPropertyCollection_GetValue__SWIG_0(void* p, int i) { return inRange(O(p), i) ? out(O(p)->items[i]->str("Value")) : nullptr; }
 API char16_t* CSharp_MgStringPropertyCollection_GetValue__SWIG_1(void* p, const char16_t* k) {
-  int i = keyIndex(O(p), in(k));
+  int i = indexOfName(O(p), in(k));
   return i >= 0 ? out(O(p)->items[i]->str("Value")) : nullptr;
 }
 API void CSharp_MgStringPropertyCollection_SetValue(void* p, const char16_t* k, const char16_t* v) {
-  int i = keyIndex(O(p), in(k));
+  int i = indexOfName(O(p), in(k));
   if (i >= 0) O(p)->items[i]->s["Value"] = in(v);
 }
 API void CSharp_MgStringPropertyCollection_Add__SWIG_0(void* p, const char16_t* k, const char16_t* v) { O(p)->items.push_back(Ref(pair(k, v), false)); }
 API void CSharp_MgStringPropertyCollection_Add__SWIG_1(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); }
 API void CSharp_MgStringPropertyCollection_Insert__SWIG_0(void* p, int i, const char16_t* k, const char16_t* v) {
-  if (in_range(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(pair(k, v), false));
+  if (inRange(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(pair(k, v), false));
 }
 API void CSharp_MgStringPropertyCollection_Insert__SWIG_1(void* p, int i, void* v) { CSharp_MgStringPropertyCollection_Insert(p, i, v); }
 API int CSharp_MgStringPropertyCollection_Remove__SWIG_0(void* p, const char16_t* k) {
-  int i = keyIndex(O(p), in(k));
+  int i = indexOfName(O(p), in(k));
   CSharp_MgStringPropertyCollection_RemoveAt(p, i);
   return i >= 0;
 }
 API int CSharp_MgStringPropertyCollection_Remove__SWIG_1(void* p, void* v) { return CSharp_MgStringPropertyCollection_Remove(p, v); }
-API int CSharp_MgStringPropertyCollection_Contains__SWIG_0(void* p, const char16_t* k) { return keyIndex(O(p), in(k)) >= 0; }
-API int CSharp_MgStringPropertyCollection_Contains__SWIG_1(void* p, void* v) { return find(O(p), O(v)) >= 0; }
-API int CSharp_MgStringPropertyCollection_IndexOf__SWIG_0(void* p, const char16_t* k) { return keyIndex(O(p), in(k)); }
-API int CSharp_MgStringPropertyCollection_IndexOf__SWIG_1(void* p, void* v) { return find(O(p), O(v)); }
+API int CSharp_MgStringPropertyCollection_Contains__SWIG_0(void* p, const char16_t* k) { return indexOfName(O(p), in(k)) >= 0; }
+API int CSharp_MgStringPropertyCollection_Contains__SWIG_1(void* p, void* v) { return indexOf(O(p), O(v)) >= 0; }
+API int CSharp_MgStringPropertyCollection_IndexOf__SWIG_0(void* p, const char16_t* k) { return indexOfName(O(p), in(k)); }
+API int CSharp_MgStringPropertyCollection_IndexOf__SWIG_1(void* p, void* v) { return indexOf(O(p), O(v)); }
 API void* CSharp_MgStringPropertyCollection_ToXml(void* p) {
   ustr x = u"<StringPropertyCollection>";
   for (auto& i : O(p)->items) x += u"<Property>" + xmlTag("Name", i->str("Name")) + xmlTag("Value", i->str("Value")) + u"</Property>";
@@ -229,7 +220,7 @@ API int CSharp_MgFeatureQueryOptions_AddComputedProperty(void* p, const char16_t
   return (int)O(p)->items.size() - 1;
 }
 API void CSharp_MgFeatureQueryOptions_RemoveComputedProperty(void* p, const char16_t* alias) {
-  int i = keyIndex(O(p), in(alias));
+  int i = indexOfName(O(p), in(alias));
   if (i >= 0) O(p)->items.erase(O(p)->items.begin() + i);
 }
 API void CSharp_MgFeatureQueryOptions_SetFilter(void* p, const char16_t* f) { O(p)->s["Filter"] = in(f); }
@@ -495,21 +486,21 @@ API void* CSharp_MgMapBase_GetLayerGroups(void* p) { return addref(O(p)->obj("Gr
 // Layers and groups by name or position
 #define NAMED_LIST(C) \
   API int CSharp_##C##_GetCount(void* p) { return (int)O(p)->items.size(); } \
-  API void* CSharp_##C##_GetItem__SWIG_0(void* p, int i) { return in_range(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; } \
-  API void* CSharp_##C##_GetItem__SWIG_1(void* p, const char16_t* n) { int i = keyIndex(O(p), in(n)); return i >= 0 ? addref(O(p)->items[i].get()) : nullptr; } \
-  API void CSharp_##C##_SetItem(void* p, int i, void* v) { if (in_range(O(p), i)) O(p)->items[i] = Ref(O(v)); } \
+  API void* CSharp_##C##_GetItem__SWIG_0(void* p, int i) { return inRange(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; } \
+  API void* CSharp_##C##_GetItem__SWIG_1(void* p, const char16_t* n) { int i = indexOfName(O(p), in(n)); return i >= 0 ? addref(O(p)->items[i].get()) : nullptr; } \
+  API void CSharp_##C##_SetItem(void* p, int i, void* v) { if (inRange(O(p), i)) O(p)->items[i] = Ref(O(v)); } \
   API void CSharp_##C##_Add(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); } \
-  API void CSharp_##C##_Insert(void* p, int i, void* v) { if (in_range(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(O(v))); } \
+  API void CSharp_##C##_Insert(void* p, int i, void* v) { if (inRange(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(O(v))); } \
   API void CSharp_##C##_Clear(void* p) { O(p)->items.clear(); } \
-  API void CSharp_##C##_RemoveAt(void* p, int i) { if (in_range(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); } \
-  API int CSharp_##C##_Remove(void* p, void* v) { int i = find(O(p), O(v)); CSharp_##C##_RemoveAt(p, i); return i >= 0; } \
-  API int CSharp_##C##_Contains__SWIG_0(void* p, const char16_t* n) { return keyIndex(O(p), in(n)) >= 0; } \
-  API int CSharp_##C##_Contains__SWIG_1(void* p, void* v) { return find(O(p), O(v)) >= 0; } \
-  API int CSharp_##C##_IndexOf__SWIG_0(void* p, const char16_t* n) { return keyIndex(O(p), in(n)); } \
-  API int CSharp_##C##_IndexOf__SWIG_1(void* p, void* v) { return find(O(p), O(v)); }
+  API void CSharp_##C##_RemoveAt(void* p, int i) { if (inRange(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); } \
+  API int CSharp_##C##_Remove(void* p, void* v) { int i = indexOf(O(p), O(v)); CSharp_##C##_RemoveAt(p, i); return i >= 0; } \
+  API int CSharp_##C##_Contains__SWIG_0(void* p, const char16_t* n) { return indexOfName(O(p), in(n)) >= 0; } \
+  API int CSharp_##C##_Contains__SWIG_1(void* p, void* v) { return indexOf(O(p), O(v)) >= 0; } \
+  API int CSharp_##C##_IndexOf__SWIG_0(void* p, const char16_t* n) { return indexOfName(O(p), in(n)); } \
+  API int CSharp_##C##_IndexOf__SWIG_1(void* p, void* v) { return indexOf(O(p), O(v)); }
 NAMED_LIST(MgLayerCollection) NAMED_LIST(MgLayerGroupCollection)
 API int CSharp_MgReadOnlyLayerCollection_GetCount(void* p) { return (int)O(p)->items.size(); }
-API void* CSharp_MgReadOnlyLayerCollection_GetItem(void* p, int i) { return in_range(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; }
+API void* CSharp_MgReadOnlyLayerCollection_GetItem(void* p, int i) { return inRange(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; }
 
 // What layers and groups share: name, group, visibility and legend settings.
 static bool visible(Obj* o) { for (; o; o = o->obj("Group")) if (o->num("Visible", 1) == 0) return false; return true; }
@@ -593,7 +584,7 @@ API void* CSharp_MgLayerBase_GetSpatialContexts(void* p, int) { return featureCa
 // Selections: each entry a layer name, a class, an identity value and its type.
 static Obj* layerNamed(Obj* map, const ustr& name) {
   Obj* layers = map ? map->obj("Layers") : nullptr;
-  int i = layers ? keyIndex(layers, name) : -1;
+  int i = layers ? indexOfName(layers, name) : -1;
   return i >= 0 ? layers->items[i].get() : nullptr;
 }
 static void addId(void* sel, void* layer, const ustr& cls, const ustr& id, int type) {
@@ -643,7 +634,7 @@ API void* CSharp_MgSelectionBase_GetLayers(void* s) {
   Obj* r = make("MgReadOnlyLayerCollection");
   for (auto& e : O(s)->items) {
     Obj* l = layerNamed(O(s)->obj("Map"), e->str("Layer"));
-    if (l && find(r, l) < 0) r->items.push_back(Ref(l));
+    if (l && indexOf(r, l) < 0) r->items.push_back(Ref(l));
   }
   return r;
 }

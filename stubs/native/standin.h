@@ -70,6 +70,10 @@ ustr xmlTag(const char* name, const ustr& text);
 ustr xmlGet(const ustr& xml, const char* name, size_t from = 0, size_t* end = nullptr);
 std::vector<ustr> xmlBlocks(const ustr& xml, const char* name);  // the text of each <name> element
 Obj* byteReader(const std::string& content, const std::string& mimeType);
+// Lists of objects (items): positions by identity or by s["Name"], -1 when absent.
+int indexOf(Obj* list, Obj* item);
+int indexOfName(Obj* list, const ustr& name);
+bool inRange(Obj* list, int i, bool end = false);  // a valid position, or the end to insert at
 Obj* stringCollection(const std::vector<ustr>& items);
 
 }  // namespace standin
