@@ -12,17 +12,6 @@ using namespace standin;
 extern "C" void* CSharp_new_MgLayerGroup(const char16_t* name);
 extern "C" void* CSharp_MgdRenderingService_QueryFeatures__SWIG_1(void*, void* map, void* names, void* geometry, int variant,
                                                                    const char16_t* filter, int max, int);
-static Obj* prop(const char* name, const ustr& value) {
-  Obj* p = make("MgStringProperty");
-  p->s["Name"] = u16(name); p->s["Value"] = value; p->n["Type"] = 9;
-  return p;
-}
-#define TEXT(C, N) \
-  API char16_t* CSharp_##C##_Get##N(void* p) { return out(O(p)->str(#N)); } \
-  API void CSharp_##C##_Set##N(void* p, const char16_t* v) { O(p)->s[#N] = in(v); }
-#define OBJ(C, N) \
-  API void* CSharp_##C##_Get##N(void* p) { return addref(O(p)->obj(#N)); } \
-  API void CSharp_##C##_Set##N(void* p, void* v) { O(p)->o[#N] = Ref(O(v)); }
 #define NUM(C, T, N) \
   API T CSharp_##C##_Get##N(void* p) { return (T)O(p)->num(#N); } \
   API void CSharp_##C##_Set##N(void* p, T v) { O(p)->n[#N] = (double)v; }
@@ -117,7 +106,7 @@ static ustr entries(Obj* log, size_t last) {
 API void* CSharp_MgServerAdmin_EnumerateLogs(void* a) {
   if (!open(a)) return nullptr;
   Obj* r = make("MgPropertyCollection");
-  for (auto& l : server()->obj("Logs")->items) r->items.push_back(Ref(prop("LogFile", l->str("File")), false));
+  for (auto& l : server()->obj("Logs")->items) r->items.push_back(Ref(stringProperty(u"LogFile", l->str("File")), false));
   return r;
 }
 API void* CSharp_MgServerAdmin_GetLog__SWIG_0(void* a, const char16_t* log) {
@@ -257,21 +246,13 @@ API void* CSharp_MgFeatureInformation_ToXml(void* p) {
 // ---------------------------------------------------------------------------------------------
 // Server-side rendering: images as in the desktop renderer.
 CONV(MgRenderingService, MgService) DEL(MgRenderingService) CONV(MgRenderingOptions, MgSerializable) DEL(MgRenderingOptions)
-static const unsigned char clear[4] = {0, 0, 0, 0};
-static void* image(int w, int h, const char16_t* format, void* color = nullptr) {
-  if (u8(in(format)).compare(0, 3, "PNG") != 0) return nullptr;
-  unsigned char rgba[4] = {0, 0, 0, 0};
-  if (color) for (int i = 0; i < 4; i++) rgba[i] = (unsigned char)O(color)->nums[i];
-  return byteReader(png(w, h, color ? rgba : clear), "image/png");
-}
-static const int tileSize = 256;
-API void* CSharp_MgRenderingService_RenderMap__SWIG_4(void*, void*, void*, void*, int w, int h, void* c, const char16_t* f) { return image(w, h, f, c); }
-API void* CSharp_MgRenderingService_RenderMap__SWIG_5(void*, void*, void*, void*, int w, int h, void* c, const char16_t* f, int) { return image(w, h, f, c); }
-API void* CSharp_MgRenderingService_RenderMap__SWIG_6(void*, void*, void*, void*, double, int w, int h, void* c, const char16_t* f) { return image(w, h, f, c); }
-API void* CSharp_MgRenderingService_RenderMap__SWIG_7(void*, void*, void*, void*, double, int w, int h, void* c, const char16_t* f, int) { return image(w, h, f, c); }
-API void* CSharp_MgRenderingService_RenderMapLegend(void*, void*, int w, int h, void* c, const char16_t* f) { return image(w, h, f, c); }
+API void* CSharp_MgRenderingService_RenderMap__SWIG_4(void*, void*, void*, void*, int w, int h, void* c, const char16_t* f) { return image(w, h, in(f), O(c)); }
+API void* CSharp_MgRenderingService_RenderMap__SWIG_5(void*, void*, void*, void*, int w, int h, void* c, const char16_t* f, int) { return image(w, h, in(f), O(c)); }
+API void* CSharp_MgRenderingService_RenderMap__SWIG_6(void*, void*, void*, void*, double, int w, int h, void* c, const char16_t* f) { return image(w, h, in(f), O(c)); }
+API void* CSharp_MgRenderingService_RenderMap__SWIG_7(void*, void*, void*, void*, double, int w, int h, void* c, const char16_t* f, int) { return image(w, h, in(f), O(c)); }
+API void* CSharp_MgRenderingService_RenderMapLegend(void*, void*, int w, int h, void* c, const char16_t* f) { return image(w, h, in(f), O(c)); }
 API void* CSharp_MgRenderingService_RenderTile__SWIG_0(void*, void*, const char16_t*, int, int) { return image(tileSize, tileSize, u"PNG"); }
-API void* CSharp_MgRenderingService_RenderTile__SWIG_1(void*, void*, const char16_t*, int, int, int w, int h, int, const char16_t* f) { return image(w, h, f); }
+API void* CSharp_MgRenderingService_RenderTile__SWIG_1(void*, void*, const char16_t*, int, int, int w, int h, int, const char16_t* f) { return image(w, h, in(f)); }
 API void* CSharp_new_MgRenderingOptions(const char16_t* format, int behavior, void* color) {
   Obj* o = make("MgRenderingOptions");
   o->s["Format"] = in(format); o->n["Behavior"] = behavior;

@@ -221,11 +221,8 @@ API void* CSharp_MgCoordinateSystemFactory_EnumerateCoordinateSystems(void*, con
   for (auto& c : cat->strs) {
     Obj* row = make("MgPropertyCollection");
     System* s = create(u8(c));
-    for (auto kv : {std::make_pair("Code", c), std::make_pair("Description", s ? u16(proj_get_name(s->pj)) : ustr())}) {
-      Obj* p = make("MgStringProperty");
-      p->s["Name"] = u16(kv.first); p->s["Value"] = kv.second; p->n["Type"] = 9;
-      row->items.push_back(Ref(p, false));
-    }
+    row->items.push_back(Ref(stringProperty(u"Code", c), false));
+    row->items.push_back(Ref(stringProperty(u"Description", s ? u16(proj_get_name(s->pj)) : ustr()), false));
     release(s);
     batch->items.push_back(Ref(row, false));
   }

@@ -148,8 +148,6 @@ CONV(MgdTileService, MgService) DEL(MgdTileService)
 
 // Spatial operations of a spatial filter, the feature's geometry tested against the filter's.
 static const char* spatialOperations[] = {"Contains", "Crosses", "Disjoint", "Intersects", "Overlaps", "Touches", "Within"};
-enum PropertyType { Boolean = 1, Byte = 2, DateTime = 3, Single = 4, Double = 5, Int16 = 6, Int32 = 7, Int64 = 8,
-                    String = 9, Blob = 10, Clob = 11, Geometry = 13 };
 
 struct Source : Obj {
   sqlite3* handle = nullptr;
@@ -771,7 +769,7 @@ API void* CSharp_MgdSelection_GetSelectedFeatures__SWIG_1(void* s, void* l, cons
 // ---------------------------------------------------------------------------------------------
 // Rendering is not rebuilt: map, overlay, legend and tile images are plain PNG images of the
 // asked size (libpng), filled with the background colour given, or transparent.
-std::string standin::png(int width, int height, const unsigned char rgba[4]) {
+static std::string png(int width, int height, const unsigned char rgba[4]) {
   std::string data;
   if (width <= 0 || height <= 0) return data;
   png_structp p = png_create_write_struct(PNG_LIBPNG_VER_STRING, nullptr, nullptr, nullptr);
@@ -787,25 +785,20 @@ std::string standin::png(int width, int height, const unsigned char rgba[4]) {
   png_destroy_write_struct(&p, &info);
   return data;
 }
-static const unsigned char clear[4] = {0, 0, 0, 0};
-static const int tileSize = 256;
-static void* image(int width, int height, const char16_t* format, const unsigned char* rgba = clear) {
-  std::string f = u8(in(format));
-  if (f.compare(0, 3, "PNG") != 0) return nullptr;
+Obj* standin::image(int width, int height, const ustr& format, Obj* color) {
+  if (u8(format).compare(0, 3, "PNG") != 0) return nullptr;
+  unsigned char rgba[4] = {0, 0, 0, 0};
+  if (color) for (int i = 0; i < 4; i++) rgba[i] = (unsigned char)color->nums[i];
   return byteReader(png(width, height, rgba), "image/png");
 }
-static void* mapImage(void* map, const char16_t* format) { return image((int)O(map)->num("Width"), (int)O(map)->num("Height"), format); }
+static void* mapImage(void* map, const char16_t* format) { return image((int)O(map)->num("Width"), (int)O(map)->num("Height"), in(format)); }
 API void* CSharp_MgdRenderingService_RenderMap__SWIG_0(void*, void* map, void*, const char16_t* f) { return mapImage(map, f); }
 API void* CSharp_MgdRenderingService_RenderMap__SWIG_1(void*, void* map, void*, const char16_t* f, int) { return mapImage(map, f); }
 API void* CSharp_MgdRenderingService_RenderMap__SWIG_2(void*, void* map, void*, const char16_t* f, int, int) { return mapImage(map, f); }
 API void* CSharp_MgdRenderingService_RenderDynamicOverlay__SWIG_0(void*, void* map, void*, const char16_t* f) { return mapImage(map, f); }
 API void* CSharp_MgdRenderingService_RenderDynamicOverlay__SWIG_1(void*, void* map, void*, const char16_t* f, int) { return mapImage(map, f); }
 API void* CSharp_MgdRenderingService_RenderDynamicOverlay__SWIG_2(void*, void* map, void*, void* options) { return mapImage(map, O(options)->str("Format").c_str()); }
-API void* CSharp_MgdRenderingService_RenderMapLegend(void*, void*, int width, int height, void* color, const char16_t* f) {
-  unsigned char rgba[4] = {0, 0, 0, 0};
-  if (color) for (int i = 0; i < 4; i++) rgba[i] = (unsigned char)O(color)->nums[i];
-  return image(width, height, f, rgba);
-}
+API void* CSharp_MgdRenderingService_RenderMapLegend(void*, void*, int width, int height, void* color, const char16_t* f) { return image(width, height, in(f), O(color)); }
 API void* CSharp_MgdRenderingService_RenderTile(void*, void*, const char16_t*, int, int) { return image(tileSize, tileSize, u"PNG"); }
 API void* CSharp_MgdTileService_GetTile__SWIG_0(void*, void*, const char16_t*, int, int) { return image(tileSize, tileSize, u"PNG"); }
 API int CSharp_MgdTileService_GetDefaultTileSizeX(void*) { return tileSize; }

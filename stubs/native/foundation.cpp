@@ -126,6 +126,12 @@ Obj* byteReader(const std::string& content, const std::string& mimeType) {
   return r;
 }
 
+Obj* stringProperty(const ustr& name, const ustr& value) {
+  Obj* p = make("MgStringProperty");
+  p->s["Name"] = name; p->s["Value"] = value; p->n["Type"] = String;
+  return p;
+}
+
 Obj* stringCollection(const std::vector<ustr>& items) {
   Obj* c = make("MgStringCollection");
   c->strs = items;
@@ -159,11 +165,7 @@ API short CSharp_MgProperty_GetPropertyType(void* p) { return (short)O(p)->num("
 API char16_t* CSharp_MgProperty_GetName(void* p) { return out(O(p)->str("Name")); }
 
 CONV(MgStringProperty, MgNullableProperty) DEL(MgStringProperty)
-API void* CSharp_new_MgStringProperty(const char16_t* name, const char16_t* value) {
-  Obj* r = make("MgStringProperty");
-  r->s["Name"] = in(name); r->s["Value"] = in(value); r->n["Type"] = 9;
-  return r;
-}
+API void* CSharp_new_MgStringProperty(const char16_t* name, const char16_t* value) { return stringProperty(in(name), in(value)); }
 API char16_t* CSharp_MgStringProperty_GetValue(void* p) { return out(O(p)->str("Value")); }
 API short CSharp_MgStringProperty_GetPropertyType(void* p) { return (short)O(p)->num("Type"); }
 API void CSharp_MgStringProperty_SetValue(void* p, const char16_t* v) { O(p)->s["Value"] = in(v); }

@@ -7,9 +7,6 @@
 
 using namespace standin;
 
-// Property type codes of the stand-in.
-enum PropertyType { Boolean = 1, Byte = 2, DateTime = 3, Single = 4, Double = 5, Int16 = 6, Int32 = 7, Int64 = 8,
-                    String = 9, Blob = 10, Clob = 11, Feature = 12, Geometry = 13, Raster = 14 };
 // Feature command types.
 enum CommandType { InsertCommand = 0, UpdateCommand = 1, DeleteCommand = 2 };
 
@@ -101,11 +98,7 @@ API void* CSharp_MgIntCollection_ToXml(void* p) {
 
 // Name/value pairs, kept as string properties.
 CONV(MgStringPropertyCollection, MgCollection) DEL(MgStringPropertyCollection) LIST(MgStringPropertyCollection)
-static Obj* pair(const char16_t* key, const char16_t* value) {
-  Obj* p = property("MgStringProperty", key, String);
-  p->s["Value"] = in(value);
-  return p;
-}
+static Obj* pair(const char16_t* key, const char16_t* value) { return stringProperty(in(key), in(value)); }
 API char16_t* CSharp_MgStringPropertyCollection_GetName(void* p, int i) { return inRange(O(p), i) ? out(O(p)->items[i]->str("Name")) : nullptr; }
 API char16_t* CSharp_MgStringPropertyCollection_GetValue__SWIG_0(void* p, int i) { return inRange(O(p), i) ? out(O(p)->items[i]->str("Value")) : nullptr; }
 API char16_t* CSharp_MgStringPropertyCollection_GetValue__SWIG_1(void* p, const char16_t* k) {
@@ -182,9 +175,6 @@ API void CSharp_MgClassDefinition_SetDefaultGeometryPropertyName(void* p, const 
 #define NUMBER(C, N) \
   API int CSharp_##C##_Get##N(void* p) { return (int)O(p)->num(#N); } \
   API void CSharp_##C##_Set##N(void* p, int v) { O(p)->n[#N] = v; }
-#define TEXT(C, N) \
-  API char16_t* CSharp_##C##_Get##N(void* p) { return out(O(p)->str(#N)); } \
-  API void CSharp_##C##_Set##N(void* p, const char16_t* v) { O(p)->s[#N] = in(v); }
 CONV(MgGeometricPropertyDefinition, MgPropertyDefinition) DEL(MgGeometricPropertyDefinition)
 API void* CSharp_new_MgGeometricPropertyDefinition(const char16_t* name) { return property("MgGeometricPropertyDefinition", name, Geometry); }
 NUMBER(MgGeometricPropertyDefinition, GeometryTypes) FLAG(MgGeometricPropertyDefinition, ReadOnly)
@@ -440,9 +430,6 @@ API void* CSharp_new_MgFileFeatureSourceParams__SWIG_2(const char16_t* provider,
 #define REAL(C, N) \
   API double CSharp_##C##_Get##N(void* p) { return O(p)->num(#N); } \
   API void CSharp_##C##_Set##N(void* p, double v) { O(p)->n[#N] = v; }
-#define OBJ(C, N) \
-  API void* CSharp_##C##_Get##N(void* p) { return addref(O(p)->obj(#N)); } \
-  API void CSharp_##C##_Set##N(void* p, void* v) { O(p)->o[#N] = Ref(O(v)); }
 TEXT(MgFileFeatureSourceParams, ProviderName) TEXT(MgFileFeatureSourceParams, FileName)
 TEXT(MgFileFeatureSourceParams, SpatialContextName) TEXT(MgFileFeatureSourceParams, SpatialContextDescription)
 TEXT(MgFileFeatureSourceParams, CoordinateSystemWkt) REAL(MgFileFeatureSourceParams, XYTolerance)

@@ -75,6 +75,11 @@ int indexOf(Obj* list, Obj* item);
 int indexOfName(Obj* list, const ustr& name);
 bool inRange(Obj* list, int i, bool end = false);  // a valid position, or the end to insert at
 Obj* stringCollection(const std::vector<ustr>& items);
+Obj* stringProperty(const ustr& name, const ustr& value);  // an MgStringProperty
+
+// Property type codes of the stand-in.
+enum PropertyType { Boolean = 1, Byte = 2, DateTime = 3, Single = 4, Double = 5, Int16 = 6, Int32 = 7, Int64 = 8,
+                    String = 9, Blob = 10, Clob = 11, Feature = 12, Geometry = 13, Raster = 14 };
 
 }  // namespace standin
 
@@ -82,6 +87,13 @@ Obj* stringCollection(const std::vector<ustr>& items);
 #define CONV(A, B) API void* CSharp_##A##To##B(void* p) { return p; }
 #define DEL(A) API void CSharp_delete_##A(void* p) { standin::release((standin::Obj*)p); }
 #define O(p) ((standin::Obj*)(p))
+// A getter and setter pair over a text or object field kept under the member's name.
+#define TEXT(C, N) \
+  API char16_t* CSharp_##C##_Get##N(void* p) { return standin::out(O(p)->str(#N)); } \
+  API void CSharp_##C##_Set##N(void* p, const char16_t* v) { O(p)->s[#N] = standin::in(v); }
+#define OBJ(C, N) \
+  API void* CSharp_##C##_Get##N(void* p) { return standin::addref(O(p)->obj(#N)); } \
+  API void CSharp_##C##_Set##N(void* p, void* v) { O(p)->o[#N] = standin::Ref(O(v)); }
 
 // An exception class: its constructor with what/why arguments, its conversion and its delete.
 void* newException(const char* cls, const char16_t* method, int line, const char16_t* file, void* what, const char16_t* why, void* whyArgs);
@@ -149,7 +161,10 @@ Obj* selection(Obj* map);                                // an empty selection o
 void selectionAdd(Obj* selection, Obj* layer, Obj* reader, int count);  // the identities read
 ustr selectionFilter(Obj* selection, Obj* layer, const ustr& cls);
 void selectionFromXml(Obj* selection, const ustr& xml);
-std::string png(int width, int height, const unsigned char rgba[4]);  // a plain image (desktop.cpp)
+// A plain PNG image of the size asked, filled with the colour given or transparent; null for a
+// format other than PNG (desktop.cpp).
+Obj* image(int width, int height, const ustr& format, Obj* color = nullptr);
+const int tileSize = 256;
 }
 
 #pragma GCC visibility pop
