@@ -39,6 +39,9 @@ public class CoordinateSystemTests
         Assert.Null(Cs.Create("GEOGCS[nonsense"));
         Assert.Equal("", Cs.ConvertWktToCoordinateSystemCode("nonsense"));
         Assert.Equal(0, Cs.ConvertWktToEpsgCode("nonsense"));
+        Assert.Null(Cs.CreateFromCode("foo"));
+        Assert.Null(Cs.Create("foo"));
+        Assert.False(Cs.IsValid("foo"));
     }
 
     [Fact]
@@ -49,6 +52,8 @@ public class CoordinateSystemTests
         Assert.Equal(1196684.5, oslo.GetX(), 1);
         Assert.Equal(8379727.6, oslo.GetY(), 1);
         Assert.Equal(oslo.GetX(), t.Transform(F.CreateCoordinateXYZ(10.75, 59.91, 5)).GetX(), 6);
+        var withM = t.TransformM(10.75, 59.91, 42);
+        Assert.Equal(new[] { oslo.GetX(), 42 }, new[] { withM.GetX(), withM.GetM() });
         var box = t.Transform(new MgEnvelope(F.CreateCoordinateXY(0, 0), F.CreateCoordinateXY(10, 10)));
         Assert.Equal(1113194.9, box.GetUpperRightCoordinate().GetX(), 1);
         Assert.Equal(0, box.GetLowerLeftCoordinate().GetY(), 6);
@@ -66,6 +71,23 @@ public class CoordinateSystemTests
         var back = Cs.GetTransform(utm, wgs).Transform(there);
         Assert.Equal(9.5, back.GetX(), 8);
         Assert.Equal(60.2, back.GetY(), 8);
+    }
+
+    [Fact]
+    public void APointOutsideTheAreaOfUseIsInvalidAndWarnedOf()
+    {
+        var t = Cs.GetTransform(Cs.CreateFromCode("EPSG:32632"), Cs.CreateFromCode("EPSG:4326"));
+        Assert.True(t.IsValidSourcePoint(500000, 6650000));
+        Assert.False(t.IsValidSourcePoint(-500000, 6650000));
+        t.Transform(500000, 6650000);
+        Assert.Equal(0, t.GetLastTransformStatus());
+        Assert.NotNull(t.Transform(-500000, 6650000));
+        Assert.Equal(1, t.GetLastTransformStatus());
+        Assert.Equal(1, t.GetSourceWarningCount());
+        t.IgnoreOutsideDomainWarning(true);
+        t.ResetLastTransformStatus();
+        t.Transform(-500000, 6650000);
+        Assert.Equal(0, t.GetLastTransformStatus());
     }
 
     [Fact]
@@ -100,6 +122,13 @@ public class CoordinateSystemTests
         categories.Rename("Nordic", "Norden");
         Assert.Equal(2, categories.GetCategory("Norden").GetSize());
         Assert.Null(categories.GetCategory("Nordic"));
+
+        var systems = catalog.GetCoordinateSystemDictionary();
+        Assert.True(systems.Has("EPSG:32633"));
+        Assert.False(systems.Has("EPSG:999999"));
+        var osgb = Cs.CreateFromCode("EPSG:27700").GetDatumDefinition();
+        Assert.Equal("EPSG:7001", osgb.GetEllipsoid());
+        Assert.Equal(6377563.396, osgb.GetEllipsoidDefinition().GetEquatorialRadius(), 3);
 
         var datum = Cs.CreateFromCode("EPSG:25832").GetDatumDefinition();
         Assert.Equal("EPSG:6258", datum.GetDtCode());
@@ -176,6 +205,27 @@ public class CoordinateSystemTests
 
         spec.SetTickIncrements(2000, 500);
         Assert.False(spec.IsConsistent());
+
+        var mgrs = Cs.MgrsGrid("EPSG:32633", false, 0, false);
+        mgrs.SetBoundary(Cs.GridBoundary(F.CreateCoordinateXY(400000, 6600000), F.CreateCoordinateXY(600000, 6800000)));
+        var squares = mgrs.GetGridRegions(Cs.GridSpecification(100000, 100000, 1, 10));
+        Assert.Equal(4, squares.GetCount());
+        Assert.StartsWith("33V", squares.GetItem(0).GetLabel());
+        Assert.NotEqual(squares.GetItem(0).GetLabel(), squares.GetItem(3).GetLabel());
+    }
+
+    [Fact]
+    public void AGridInAnotherFrameHasItsLinesInTheGridSystem()
+    {
+        var grid = Cs.GenericGrid("EPSG:32633", "EPSG:4326", false);
+        grid.SetBoundary(Cs.GridBoundary(F.CreateCoordinateXY(14.99, 59.99), F.CreateCoordinateXY(15.05, 60.03)));
+        var ticks = grid.GetGridTicks(Cs.GridSpecification(1000, 1000, 1, 10));
+        var eastings = new List<double>();
+        for (int i = 0; i < ticks.GetCount(); i++)
+            if (ticks.GetItem(i).GetTickOrientation() == 1) eastings.Add(ticks.GetItem(i).GetValue());
+        Assert.Equal(new[] { 500000.0, 501000, 502000 }, eastings);
+        Assert.Equal(15, ticks.GetItem(0).GetPosition().GetX(), 6);
+        Assert.Equal(59.99, ticks.GetItem(0).GetPosition().GetY(), 9);
     }
 
     [Fact]

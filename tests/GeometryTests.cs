@@ -157,6 +157,19 @@ public class GeometryTests
     }
 
     [Fact]
+    public void SimplificationKeepsTheZAndMOfTheVerticesItKeeps()
+    {
+        var c = new MgCoordinateCollection();
+        c.Add(F.CreateCoordinateXYZM(0, 0, 100, 1));
+        c.Add(F.CreateCoordinateXYZM(1, 0.5, 150, 2));
+        c.Add(F.CreateCoordinateXYZM(2, 0, 200, 3));
+        var simple = (MgLineString)new MgGeometrySimplifier().Simplify(F.CreateLineString(c), 1, 1);
+        var end = simple.GetEndCoordinate();
+        Assert.Equal(new[] { 2, 0, 200, 3.0 }, new[] { end.GetX(), end.GetY(), end.GetZ(), end.GetM() });
+        Assert.Equal(3, end.GetDimension());
+    }
+
+    [Fact]
     public void AnOpenRingIsNotClosed()
     {
         Assert.False(F.CreateLinearRing(Coords(0, 0, 1, 0, 1, 1)).IsClosed());
@@ -182,6 +195,12 @@ public class GeometryTests
         for (int i = 0; i <= 100; i++) { dense[2 * i] = i; dense[2 * i + 1] = i % 2 * 0.001; }
         var simple = (MgLineString)new MgGeometrySimplifier().Simplify(F.CreateLineString(Coords(dense)), 0.1, 0);
         Assert.Equal(2, Read(simple.GetCoordinates()).Count);
+
+        var hole = new MgLinearRingCollection();
+        hole.Add(F.CreateLinearRing(Coords(1, 1, 9, 1, 9, 9, 1, 9, 1, 1)));
+        var inRing = Square(0, 0, 10, hole).GetPointInRegion();
+        Assert.True(prepared.Contains(inRing));
+        Assert.False(Square(1, 1, 8).Prepare().Contains(inRing));
 
         var cs = new MgCoordinateSystemFactory();
         MgMeasure measure = cs.CreateFromCode("EPSG:3857").GetMeasure();

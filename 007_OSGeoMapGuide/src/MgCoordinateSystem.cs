@@ -33,19 +33,19 @@ public class MgCoordinateSystem : MgGuardDisposable {
     return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
   }
 
-  public string GetCsCode() {
+  public virtual string GetCsCode() {
     IntPtr zz = GeometryApiPINVOKE.MgCoordinateSystem_GetCsCode(swigCPtr);
     string ret = Marshal.PtrToStringUni(zz);
     Marshal.FreeCoTaskMem(zz);
     return ret;
   }
 
-  public MgCoordinateSystemMeasure GetMeasure() {
+  public virtual MgCoordinateSystemMeasure GetMeasure() {
     IntPtr cPtr = GeometryApiPINVOKE.MgCoordinateSystem_GetMeasure(swigCPtr);
     return (cPtr == IntPtr.Zero) ? null : (MgCoordinateSystemMeasure)GeometryApiPINVOKE.createObject(GeometryApiPINVOKE.getClassId(cPtr), GeometryApiPINVOKE.getNameSpace(cPtr), GeometryApiPINVOKE.getClassName(cPtr), cPtr, true);
   }
 
-  public MgCoordinateSystemDatum GetDatumDefinition() {
+  public virtual MgCoordinateSystemDatum GetDatumDefinition() {
     IntPtr cPtr = GeometryApiPINVOKE.MgCoordinateSystem_GetDatumDefinition(swigCPtr);
     return (cPtr == IntPtr.Zero) ? null : (MgCoordinateSystemDatum)GeometryApiPINVOKE.createObject(GeometryApiPINVOKE.getClassId(cPtr), GeometryApiPINVOKE.getNameSpace(cPtr), GeometryApiPINVOKE.getClassName(cPtr), cPtr, true);
   }

@@ -33,11 +33,11 @@ public class MgCoordinateSystemDictionaryBase : MgGuardDisposable {
     return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
   }
 
-  public void Add(MgGuardDisposable definition) {
+  public virtual void Add(MgGuardDisposable definition) {
     GeometryApiPINVOKE.MgCoordinateSystemDictionaryBase_Add(swigCPtr, MgGuardDisposable.getCPtr(definition));
   }
 
-  public bool Has(string name) {
+  public virtual bool Has(string name) {
     return GeometryApiPINVOKE.MgCoordinateSystemDictionaryBase_Has(swigCPtr, name);
   }
 

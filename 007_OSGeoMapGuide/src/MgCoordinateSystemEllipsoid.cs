@@ -33,6 +33,10 @@ public class MgCoordinateSystemEllipsoid : MgGuardDisposable {
     return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
   }
 
+  public virtual double GetEquatorialRadius() {
+    return GeometryApiPINVOKE.MgCoordinateSystemEllipsoid_GetEquatorialRadius(swigCPtr);
+  }
+
 }
 
 }

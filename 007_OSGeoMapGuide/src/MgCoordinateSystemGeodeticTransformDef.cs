@@ -33,12 +33,12 @@ public class MgCoordinateSystemGeodeticTransformDef : MgGuardDisposable {
     return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
   }
 
-  public MgCoordinateSystemGeodeticTransformDefParams GetParameters() {
+  public virtual MgCoordinateSystemGeodeticTransformDefParams GetParameters() {
     IntPtr cPtr = GeometryApiPINVOKE.MgCoordinateSystemGeodeticTransformDef_GetParameters(swigCPtr);
     return (cPtr == IntPtr.Zero) ? null : (MgCoordinateSystemGeodeticTransformDefParams)GeometryApiPINVOKE.createObject(GeometryApiPINVOKE.getClassId(cPtr), GeometryApiPINVOKE.getNameSpace(cPtr), GeometryApiPINVOKE.getClassName(cPtr), cPtr, true);
   }
 
-  public void SetParameters(MgCoordinateSystemGeodeticTransformDefParams parameters) {
+  public virtual void SetParameters(MgCoordinateSystemGeodeticTransformDefParams parameters) {
     GeometryApiPINVOKE.MgCoordinateSystemGeodeticTransformDef_SetParameters(swigCPtr, MgCoordinateSystemGeodeticTransformDefParams.getCPtr(parameters));
   }
 

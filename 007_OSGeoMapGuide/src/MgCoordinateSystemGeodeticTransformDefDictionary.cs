@@ -33,7 +33,7 @@ public class MgCoordinateSystemGeodeticTransformDefDictionary : MgCoordinateSyst
     return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
   }
 
-  public MgCoordinateSystemGeodeticTransformDef NewGeodeticTransformationDef(int transformationDefType) {
+  public virtual MgCoordinateSystemGeodeticTransformDef NewGeodeticTransformationDef(int transformationDefType) {
     IntPtr cPtr = GeometryApiPINVOKE.MgCoordinateSystemGeodeticTransformDefDictionary_NewGeodeticTransformationDef(swigCPtr, transformationDefType);
     return (cPtr == IntPtr.Zero) ? null : (MgCoordinateSystemGeodeticTransformDef)GeometryApiPINVOKE.createObject(GeometryApiPINVOKE.getClassId(cPtr), GeometryApiPINVOKE.getNameSpace(cPtr), GeometryApiPINVOKE.getClassName(cPtr), cPtr, true);
   }

@@ -33,16 +33,16 @@ public class MgCoordinateSystemGridBase : MgGuardDisposable {
     return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
   }
 
-  public void SetBoundary(MgCoordinateSystemGridBoundary boundary) {
+  public virtual void SetBoundary(MgCoordinateSystemGridBoundary boundary) {
     GeometryApiPINVOKE.MgCoordinateSystemGridBase_SetBoundary(swigCPtr, MgCoordinateSystemGridBoundary.getCPtr(boundary));
   }
 
-  public MgCoordinateSystemGridTickCollection GetGridTicks(MgCoordinateSystemGridSpecification specification) {
+  public virtual MgCoordinateSystemGridTickCollection GetGridTicks(MgCoordinateSystemGridSpecification specification) {
     IntPtr cPtr = GeometryApiPINVOKE.MgCoordinateSystemGridBase_GetGridTicks(swigCPtr, MgCoordinateSystemGridSpecification.getCPtr(specification));
     return (cPtr == IntPtr.Zero) ? null : (MgCoordinateSystemGridTickCollection)GeometryApiPINVOKE.createObject(GeometryApiPINVOKE.getClassId(cPtr), GeometryApiPINVOKE.getNameSpace(cPtr), GeometryApiPINVOKE.getClassName(cPtr), cPtr, true);
   }
 
-  public MgCoordinateSystemGridRegionCollection GetGridRegions(MgCoordinateSystemGridSpecification specification) {
+  public virtual MgCoordinateSystemGridRegionCollection GetGridRegions(MgCoordinateSystemGridSpecification specification) {
     IntPtr cPtr = GeometryApiPINVOKE.MgCoordinateSystemGridBase_GetGridRegions(swigCPtr, MgCoordinateSystemGridSpecification.getCPtr(specification));
     return (cPtr == IntPtr.Zero) ? null : (MgCoordinateSystemGridRegionCollection)GeometryApiPINVOKE.createObject(GeometryApiPINVOKE.getClassId(cPtr), GeometryApiPINVOKE.getNameSpace(cPtr), GeometryApiPINVOKE.getClassName(cPtr), cPtr, true);
   }

@@ -33,14 +33,14 @@ public class MgCoordinateSystemGridRegion : MgGuardDisposable {
     return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
   }
 
-  public string GetLabel() {
+  public virtual string GetLabel() {
     IntPtr zz = GeometryApiPINVOKE.MgCoordinateSystemGridRegion_GetLabel(swigCPtr);
     string ret = Marshal.PtrToStringUni(zz);
     Marshal.FreeCoTaskMem(zz);
     return ret;
   }
 
-  public MgCoordinate GetRegionCenter() {
+  public virtual MgCoordinate GetRegionCenter() {
     IntPtr cPtr = GeometryApiPINVOKE.MgCoordinateSystemGridRegion_GetRegionCenter(swigCPtr);
     return (cPtr == IntPtr.Zero) ? null : (MgCoordinate)GeometryApiPINVOKE.createObject(GeometryApiPINVOKE.getClassId(cPtr), GeometryApiPINVOKE.getNameSpace(cPtr), GeometryApiPINVOKE.getClassName(cPtr), cPtr, true);
   }

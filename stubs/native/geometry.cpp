@@ -420,6 +420,7 @@ PREDICATE(Contains) PREDICATE(Crosses) PREDICATE(Disjoint) PREDICATE(Intersects)
 
 // Algorithm 0 is Douglas-Peucker, 1 keeps the topology.
 API void* CSharp_new_MgGeometrySimplifier() { return make("MgGeometrySimplifier"); }
+// Both keep a subset of the vertices, which keep their Z and M.
 API void* CSharp_MgGeometrySimplifier_Simplify(void*, void* g, double tolerance, int algorithm) {
   GEOSGeometry* in = toGeos(O(g));
   if (!in) return nullptr;
@@ -427,8 +428,28 @@ API void* CSharp_MgGeometrySimplifier_Simplify(void*, void* g, double tolerance,
   Obj* r = s ? fromGeos(s) : nullptr;
   if (s) GEOSGeom_destroy_r(geos(), s);
   GEOSGeom_destroy_r(geos(), in);
+  std::vector<Obj*> before, after;
+  coords(O(g), before);
+  coords(r, after);
+  for (Obj* k : after)
+    for (Obj* b : before)
+      if (same(k, b)) { k->cls = b->cls; k->nums = b->nums; k->n["Dim"] = b->num("Dim"); break; }
   return r;
 }
+
+// A point inside a region or ring, by GEOS.
+static void* pointInside(const std::string& polygon) {
+  GEOSWKTReader* r = GEOSWKTReader_create_r(geos());
+  GEOSGeometry* g = GEOSWKTReader_read_r(geos(), r, polygon.c_str());
+  GEOSWKTReader_destroy_r(geos(), r);
+  GEOSGeometry* p = g ? GEOSPointOnSurface_r(geos(), g) : nullptr;
+  Obj* point = p ? fromGeos(p) : nullptr;
+  if (p) GEOSGeom_destroy_r(geos(), p);
+  if (g) GEOSGeom_destroy_r(geos(), g);
+  return point;
+}
+API void* CSharp_MgRegion_GetPointInRegion(void* p) { return pointInside(wkt(O(p))); }
+API void* CSharp_MgRing_GetPointInRing(void* p) { return pointInside("POLYGON (" + pointList(O(p)) + ")"); }
 
 std::string standin::geoJson(const std::string& text) {
   GEOSWKTReader* r = GEOSWKTReader_create_r(geos());
