@@ -54,6 +54,22 @@ public class DesktopTests
     }
 
     [Fact]
+    public void AFolderCopiesAndMovesWithWhatIsUnderIt()
+    {
+        var rs = Resources;
+        rs.SetResource(Id("Library://F1/x.LayerDefinition"), Text("<X/>"), null);
+        rs.SetResourceData(Id("Library://F1/x.LayerDefinition"), "d.txt", "File", new MgByteReader("1", "text/plain"));
+        rs.SetResource(Id("Library://F1/y.LayerDefinition"), Text("<Y/>"), null);
+        rs.SetResource(Id("Library://F2/y.LayerDefinition"), Text("<Kept/>"), null);
+        rs.CopyResource(Id("Library://F1/"), Id("Library://F2/"), false);
+        Assert.Equal("1", rs.GetResourceData(Id("Library://F2/x.LayerDefinition"), "d.txt").ToString());
+        Assert.Equal("<Kept/>", Content(rs, "Library://F2/y.LayerDefinition"));
+        rs.MoveResource(Id("Library://F2/"), Id("Library://F3/"), false);
+        Assert.Equal("<X/>", Content(rs, "Library://F3/x.LayerDefinition"));
+        Assert.False(rs.ResourceExists(Id("Library://F2/x.LayerDefinition")));
+    }
+
+    [Fact]
     public void AnUnknownServiceTypeGivesNull()
     {
         Assert.Null(Factory.CreateService(99));

@@ -96,6 +96,19 @@ public class FeatureTests
         Assert.False(contexts.ReadNext());
     }
 
+    [Fact]
+    public void ASourceMadeWithoutASchemaTakesTheNameOfTheSchemaApplied()
+    {
+        var fs = Features;
+        var id = new MgResourceIdentifier($"Library://Features/Empty{++count}.FeatureSource");
+        fs.CreateFeatureSource(id, new MgFileFeatureSourceParams("OSGeo.SQLite"));
+        var roads = new MgFeatureSchema("Roads", "");
+        roads.GetClasses().Add(CityClass());
+        fs.ApplySchema(id, roads);
+        Assert.Equal(new[] { "Roads" }, Strings(fs.GetSchemas(id)));
+        Assert.Equal(new[] { "Roads:Cities" }, Strings(fs.GetClasses(id, "Roads")));
+    }
+
     internal static List<string> Strings(MgStringCollection c)
     {
         var r = new List<string>();
@@ -159,6 +172,30 @@ public class FeatureTests
     }
 
     [Fact]
+    public void AReleasedTransactionIsRolledBack()
+    {
+        var fs = Features;
+        var id = CitySource(fs);
+        var tx = fs.BeginTransaction(id);
+        fs.DeleteFeatures(id, "Cities", "Id = 1", tx);
+        tx.Dispose();
+        var next = fs.BeginTransaction(id);
+        Assert.NotNull(next);
+        next.Commit();
+        Assert.Equal(new[] { "Oslo", "Bergen", "Tromsø" }, Names(fs.SelectFeatures(id, "Cities", Query())));
+    }
+
+    [Fact]
+    public void SelectedGeometriesComeBackInTheSystemAsked()
+    {
+        var fs = Features;
+        var id = CitySource(fs);
+        var r = fs.SelectFeatures(id, "Cities", Query("Id = 1"), "EPSG:3857");
+        Assert.True(r.ReadNext());
+        Assert.StartsWith("POINT (1196684.5", r.GetGeometry("Geom").ToString());
+    }
+
+    [Fact]
     public void J15_QueriesAggregatesSqlGeoJsonAndScrolling()
     {
         var fs = Features;
@@ -198,6 +235,11 @@ public class FeatureTests
         var renamed = new MgParameterCollection();
         renamed.Add(new MgParameter(new MgStringProperty("to", "Kristiania")));
         Assert.Equal(2, fs.ExecuteSqlNonQuery(id, "UPDATE Cities SET Name = :to WHERE Name = 'Oslo'", renamed, null));
+
+        var named = Query("Id = 2");
+        named.AddFeatureProperty("Name");
+        Assert.Equal("<RowSet><Column><Name>Name</Name><Type>9</Type></Column><Row><Property><Name>Name</Name><Value>Bergen</Value></Property></Row></RowSet>",
+            fs.SelectFeatures(id, "Cities", named).ToXml().ToString());
 
         var one = fs.SelectFeatures(id, "Cities", Query("Id = 2"));
         Assert.True(one.ReadNext());
@@ -294,6 +336,11 @@ public class FeatureTests
         fs.InsertFeatures(id, "Cities", City(1, "Oslo", 10.75, 59.91));
         Assert.True(fs.TestConnection(id));
         Assert.Contains("<Name>OSGeo.PostgreSQL</Name>", fs.GetFeatureProviders().ToString());
+        Assert.Contains("<SupportsTransactions>true</SupportsTransactions>", fs.GetCapabilities("OSGeo.PostgreSQL").ToString());
+        fs.RegisterProvider("OSGeo.Test");
+        Assert.Contains("<Name>OSGeo.Test</Name>", fs.GetFeatureProviders().ToString());
+        fs.UnregisterProvider("OSGeo.Test");
+        Assert.Null(fs.GetCapabilities("OSGeo.Test"));
         Assert.Contains("Library://Rdbms/Towns.FeatureSource", fs.QueryCacheInfo().ToString());
         fs.PurgeCache(id);
         Assert.DoesNotContain("Library://Rdbms/Towns.FeatureSource", fs.QueryCacheInfo().ToString());

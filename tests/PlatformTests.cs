@@ -44,6 +44,7 @@ public class PlatformTests
         Assert.Equal("Oslo", ((MgStringProperty)parameters.GetItem(1).GetProperty()).GetValue());
         Assert.True(parameters.Remove(first));
         Assert.Equal(1, parameters.GetCount());
+        Assert.Equal("<ParameterCollection><Item><Name>city</Name><Value>Oslo</Value></Item></ParameterCollection>", parameters.ToXml().ToString());
 
         var schemas = new MgFeatureSchemaCollection();
         schemas.Add(new MgFeatureSchema("Places", "towns"));

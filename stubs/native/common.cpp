@@ -167,6 +167,9 @@ API void CSharp_MgServerAdmin_MakePackage(void* a, void* id, const char16_t* nam
   logged(u"MakePackage " + in(name));
 }
 static Obj* package(void* a, const char16_t* name) { return open(a) ? named(server()->obj("Packages"), in(name), "PackageName") : nullptr; }
+// The resource service applies packages by name.
+static Obj* packageByName(const ustr& name) { return named(server()->obj("Packages"), name, "PackageName"); }
+static bool packagesShared = (packageNamed = packageByName, true);
 API void* CSharp_MgServerAdmin_EnumeratePackages(void* a) {
   std::vector<ustr> names;
   if (open(a)) for (auto& p : server()->obj("Packages")->items) names.push_back(p->str("PackageName"));

@@ -2,6 +2,7 @@
 // the desktop services. The resource service keeps resources in the in-memory repository.
 #include "standin.h"
 #include <algorithm>
+#include <cmath>
 #include <mutex>
 #include <png.h>
 #include <sqlite3.h>
@@ -68,21 +69,30 @@ API void* CSharp_MgdResourceService_GetResourceContents(void*, void* ids, void*)
   return stringCollection(contents);
 }
 API void CSharp_MgdResourceService_DeleteResource(void*, void* id) { LOCKED; remove(pathOf(O(id))); }
-// Copy and move leave an existing target alone unless overwrite is set.
-API void CSharp_MgdResourceService_CopyResource(void*, void* from, void* to, int overwrite) {
-  LOCKED;
-  Obj* src = resource(pathOf(O(from)));
-  if (!src || (resource(pathOf(O(to))) && !overwrite) || pathOf(O(from)) == pathOf(O(to))) return;
-  remove(pathOf(O(to)));
+// Copy and move leave an existing target alone unless overwrite is set; a folder (a path ending
+// in '/') copies or moves each resource under it, by the same rule.
+static bool copyOne(const ustr& from, const ustr& to, bool overwrite) {
+  Obj* src = resource(from);
+  if (!src || (resource(to) && !overwrite) || from == to) return false;
+  remove(to);
   Obj* copy = clone(src);
-  copy->s["Path"] = pathOf(O(to));
+  copy->s["Path"] = to;
   repository()->items.push_back(Ref(copy, false));
+  return true;
 }
-API void CSharp_MgdResourceService_MoveResource__SWIG_0(void* s, void* from, void* to, int overwrite) {
+static std::vector<ustr> copied(const ustr& from, const ustr& to, bool overwrite) {
+  std::vector<ustr> done, paths;
+  bool folder = !from.empty() && from.back() == u'/';
+  for (auto& r : repository()->items)
+    if (r->str("Path") == from || (folder && r->str("Path").compare(0, from.size(), from) == 0)) paths.push_back(r->str("Path"));
+  for (auto& p : paths)
+    if (copyOne(p, to + p.substr(from.size()), overwrite)) done.push_back(p);
+  return done;
+}
+API void CSharp_MgdResourceService_CopyResource(void*, void* from, void* to, int overwrite) { LOCKED; copied(pathOf(O(from)), pathOf(O(to)), overwrite); }
+API void CSharp_MgdResourceService_MoveResource__SWIG_0(void*, void* from, void* to, int overwrite) {
   LOCKED;
-  if (!resource(pathOf(O(from))) || (resource(pathOf(O(to))) && !overwrite) || pathOf(O(from)) == pathOf(O(to))) return;
-  CSharp_MgdResourceService_CopyResource(s, from, to, overwrite);
-  remove(pathOf(O(from)));
+  for (auto& p : copied(pathOf(O(from)), pathOf(O(to)), overwrite)) remove(p);
 }
 API void CSharp_MgdResourceService_MoveResource__SWIG_1(void* s, void* from, void* to, int overwrite, int) {
   CSharp_MgdResourceService_MoveResource__SWIG_0(s, from, to, overwrite);
@@ -93,7 +103,8 @@ API void* CSharp_MgdResourceService_GetRepositoryContent(void*, void* id) {
   ustr root = pathOf(O(id)), x = u"<ResourceList>";
   for (auto& r : repository()->items)
     if (r->str("Path").compare(0, root.size(), root) == 0)
-      x += u"<ResourceDocument>" + xmlTag("ResourceId", r->str("Path")) + u"</ResourceDocument>";
+      x += u"<ResourceDocument>" + xmlTag("ResourceId", r->str("Path")) +
+           (r->str("Owner").empty() ? ustr() : xmlTag("Owner", r->str("Owner"))) + u"</ResourceDocument>";
   return byteReader(u8(x + u"</ResourceList>"), "text/xml");
 }
 API void CSharp_MgdResourceService_SetResourceData(void*, void* id, const char16_t* name, const char16_t* type, void* bytes) {
@@ -132,6 +143,61 @@ API void* CSharp_MgdResourceService_EnumerateResourceData(void*, void* id) {
   ustr x = u"<ResourceDataList>";
   for (auto& d : r->items) x += u"<ResourceData>" + xmlTag("Name", d->str("Name")) + xmlTag("Type", d->str("Type")) + u"</ResourceData>";
   return byteReader(u8(x + u"</ResourceDataList>"), "text/xml");
+}
+
+// The resources whose content names the given one.
+API void* CSharp_MgdResourceService_EnumerateReferences(void*, void* id) {
+  LOCKED;
+  ustr path = pathOf(O(id)), x = u"<ResourceReferenceList>";
+  for (auto& r : repository()->items)
+    if (r->str("Path") != path && u16(r->bytes).find(path) != ustr::npos) x += xmlTag("ResourceId", r->str("Path"));
+  return byteReader(u8(x + u"</ResourceReferenceList>"), "text/xml");
+}
+// Repositories ("Library://", "Session:id//") keep their own content and header.
+static Obj* repositories() { static Obj* r = make("Repositories"); return r; }
+static ustr repositoryOf(void* id) { ustr p = pathOf(O(id)); size_t i = p.find(u"//"); return i == ustr::npos ? p : p.substr(0, i + 2); }
+API void CSharp_MgdResourceService_UpdateRepository(void*, void* id, void* content, void* header) {
+  LOCKED;
+  int i = indexOfName(repositories(), repositoryOf(id));
+  Obj* r = i >= 0 ? repositories()->items[i].get() : make("Repository");
+  if (i < 0) { r->s["Name"] = repositoryOf(id); repositories()->items.push_back(Ref(r, false)); }
+  if (content) r->bytes = O(content)->bytes;
+  if (header) r->s["Header"] = u16(O(header)->bytes);
+}
+API void* CSharp_MgdResourceService_GetRepositoryHeader(void*, void* id) {
+  LOCKED;
+  int i = indexOfName(repositories(), repositoryOf(id));
+  return i >= 0 ? byteReader(u8(repositories()->items[i]->str("Header")), "text/xml") : nullptr;
+}
+// A package, named by the stream's text, puts back its resource with its data.
+API void CSharp_MgdResourceService_ApplyResourcePackage(void*, void* package) {
+  LOCKED;
+  Obj* p = packageNamed ? packageNamed(u16(O(package)->bytes)) : nullptr;
+  Obj* r = p ? p->obj("Content") : nullptr;
+  if (!r) return;
+  remove(r->str("Path"));
+  repository()->items.push_back(Ref(clone(r), false));
+}
+// Owner, permission inheritance and credentials are kept on the resource (and the owner on
+// those under a folder when asked).
+API void CSharp_MgdResourceService_ChangeResourceOwner(void*, void* id, const char16_t* owner, int descendants) {
+  LOCKED;
+  ustr path = pathOf(O(id));
+  for (auto& r : repository()->items)
+    if (r->str("Path") == path || (descendants && !path.empty() && path.back() == u'/' && r->str("Path").compare(0, path.size(), path) == 0))
+      r->s["Owner"] = in(owner);
+}
+API void CSharp_MgdResourceService_InheritPermissionsFrom(void*, void* id) {
+  LOCKED;
+  if (Obj* r = resource(pathOf(O(id)))) r->n["InheritPermissions"] = 1;
+}
+API void CSharp_MgdResourceService_SetResourceCredentials(void*, void* id, const char16_t* user, const char16_t* password) {
+  LOCKED;
+  if (Obj* r = resource(pathOf(O(id)))) { r->s["User"] = in(user); r->s["Password"] = in(password); }
+}
+// No data lies outside the repository here.
+API void* CSharp_MgdResourceService_EnumerateUnmanagedData(void*, const char16_t*, int, const char16_t*, const char16_t*) {
+  return byteReader("<UnmanagedDataList></UnmanagedDataList>", "text/xml");
 }
 
 EXCEPTION(MgdInvalidDwfPackageException, MgApplicationException)
@@ -220,6 +286,7 @@ static Cell cellOf(Obj* p) {
   Obj* v = p->obj("Value");
   if (t == Geometry || t == Blob || t == Clob) { if (v) { c.kind = t == Blob ? Bytes : Text; c.s = v->bytes; } return c; }
   if (t == DateTime) { if (v) { c.kind = Text; c.s = u8(p->str("Value")); } return c; }
+  if (t == Feature) { if (v) { c.kind = Text; c.s = readerXml((Rows*)v); } return c; }
   if (!p->s.count("Value")) return c;
   std::string s = u8(p->str("Value"));
   if (t == Single || t == Double) { c.kind = Real; c.d = atof(s.c_str()); }
@@ -311,8 +378,11 @@ API void CSharp_MgdFeatureService_CreateFeatureSource(void*, void* id, void* par
   for (char c : u8(name.empty() ? u"source" : name)) base += isalnum((unsigned char)c) || c == '.' || c == '-' ? c : '_';
   Source* s = new Source();
   s->s["File"] = u16(folder() + "/" + std::to_string(sources.size()) + "-" + base + ".sqlite");
-  for (const char* k : {"ProviderName", "SpatialContextName", "SpatialContextDescription", "CoordinateSystemWkt"}) s->s[k] = p->str(k);
-  s->n["XYTolerance"] = p->num("XYTolerance"); s->n["ZTolerance"] = p->num("ZTolerance");
+  for (const char* k : {"ProviderName", "SpatialContextName", "SpatialContextDescription", "CoordinateSystemWkt", "Service", "Username"})
+    s->s[k] = p->str(k);
+  s->s[p->cls == "MgdRdbmsFeatureSourceParams" ? "DataStore" : "FileName"] = name;
+  s->n["XYTolerance"] = p->num("XYTolerance"); s->n["ZTolerance"] = p->num("ZTolerance"); s->n["IsFdoEnabled"] = p->num("IsFdoEnabled");
+  if (p->obj("SpatialContextExtents")) s->o["Extents"] = Ref(p->obj("SpatialContextExtents"));
   Obj* schema = p->obj("FeatureSchema");
   s->o["Schema"] = Ref(schema ? clone(schema) : make("MgFeatureSchema"), false);
   if (!schema) s->obj("Schema")->o["Classes"] = Ref(make("MgClassDefinitionCollection"), false);
@@ -331,11 +401,18 @@ API void CSharp_MgdFeatureService_ApplySchema(void*, void* id, void* schema) {
   Source* s = source(id);
   if (!s) return;
   Obj* mine = s->obj("Schema")->obj("Classes");
+  if (s->obj("Schema")->str("Name").empty()) {
+    s->obj("Schema")->s["Name"] = O(schema)->str("Name");
+    s->obj("Schema")->s["Description"] = O(schema)->str("Description");
+  }
   for (auto& c : O(schema)->obj("Classes")->items) {
     Obj* have = classOf(s, c->str("Name"));
     if (!have) { Obj* k = clone(c.get()); mine->items.push_back(Ref(k, false)); createTable(s->db(), k); continue; }
     for (auto& p : c->obj("Properties")->items) {
-      if (typeOf(have, u8(p->str("Name"))) >= 0) continue;
+      int at = indexOfName(have->obj("Properties"), p->str("Name"));
+      if (p->num("Deleted") && at >= 0 && exec(s->db(), "ALTER TABLE " + quote(have->str("Name")) + " DROP COLUMN " + quote(p->str("Name"))))
+        have->obj("Properties")->items.erase(have->obj("Properties")->items.begin() + at);
+      if (p->num("Deleted") || typeOf(have, u8(p->str("Name"))) >= 0) continue;
       exec(s->db(), "ALTER TABLE " + quote(have->str("Name")) + " ADD COLUMN " + quote(p->str("Name")) + " " + sqlType((int)p->num("Type")));
       have->obj("Properties")->items.push_back(Ref(clone(p.get()), false));
     }
@@ -389,7 +466,31 @@ static Rows* select(Source* s, const ustr& className, Obj* q, const char* reader
   return r;
 }
 API void* CSharp_MgdFeatureService_SelectFeatures__SWIG_0(void*, void* id, const char16_t* cls, void* q) { LOCKED; return select(source(id), in(cls), O(q), "MgdFeatureReader", false); }
-API void* CSharp_MgdFeatureService_SelectFeatures__SWIG_1(void*, void* id, const char16_t* cls, void* q, const char16_t*) { LOCKED; return select(source(id), in(cls), O(q), "MgdFeatureReader", false); }
+// Geometries given back in another system (a code or WKT), from the source's own.
+extern "C" void* CSharp_MgCoordinateSystemFactory_CreateFromCode(void*, const char16_t* code);
+extern "C" void* CSharp_MgCoordinateSystemFactory_GetTransform(void*, void* from, void* to);
+static Rows* reprojected(Rows* r, Source* s, const ustr& system) {
+  if (!r || system.empty()) return r;
+  Ref from(O(CSharp_MgCoordinateSystemFactory_CreateFromCode(nullptr, s->str("CoordinateSystemWkt").c_str())), false);
+  Ref to(O(CSharp_MgCoordinateSystemFactory_CreateFromCode(nullptr, system.c_str())), false);
+  Ref t(from && to ? O(CSharp_MgCoordinateSystemFactory_GetTransform(nullptr, from.get(), to.get())) : nullptr, false);
+  for (auto& row : r->rows)
+    for (size_t i = 0; t && i < row.size(); i++) {
+      if (r->types[i] != Geometry || row[i].kind != Text) continue;
+      Obj* g = fromWkt(row[i].s);
+      std::vector<Obj*> c;
+      coords(g, c);
+      bool ok = g != nullptr;
+      for (Obj* k : c) ok = ok && transformXYZ(t.get(), k->nums[0], k->nums[1], k->nums[2]);
+      if (ok) row[i].s = wkt(g);
+      release(g);
+    }
+  return r;
+}
+API void* CSharp_MgdFeatureService_SelectFeatures__SWIG_1(void*, void* id, const char16_t* cls, void* q, const char16_t* system) {
+  LOCKED;
+  return reprojected(select(source(id), in(cls), O(q), "MgdFeatureReader", false), source(id), in(system));
+}
 API void* CSharp_MgdFeatureService_SelectAggregate(void*, void* id, const char16_t* cls, void* q) {
   LOCKED;
   Rows* r = select(source(id), in(cls), O(q), "MgDataReader", true);
@@ -485,20 +586,26 @@ API void* CSharp_MgdFeatureService_UpdateFeatures__SWIG_0(void*, void* id, void*
 API void* CSharp_MgdFeatureService_UpdateFeatures__SWIG_1(void*, void* id, void* list, void*) { LOCKED; return commands(source(id), O(list), false); }
 
 // Transactions are SQLite transactions, save points SQLite save points.
+// A transaction released while open is rolled back.
 CONV(MgdTransaction, MgTransaction) DEL(MgdTransaction)
+struct Transaction : Obj {
+  Transaction() : Obj("MgdTransaction") {}
+  ~Transaction() { LOCKED; if (num("Open")) exec(((Source*)obj("Source"))->db(), "ROLLBACK"); }
+};
 API void* CSharp_MgdFeatureService_BeginTransaction(void*, void* id) {
   LOCKED;
   Source* s = source(id);
   if (!s || !exec(s->db(), "BEGIN")) return nullptr;
-  Obj* t = make("MgdTransaction");
+  Obj* t = new Transaction();
   t->o["Source"] = Ref(s);
   t->s["Path"] = pathOf(O(id));
+  t->n["Open"] = 1;
   return t;
 }
 static sqlite3* dbOf(void* t) { return ((Source*)O(t)->obj("Source"))->db(); }
-API void CSharp_MgdTransaction_Commit(void* t) { LOCKED; exec(dbOf(t), "COMMIT"); }
+API void CSharp_MgdTransaction_Commit(void* t) { LOCKED; exec(dbOf(t), "COMMIT"); O(t)->n["Open"] = 0; }
 API void CSharp_MgdTransaction_Rollback__SWIG_0(void* t, const char16_t* point) { LOCKED; exec(dbOf(t), "ROLLBACK TO " + quote(in(point))); }
-API void CSharp_MgdTransaction_Rollback__SWIG_1(void* t) { LOCKED; exec(dbOf(t), "ROLLBACK"); }
+API void CSharp_MgdTransaction_Rollback__SWIG_1(void* t) { LOCKED; exec(dbOf(t), "ROLLBACK"); O(t)->n["Open"] = 0; }
 API char16_t* CSharp_MgdTransaction_AddSavePoint(void* t, const char16_t* name) {
   LOCKED;
   ustr point = in(name) + u16(std::to_string((long)O(t)->num("SavePoints")));
@@ -568,26 +675,6 @@ static Obj* schemas(Source* s, const ustr& name, Obj* classNames) {
   all->items.push_back(Ref(copy, false));
   return all;
 }
-static ustr schemaXml(Obj* collection) {
-  ustr x = u"<Schemas>";
-  for (auto& sc : collection->items) {
-    x += u"<Schema>" + xmlTag("Name", sc->str("Name")) + xmlTag("Description", sc->str("Description"));
-    for (auto& c : sc->obj("Classes")->items) {
-      x += u"<Class>" + xmlTag("Name", c->str("Name")) + xmlTag("DefaultGeometry", c->str("DefaultGeometry"));
-      for (auto& p : c->obj("Properties")->items) {
-        bool id = false;
-        for (auto& k : c->obj("Identity")->items) id |= k->str("Name") == p->str("Name");
-        x += u"<Property>" + xmlTag("Name", p->str("Name")) + xmlTag("Kind", u16(p->cls)) + xmlTag("Type", num16(p->num("Type"))) +
-             xmlTag("Identity", id ? u"true" : u"false") + xmlTag("Description", p->str("Description")) +
-             xmlTag("GeometryTypes", num16(p->num("GeometryTypes"))) +
-             xmlTag("SpatialContextAssociation", p->str("SpatialContextAssociation")) + u"</Property>";
-      }
-      x += u"</Class>";
-    }
-    x += u"</Schema>";
-  }
-  return x + u"</Schemas>";
-}
 static Obj* schemaFromXml(const ustr& xml) {
   Obj* all = make("MgFeatureSchemaCollection");
   for (auto& sx : xmlBlocks(xml, "Schema")) {
@@ -654,6 +741,34 @@ API void* CSharp_MgdFeatureService_GetSpatialContexts(void*, void* id, int) {
   c->s["CoordinateSystemWkt"] = s->str("CoordinateSystemWkt");
   c->s["CoordinateSystem"] = s->str("CoordinateSystemWkt");
   c->n["XYTolerance"] = s->num("XYTolerance"); c->n["ZTolerance"] = s->num("ZTolerance");
+  // The extent given, else that of the geometries stored.
+  double box[4] = {HUGE_VAL, HUGE_VAL, -HUGE_VAL, -HUGE_VAL};
+  if (Obj* e = s->obj("Extents")) {
+    box[0] = e->obj("LowerLeft")->nums[0]; box[1] = e->obj("LowerLeft")->nums[1];
+    box[2] = e->obj("UpperRight")->nums[0]; box[3] = e->obj("UpperRight")->nums[1];
+  } else {
+    c->n["ExtentType"] = 1;
+    for (auto& cls : s->obj("Schema")->obj("Classes")->items)
+      for (auto& p : cls->obj("Properties")->items) {
+        if ((int)p->num("Type") != Geometry) continue;
+        Rows* rows = run(s->db(), "SELECT " + quote(p->str("Name")) + " FROM " + quote(cls->str("Name")), {}, nullptr, "MgReader", nullptr);
+        for (size_t i = 0; rows && i < rows->rows.size(); i++) {
+          Obj* g = rows->rows[i][0].kind == Text ? fromWkt(rows->rows[i][0].s) : nullptr;
+          std::vector<Obj*> pts;
+          coords(g, pts);
+          for (Obj* k : pts)
+            for (int j = 0; j < 2; j++) { box[j] = std::min(box[j], k->nums[j]); box[j + 2] = std::max(box[j + 2], k->nums[j]); }
+          release(g);
+        }
+        release(rows);
+      }
+  }
+  if (box[0] <= box[2]) {
+    char text[200];
+    snprintf(text, sizeof text, "POLYGON ((%.17g %.17g, %.17g %.17g, %.17g %.17g, %.17g %.17g, %.17g %.17g))", box[0], box[1], box[2], box[1],
+             box[2], box[3], box[0], box[3], box[0], box[1]);
+    c->s["Extent"] = u16(text);
+  }
   r->items.push_back(Ref(c, false));
   return r;
 }
@@ -678,6 +793,163 @@ API void CSharp_MgdFeatureService_PurgeCache(void*, void* id) {
   if (s && s->handle) { sqlite3_close(s->handle); s->handle = nullptr; }
 }
 API int CSharp_MgdFeatureService_TestConnection__SWIG_1(void*, void* id) { LOCKED; Source* s = source(id); return s && s->db(); }
+
+// Providers: those of the sources created, and those registered.
+static int providerIndex(const ustr& name) {
+  for (size_t i = 0; i < providers.size(); i++) if (providers[i] == name) return (int)i;
+  return -1;
+}
+API void CSharp_MgdFeatureService_RegisterProvider(void*, const char16_t* name) { LOCKED; if (providerIndex(in(name)) < 0) providers.push_back(in(name)); }
+API void CSharp_MgdFeatureService_UnregisterProvider(void*, const char16_t* name) {
+  LOCKED;
+  int i = providerIndex(in(name));
+  if (i >= 0) providers.erase(providers.begin() + i);
+}
+// What a provider does here, handed to SQLite: its commands, data types and spatial operations.
+API void* CSharp_MgdFeatureService_GetCapabilities__SWIG_0(void*, const char16_t* provider) {
+  LOCKED;
+  if (providerIndex(in(provider)) < 0) return nullptr;
+  std::string x = "<FeatureProviderCapabilities><Provider><Name>" + u8(xmlEscape(in(provider))) + "</Name></Provider><Connection>"
+    "<SupportsTransactions>true</SupportsTransactions><SupportsSavePoint>true</SupportsSavePoint>"
+    "<SupportsLongTransactions>false</SupportsLongTransactions><SupportsLocking>false</SupportsLocking>"
+    "<SupportsSQL>true</SupportsSQL></Connection><Schema>";
+  for (const char* t : {"Boolean", "Byte", "DateTime", "Single", "Double", "Int16", "Int32", "Int64", "String", "BLOB", "CLOB"})
+    x += std::string("<DataType>") + t + "</DataType>";
+  x += "<SupportsSchemaModification>true</SupportsSchemaModification></Schema><Command>";
+  for (const char* c : {"Select", "SelectAggregates", "Insert", "Update", "Delete", "SQLCommand", "DescribeSchema", "ApplySchema"})
+    x += std::string("<Name>") + c + "</Name>";
+  x += "<SupportsParameters>true</SupportsParameters></Command><Filter>";
+  for (const char* op : spatialOperations) x += std::string("<Spatial>") + op + "</Spatial>";
+  return byteReader(x + "</Filter></FeatureProviderCapabilities>", "text/xml");
+}
+API void* CSharp_MgdFeatureService_GetCapabilities__SWIG_1(void* f, const char16_t* provider, const char16_t*) {
+  return CSharp_MgdFeatureService_GetCapabilities__SWIG_0(f, provider);
+}
+// A source's connection properties, and whether each "name=value" of a connection string
+// (separated by ';') is one of them.
+static std::map<ustr, ustr> connection(Source* s) {
+  return {{u"File", s->str("File")}, {u"FileName", s->str("FileName")}, {u"DataStore", s->str("DataStore")},
+          {u"Service", s->str("Service")}, {u"Username", s->str("Username")}};
+}
+static bool matches(Source* s, const ustr& text) {
+  auto props = connection(s);
+  for (size_t a = 0; a < text.size();) {
+    size_t b = std::min(text.find(u';', a), text.size()), eq = text.find(u'=', a);
+    if (eq < b && props[text.substr(a, eq - a)] != text.substr(eq + 1, b - eq - 1)) return false;
+    a = b + 1;
+  }
+  return true;
+}
+static std::vector<Source*> sourcesOf(const char16_t* provider, const char16_t* connectionString) {
+  std::vector<Source*> r;
+  for (auto& kv : sources) {
+    Source* s = (Source*)kv.second.get();
+    if (s->str("ProviderName") == in(provider) && matches(s, in(connectionString))) r.push_back(s);
+  }
+  return r;
+}
+API void* CSharp_MgdFeatureService_GetConnectionPropertyValues(void*, const char16_t* provider, const char16_t* property, const char16_t* partial) {
+  LOCKED;
+  std::vector<ustr> values;
+  for (Source* s : sourcesOf(provider, partial)) {
+    ustr v = connection(s)[in(property)];
+    if (!v.empty() && std::find(values.begin(), values.end(), v) == values.end()) values.push_back(v);
+  }
+  return stringCollection(values);
+}
+// A known provider, and a connection string that names a SQLite file that opens or a source.
+API int CSharp_MgdFeatureService_TestConnection__SWIG_0(void*, const char16_t* provider, const char16_t* text) {
+  LOCKED;
+  if (providerIndex(in(provider)) < 0) return 0;
+  ustr conn = in(text);
+  size_t at = conn.find(u"File=");
+  if (at != ustr::npos && (at == 0 || conn[at - 1] == u';')) {
+    std::string file = u8(conn.substr(at + 5, conn.find(u';', at) == ustr::npos ? ustr::npos : conn.find(u';', at) - at - 5));
+    sqlite3* db = nullptr;
+    bool ok = !file.empty() && sqlite3_open_v2(file.c_str(), &db, SQLITE_OPEN_READONLY, nullptr) == SQLITE_OK &&
+              sqlite3_exec(db, "SELECT count(*) FROM sqlite_master", nullptr, nullptr, nullptr) == SQLITE_OK;
+    sqlite3_close(db);
+    return ok;
+  }
+  return !sourcesOf(provider, text).empty();
+}
+API void* CSharp_MgdFeatureService_EnumerateDataStores(void*, const char16_t* provider, const char16_t* partial) {
+  LOCKED;
+  ustr x = u"<DataStoreList>";
+  for (Source* s : sourcesOf(provider, partial))
+    if (!s->str("DataStore").empty()) x += u"<DataStore>" + xmlTag("Name", s->str("DataStore")) + xmlTag("FdoEnabled", s->num("IsFdoEnabled") ? u"true" : u"false") + u"</DataStore>";
+  return byteReader(u8(x + u"</DataStoreList>"), "text/xml");
+}
+// How each class maps to a table and each property to a column.
+API void* CSharp_MgdFeatureService_GetSchemaMapping(void*, const char16_t* provider, const char16_t* partial) {
+  LOCKED;
+  ustr x = u"<SchemaMapping>" + xmlTag("Provider", in(provider));
+  for (Source* s : sourcesOf(provider, partial)) {
+    x += u"<DataStore>" + xmlTag("Name", s->str("DataStore").empty() ? s->str("File") : s->str("DataStore")) + u"<Schema>" + xmlTag("Name", s->obj("Schema")->str("Name"));
+    for (auto& c : s->obj("Schema")->obj("Classes")->items) {
+      x += u"<Class>" + xmlTag("Name", c->str("Name")) + xmlTag("Table", c->str("Name"));
+      for (auto& p : c->obj("Properties")->items)
+        x += u"<Property>" + xmlTag("Name", p->str("Name")) + xmlTag("Column", p->str("Name")) +
+             xmlTag("ColumnType", u16(sqlType((int)p->num("Type")))) + u"</Property>";
+      x += u"</Class>";
+    }
+    x += u"</Schema></DataStore>";
+  }
+  return byteReader(u8(x + u"</SchemaMapping>"), "text/xml");
+}
+// SQLite has no feature locks and no long transactions.
+API void* CSharp_MgdFeatureService_GetLockedFeatures(void*, void* id, const char16_t* cls, void* q) {
+  LOCKED;
+  Rows* r = select(source(id), in(cls), O(q), "MgdFeatureReader", false);
+  if (r) r->rows.clear();
+  return r;
+}
+API void* CSharp_MgdFeatureService_GetLongTransactions(void*, void*, int) { return make("MgLongTransactionReader"); }
+API int CSharp_MgdFeatureService_SetLongTransaction(void*, void*, const char16_t*) { return 0; }
+// WFS: a class's schema, and its features (the properties asked, in the system asked, under the
+// filter and sort given, at most maxFeatures when positive) as reader XML.
+API void* CSharp_MgdFeatureService_DescribeWfsFeatureType__SWIG_0(void*, void* id, void* classes) {
+  LOCKED;
+  Obj* all = schemas(source(id), ustr(), O(classes));
+  std::string x = u8(schemaXml(all));
+  release(all);
+  return byteReader(x, "text/xml");
+}
+API void* CSharp_MgdFeatureService_DescribeWfsFeatureType__SWIG_1(void* f, void* id, void* classes, const char16_t*, const char16_t*) {
+  return CSharp_MgdFeatureService_DescribeWfsFeatureType__SWIG_0(f, id, classes);
+}
+API void* CSharp_MgdFeatureService_GetWfsFeature__SWIG_1(void*, void* id, const char16_t* cls, void* properties, const char16_t* system,
+    const char16_t* filter, int max, const char16_t*, const char16_t*, const char16_t* sort, const char16_t*, const char16_t*) {
+  LOCKED;
+  Obj* q = make("MgFeatureQueryOptions");
+  if (properties) q->strs = O(properties)->strs;
+  q->s["Filter"] = in(filter);
+  ustr order = in(sort);
+  if (!order.empty()) {
+    Obj* names = stringCollection({});
+    for (size_t a = 0; a <= order.size();) {
+      size_t b = std::min(order.find(u',', a), order.size());
+      ustr item = order.substr(a, b - a);
+      while (!item.empty() && item[0] == u' ') item.erase(0, 1);
+      size_t space = item.find(u' ');
+      if (space != ustr::npos && item.find(u"DESC", space) != ustr::npos) q->n["OrderOption"] = 1;
+      if (!item.empty()) names->strs.push_back(item.substr(0, space));
+      a = b + 1;
+    }
+    q->o["OrderBy"] = Ref(names, false);
+  }
+  Rows* r = reprojected(select(source(id), in(cls), q, "MgdFeatureReader", false), source(id), in(system));
+  release(q);
+  if (!r) return nullptr;
+  if (max > 0 && r->rows.size() > (size_t)max) r->rows.resize(max);
+  std::string x = readerXml(r);
+  release(r);
+  return byteReader(x, "text/xml");
+}
+API void* CSharp_MgdFeatureService_GetWfsFeature__SWIG_0(void* f, void* id, const char16_t* cls, void* properties, const char16_t* system,
+    const char16_t* filter, int max) {
+  return CSharp_MgdFeatureService_GetWfsFeature__SWIG_1(f, id, cls, properties, system, filter, max, nullptr, nullptr, nullptr, nullptr, nullptr);
+}
 
 // Layers reach the feature service through these.
 static Obj* layerSelect(const ustr& src, const ustr& cls, Obj* q) { LOCKED; return sources.count(src) ? select((Source*)sources[src].get(), cls, q, "MgdFeatureReader", false) : nullptr; }

@@ -310,6 +310,29 @@ EXCEPTION(MgFileIoException, MgIoException) EXCEPTION(MgStreamIoException, MgIoE
 EXCEPTION(MgDirectoryNotFoundException, MgFileIoException) EXCEPTION(MgFileNotFoundException, MgFileIoException)
 EXCEPTION(MgIndexOutOfRangeException, MgOutOfRangeException) EXCEPTION(MgXmlException, MgThirdPartyException)
 
+// The members that collections without their own inherit: objects, strings or numbers.
+API int CSharp_MgCollection_GetCount(void* p) { return (int)(O(p)->items.size() + O(p)->strs.size() + O(p)->nums.size()); }
+API void CSharp_MgCollection_Clear(void* p) { O(p)->items.clear(); O(p)->strs.clear(); O(p)->nums.clear(); }
+API void CSharp_MgCollection_RemoveAt(void* p, int i) {
+  Obj* c = O(p);
+  if (!c->items.empty()) removeAt(c, i);
+  else if (valid(i, c->strs.size())) c->strs.erase(c->strs.begin() + i);
+  else if (valid(i, c->nums.size())) c->nums.erase(c->nums.begin() + i);
+}
+// Each item: a property collection as its XML, else its name (or class), string or number.
+API void* CSharp_MgCollection_ToXml(void* p) {
+  ustr root = u16(O(p)->cls.substr(O(p)->cls.rfind("Mg", 0) == 0 ? 2 : 0)), x = u"<" + root + u">";
+  for (auto& i : O(p)->items) {
+    if (i->cls != "MgPropertyCollection") { x += xmlTag("Item", i->str("Name").empty() ? u16(i->cls) : i->str("Name")); continue; }
+    Obj* r = O(CSharp_MgPropertyCollection_ToXml(i.get()));
+    x += u16(r->bytes);
+    release(r);
+  }
+  for (auto& s : O(p)->strs) x += xmlTag("Item", s);
+  for (double v : O(p)->nums) x += xmlTag("Item", num16(v));
+  return byteReader(u8(x + u"</" + root + u">"), "text/xml");
+}
+
 CONV(MgBatchPropertyCollection, MgCollection) DEL(MgBatchPropertyCollection)
 API void* CSharp_new_MgBatchPropertyCollection() { return make("MgBatchPropertyCollection"); }
 API int CSharp_MgBatchPropertyCollection_GetCount(void* p) { return (int)O(p)->items.size(); }
@@ -328,6 +351,8 @@ API char16_t* CSharp_MgPropertyDefinition_GetDescription(void* p) { return out(O
 API void CSharp_MgPropertyDefinition_SetDescription(void* p, const char16_t* v) { O(p)->s["Description"] = in(v); }
 API char16_t* CSharp_MgPropertyDefinition_GetQualifiedName(void* p) { return out(O(p)->str("QualifiedName")); }
 API void CSharp_MgPropertyDefinition_SetQualifiedName(void* p, const char16_t* v) { O(p)->s["QualifiedName"] = in(v); }
+// Marks the property for deletion; applying the schema drops it.
+API void CSharp_MgPropertyDefinition_Delete(void* p) { O(p)->n["Deleted"] = 1; }
 
 
 // Date and time

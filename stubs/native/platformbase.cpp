@@ -3,6 +3,7 @@
 // aggregate options and feature commands. Each keeps what it is given and returns it.
 #include "standin.h"
 #include <algorithm>
+#include <cmath>
 #include <type_traits>
 
 using namespace standin;
@@ -61,15 +62,20 @@ API void* CSharp_new_MgRaster() { return make("MgRaster"); }
   API int CSharp_##C##_Contains(void* p, void* v) { return indexOf(O(p), O(v)) >= 0; } \
   API void CSharp_##C##_RemoveAt(void* p, int i) { if (inRange(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); } \
   API int CSharp_##C##_Remove(void* p, void* v) { int i = indexOf(O(p), O(v)); CSharp_##C##_RemoveAt(p, i); return i >= 0; }
-static void* namesXml(Obj* c, const char* root) {
-  ustr x = u"<" + u16(root) + u">";
-  for (auto& i : c->items) x += xmlTag("Item", i->str("Name"));
-  return byteReader(u8(x + u"</" + u16(root) + u">"), "text/xml");
-}
 
+// A property's value as text: its own, or the text of its value object (a geometry's WKT).
+static ustr valueText(Obj* p) { return p->s.count("Value") || !p->obj("Value") ? p->str("Value") : u16(p->obj("Value")->bytes); }
 CONV(MgParameterCollection, MgCollection) DEL(MgParameterCollection) LIST(MgParameterCollection)
-API void* CSharp_MgParameterCollection_ToXml(void* p) { return namesXml(O(p), "ParameterCollection"); }
+API void* CSharp_MgParameterCollection_ToXml(void* p) {
+  ustr x = u"<ParameterCollection>";
+  for (auto& i : O(p)->items) {
+    Obj* v = i->obj("Value");
+    x += u"<Item>" + xmlTag("Name", v ? v->str("Name") : ustr()) + xmlTag("Value", v ? valueText(v) : ustr()) + u"</Item>";
+  }
+  return byteReader(u8(x + u"</ParameterCollection>"), "text/xml");
+}
 CONV(MgFeatureSchemaCollection, MgCollection) DEL(MgFeatureSchemaCollection) LIST(MgFeatureSchemaCollection)
+API void* CSharp_MgFeatureSchemaCollection_ToXml(void* p) { return byteReader(u8(schemaXml(O(p))), "text/xml"); }
 CONV(MgFeatureCommandCollection, MgSerializable) DEL(MgFeatureCommandCollection) LIST(MgFeatureCommandCollection)
 CONV(MgClassDefinitionCollection, MgCollection) DEL(MgClassDefinitionCollection) ITEMS(MgClassDefinitionCollection)
 
@@ -153,6 +159,27 @@ API char16_t* CSharp_MgFeatureSchema_GetDescription(void* p) { return out(O(p)->
 API void CSharp_MgFeatureSchema_SetDescription(void* p, const char16_t* v) { O(p)->s["Description"] = in(v); }
 API void* CSharp_MgFeatureSchema_GetClasses(void* p) { return addref(O(p)->obj("Classes")); }
 API void CSharp_MgFeatureSchema_Delete(void* p) { O(p)->n["Deleted"] = 1; }
+// A schema collection as XML: each schema, its classes and their properties.
+ustr standin::schemaXml(Obj* collection) {
+  ustr x = u"<Schemas>";
+  for (auto& sc : collection->items) {
+    x += u"<Schema>" + xmlTag("Name", sc->str("Name")) + xmlTag("Description", sc->str("Description"));
+    for (auto& c : sc->obj("Classes")->items) {
+      x += u"<Class>" + xmlTag("Name", c->str("Name")) + xmlTag("DefaultGeometry", c->str("DefaultGeometry"));
+      for (auto& p : c->obj("Properties")->items) {
+        bool id = false;
+        for (auto& k : c->obj("Identity")->items) id |= k->str("Name") == p->str("Name");
+        x += u"<Property>" + xmlTag("Name", p->str("Name")) + xmlTag("Kind", u16(p->cls)) + xmlTag("Type", num16(p->num("Type"))) +
+             xmlTag("Identity", id ? u"true" : u"false") + xmlTag("Description", p->str("Description")) +
+             xmlTag("GeometryTypes", num16(p->num("GeometryTypes"))) +
+             xmlTag("SpatialContextAssociation", p->str("SpatialContextAssociation")) + u"</Property>";
+      }
+      x += u"</Class>";
+    }
+    x += u"</Schema>";
+  }
+  return x + u"</Schemas>";
+}
 
 CONV(MgClassDefinition, MgNamedSerializable) DEL(MgClassDefinition)
 API void* CSharp_new_MgClassDefinition() {
@@ -276,6 +303,12 @@ CONV(MgFdoException, MgThirdPartyException) DEL(MgFdoException)
 API void* CSharp_new_MgFdoException__SWIG_0(const char16_t* m, int l, const char16_t* f, void* w, const char16_t* y, void* ya) {
   return newException("MgFdoException", m, l, f, w, y, ya);
 }
+API void* CSharp_new_MgFdoException__SWIG_1(const char16_t* m, int l, const char16_t* f, void* w, const char16_t* y, void* ya, long long code) {
+  Obj* e = O(newException("MgFdoException", m, l, f, w, y, ya));
+  e->s["NativeErrorCode"] = u16(std::to_string(code));
+  return e;
+}
+API long long CSharp_MgFdoException_GetNativeErrorCode(void* p) { return atoll(u8(O(p)->str("NativeErrorCode")).c_str()); }
 EXCEPTION(MgFeatureServiceException, MgApplicationException)
 EXCEPTION(MgServiceNotAvailableException, MgApplicationException)
 EXCEPTION(MgServiceNotSupportedException, MgApplicationException)
@@ -297,6 +330,11 @@ API char16_t* CSharp_MgResourceIdentifier_ToString(void* p) { return out(O(p)->s
 
 CONV(MgService, MgGuardDisposable) DEL(MgService) CONV(MgResourceService, MgService) DEL(MgResourceService)
 CONV(MgFeatureService, MgService) DEL(MgFeatureService) CONV(MgTransaction, MgSerializable) DEL(MgTransaction)
+// A service's warnings, kept as the strings of a warnings object; none is an empty one.
+CONV(MgWarnings, MgDisposable) DEL(MgWarnings)
+API int CSharp_MgService_HasWarnings(void* s) { return O(s)->obj("Warnings") && !O(s)->obj("Warnings")->strs.empty(); }
+API void* CSharp_MgService_GetWarningsObject(void* s) { return O(s)->obj("Warnings") ? clone(O(s)->obj("Warnings")) : make("MgWarnings"); }
+Obj* (*standin::packageNamed)(const ustr& name) = nullptr;
 CONV(MgColor, MgSerializable) DEL(MgColor)
 API void* CSharp_new_MgColor(unsigned char r, unsigned char g, unsigned char b, unsigned char a) {
   Obj* c = make("MgColor");
@@ -358,15 +396,62 @@ static int index(Rows*, int i) { return i; }
   API char16_t* CSharp_##C##_GetPropertyName(void* p, int i) { Rows* r = (Rows*)p; return i >= 0 && (size_t)i < r->names.size() ? out(u16(r->names[i])) : nullptr; } \
   API int CSharp_##C##_GetPropertyIndex(void* p, const char16_t* name) { return index((Rows*)p, name); } \
   API int CSharp_##C##_GetReaderType(void* p) { return (int)O(p)->num("ReaderType"); } \
-  API void CSharp_##C##_Close(void* p) { ((Rows*)p)->pos = (long)((Rows*)p)->rows.size(); }
+  API void CSharp_##C##_Close(void* p) { ((Rows*)p)->pos = (long)((Rows*)p)->rows.size(); } \
+  API void* CSharp_##C##_ToXml(void* p) { return byteReader(readerXml((Rows*)p), "text/xml"); }
+// A reader as XML: its columns (name and type), then each row's non-null values by name.
+std::string standin::readerXml(Rows* r) {
+  ustr x = u"<RowSet>";
+  for (size_t i = 0; i < r->names.size(); i++)
+    x += u"<Column>" + xmlTag("Name", u16(r->names[i])) + xmlTag("Type", num16(r->types[i])) + u"</Column>";
+  for (auto& row : r->rows) {
+    x += u"<Row>";
+    for (size_t i = 0; i < row.size(); i++)
+      if (row[i].kind != Null) x += u"<Property>" + xmlTag("Name", u16(r->names[i])) + xmlTag("Value", string(&row[i])) + u"</Property>";
+    x += u"</Row>";
+  }
+  return u8(x + u"</RowSet>");
+}
+// The rows of a reader's XML again, their cells by the type of each column.
+static Rows* readerFromXml(const std::string& xml, const char* cls) {
+  Rows* r = new Rows(cls);
+  ustr text = u16(xml);
+  for (auto& c : xmlBlocks(text, "Column")) {
+    r->names.push_back(u8(xmlGet(c, "Name")));
+    r->types.push_back(atoi(u8(xmlGet(c, "Type")).c_str()));
+  }
+  for (auto& rx : xmlBlocks(text, "Row")) {
+    std::vector<Cell> row(r->names.size());
+    for (auto& px : xmlBlocks(rx, "Property")) {
+      int i = r->index(u8(xmlGet(px, "Name")));
+      if (i < 0) continue;
+      Cell& c = row[i];
+      std::string v = u8(xmlGet(px, "Value"));
+      int t = r->types[i];
+      if (t == Boolean || t == Byte || t == Int16 || t == Int32 || t == Int64) { c.kind = Integer; c.i = atoll(v.c_str()); }
+      else if (t == Single || t == Double) { c.kind = Real; c.d = atof(v.c_str()); }
+      else { c.kind = Text; c.s = v; }
+    }
+    r->rows.push_back(row);
+  }
+  return r;
+}
 READER(MgReader) READER(MgdSqlDataReader)  // the desktop SQL reader resolves here through its library
 CONV(MgReader, MgSerializable) DEL(MgReader) CONV(MgFeatureReader, MgReader) DEL(MgFeatureReader)
 CONV(MgDataReader, MgReader) DEL(MgDataReader) CONV(MgSqlDataReader, MgReader) DEL(MgSqlDataReader)
 API void* CSharp_MgFeatureReader_GetClassDefinition(void* p) { Obj* c = O(p)->obj("Class"); return c ? clone(c) : nullptr; }
+// A feature-valued property holds the XML of the features it was given.
+static void* featureObject(const Cell* c) { return c && c->kind == Text ? readerFromXml(c->s, "MgFeatureReader") : nullptr; }
+API void* CSharp_MgFeatureReader_GetFeatureObject__SWIG_0(void* p, const char16_t* name) { return featureObject(at(p, name)); }
+API void* CSharp_MgFeatureReader_GetFeatureObject__SWIG_1(void* p, int i) { return featureObject(at(p, i)); }
+CONV(MgLongTransactionReader, MgSerializable) DEL(MgLongTransactionReader)
 
 // GeoJSON of a reader's current row: the identity, the other properties and the geometry.
 CONV(MgGeoJsonWriter, MgGuardDisposable) DEL(MgGeoJsonWriter)
 API void* CSharp_new_MgGeoJsonWriter() { return make("MgGeoJsonWriter"); }
+API int CSharp_MgGeoJsonWriter_GetPrecision(void* w) { return (int)O(w)->num("Precision"); }
+API void CSharp_MgGeoJsonWriter_SetPrecision(void* w, int v) { O(w)->n["Precision"] = v; }
+API int CSharp_MgGeoJsonWriter_IsPrecisionEnabled(void* w) { return O(w)->num("PrecisionEnabled") != 0; }
+API void CSharp_MgGeoJsonWriter_SetPrecisionEnabled(void* w, int v) { O(w)->n["PrecisionEnabled"] = v != 0; }
 static std::string jsonString(const std::string& s) {
   std::string r = "\"";
   for (char c : s) {
@@ -382,22 +467,28 @@ static std::string json(const Cell* c) {
   if (c->kind == Real) return u8(text(c->d));
   return jsonString(c->s);
 }
-static std::string moved(const std::string& wkt, Obj* transform) {
-  Obj* g = transform ? fromWkt(wkt) : nullptr;
+// A geometry transformed, and its coordinates rounded to a number of decimals (-1: kept).
+static std::string moved(const std::string& wkt, Obj* transform, int precision) {
+  Obj* g = transform || precision >= 0 ? fromWkt(wkt) : nullptr;
   if (!g) return wkt;
   std::vector<Obj*> c;
   coords(g, c);
-  for (Obj* k : c) transformXYZ(transform, k->nums[0], k->nums[1], k->nums[2]);
+  double scale = std::pow(10.0, precision);
+  for (Obj* k : c) {
+    if (transform) transformXYZ(transform, k->nums[0], k->nums[1], k->nums[2]);
+    for (int i = 0; precision >= 0 && i < 2; i++) k->nums[i] = std::round(k->nums[i] * scale) / scale;
+  }
   std::string r = standin::wkt(g);
   release(g);
   return r;
 }
-static char16_t* feature(Rows* r, Obj* transform, const std::string& idName, const std::string& geomName) {
+static char16_t* feature(Obj* writer, Rows* r, Obj* transform, const std::string& idName, const std::string& geomName) {
+  int precision = writer->num("PrecisionEnabled") ? (int)writer->num("Precision") : -1;
   if (!r->cell(0)) return nullptr;
   std::string props, id = "null", geometry = "null";
   for (size_t i = 0; i < r->names.size(); i++) {
     const Cell* c = r->cell((int)i);
-    if (r->names[i] == geomName || (geomName.empty() && r->types[i] == Geometry)) { if (c->kind != Null) geometry = geoJson(moved(c->s, transform)); continue; }
+    if (r->names[i] == geomName || (geomName.empty() && r->types[i] == Geometry)) { if (c->kind != Null) geometry = geoJson(moved(c->s, transform, precision)); continue; }
     if (r->names[i] == idName) { id = json(c); continue; }
     props += (props.empty() ? "" : ",") + jsonString(r->names[i]) + ":" + json(c);
   }
@@ -408,9 +499,9 @@ static std::string identity(Rows* r) {
   Obj* ids = cls ? cls->obj("Identity") : nullptr;
   return ids && !ids->items.empty() ? u8(ids->items[0]->str("Name")) : "";
 }
-API char16_t* CSharp_MgGeoJsonWriter_FeatureToGeoJson__SWIG_0(void*, void* reader, void* t) { return feature((Rows*)reader, O(t), identity((Rows*)reader), ""); }
-API char16_t* CSharp_MgGeoJsonWriter_FeatureToGeoJson__SWIG_1(void*, void* reader, void* t, const char16_t* id, const char16_t* geom) {
-  return feature((Rows*)reader, O(t), u8(in(id)), u8(in(geom)));
+API char16_t* CSharp_MgGeoJsonWriter_FeatureToGeoJson__SWIG_0(void* w, void* reader, void* t) { return feature(O(w), (Rows*)reader, O(t), identity((Rows*)reader), ""); }
+API char16_t* CSharp_MgGeoJsonWriter_FeatureToGeoJson__SWIG_1(void* w, void* reader, void* t, const char16_t* id, const char16_t* geom) {
+  return feature(O(w), (Rows*)reader, O(t), u8(in(id)), u8(in(geom)));
 }
 
 // File feature source parameters: the feature service reads the same fields from every kind.
@@ -452,6 +543,22 @@ API void CSharp_MgSpatialContextReader_Close(void* p) { O(p)->n["Pos"] = (double
 CONTEXT_TEXT(Name) CONTEXT_TEXT(Description) CONTEXT_TEXT(CoordinateSystem) CONTEXT_TEXT(CoordinateSystemWkt)
 CONTEXT_REAL(XYTolerance) CONTEXT_REAL(ZTolerance)
 API int CSharp_MgSpatialContextReader_IsActive(void* p) { return context(p) != nullptr; }
+// The extent: the one the source was given (type 0, static), else that of its data (1, dynamic).
+API int CSharp_MgSpatialContextReader_GetExtentType(void* p) { Obj* c = context(p); return c ? (int)c->num("ExtentType") : 0; }
+API void* CSharp_MgSpatialContextReader_GetExtent(void* p) {
+  Obj* c = context(p);
+  return c && !c->str("Extent").empty() ? byteReader(u8(c->str("Extent")), "text/plain") : nullptr;
+}
+API void* CSharp_MgSpatialContextReader_ToXml(void* p) {
+  ustr x = u"<SpatialContexts>";
+  for (auto& c : O(p)->items) {
+    x += u"<SpatialContext>";
+    for (const char* k : {"Name", "Description", "CoordinateSystem", "CoordinateSystemWkt", "Extent"}) x += xmlTag(k, c->str(k));
+    x += xmlTag("ExtentType", num16(c->num("ExtentType"))) + xmlTag("XYTolerance", num16(c->num("XYTolerance"))) +
+         xmlTag("ZTolerance", num16(c->num("ZTolerance"))) + u"</SpatialContext>";
+  }
+  return byteReader(u8(x + u"</SpatialContexts>"), "text/xml");
+}
 
 // ---------------------------------------------------------------------------------------------
 // Maps, layers, groups and selections. A map keeps its layers and groups in order in two lists;

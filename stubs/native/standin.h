@@ -140,6 +140,11 @@ struct Rows : Obj {
   const Cell* cell(int column) const;  // in the current row, null when out of range
 };
 std::string geoJson(const std::string& wkt);   // geometry.cpp
+std::string readerXml(Rows* r);                // every row a reader holds, as XML
+ustr schemaXml(Obj* schemas);                  // a feature schema collection as XML
+// A package made by the server admin, by name, its resource in o["Content"]; null when there is
+// none (common.cpp sets it).
+extern Obj* (*packageNamed)(const ustr& name);
 }
 
 // Layers hand their feature calls to the feature service of the desktop library, which fills
