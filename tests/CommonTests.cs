@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 using OSGeo.MapGuide;
 using Xunit;
 
@@ -26,6 +28,8 @@ public class CommonTests
         Assert.Equal("2811", ((MgStringProperty)admin.GetConfigurationProperties("AdministrativeConnectionProperties").GetItem("Port")).GetValue());
         Assert.Equal("Admin.log", ((MgStringProperty)admin.EnumerateLogs()[1]).GetValue());
         Assert.EndsWith("SetConfigurationProperties AdministrativeConnectionProperties\n", admin.GetLog("AdminLog", 1).ToString());
+        Assert.Contains("\tSetConfigurationProperties", admin.GetLog("AdminLog", Utc(DateTime.UtcNow.AddHours(-1)), Utc(DateTime.UtcNow.AddHours(1))).ToString());
+        Assert.Equal("", admin.GetLog("AdminLog", Utc(new DateTime(2001, 1, 1)), Utc(new DateTime(2001, 1, 2))).ToString());
 
         var rs = DesktopTests.Resources;
         var source = new MgResourceIdentifier("Library://J19/Data.FeatureSource");
@@ -35,9 +39,9 @@ public class CommonTests
         var status = admin.GetPackageStatus("backup");
         Assert.Equal("Success", status.GetStatusCode());
         Assert.Equal(16, status.GetPackageSize());
-        rs.DeleteResource(source);
+        rs.SetResource(source, new MgByteReader("<Changed/>", "text/xml"), null);
         admin.LoadPackage("backup");
-        Assert.True(rs.ResourceExists(source));
+        Assert.Equal("<FeatureSource/>", DesktopTests.Content(rs, source.ToString()));
 
         var map = new MgMap(MapDefinition());
         var rendering = (MgRenderingService)DesktopTests.Factory.CreateService(ServerRendering);
@@ -46,6 +50,11 @@ public class CommonTests
         var kml = ((MgKmlService)DesktopTests.Factory.CreateService(Kml)).GetMapKml(map, 96, "http://localhost/agent", "KML").ToString();
         Assert.Contains("<name>Norway</name>", kml);
         Assert.Contains("<NetworkLink><name>North</name>", kml);
+        string kmzFile = Path.GetTempFileName();
+        ((MgKmlService)DesktopTests.Factory.CreateService(Kml)).GetMapKml(map, 96, "http://localhost/agent", "KMZ").ToFile(kmzFile);
+        using (var kmz = ZipFile.OpenRead(kmzFile))
+            Assert.Contains("<name>Norway</name>", new StreamReader(kmz.GetEntry("doc.kml").Open()).ReadToEnd());
+        File.Delete(kmzFile);
         var layerKml = ((MgKmlService)DesktopTests.Factory.CreateService(Kml)).GetFeaturesKml((MgLayer)map.GetLayers()[0], extent, 10, 10, 96, 0, "KML").ToString();
         Assert.Contains("<Placemark><name>3</name><Point><coordinates>18.96,69.65</coordinates></Point></Placemark>", layerKml);
         var profile = ((MgProfilingService)DesktopTests.Factory.CreateService(Profiling))
@@ -59,6 +68,24 @@ public class CommonTests
         Assert.Equal("DWF-bytes", drawings.GetDrawing(dwf).ToString());
         Assert.Equal("LL84", drawings.GetCoordinateSpace(dwf));
         Assert.Contains("<Name>plan.dwf</Name>", drawings.EnumerateSections(dwf).ToString());
+    }
+
+    static MgDateTime Utc(DateTime t) => new MgDateTime((short)t.Year, (short)t.Month, (short)t.Day, (short)t.Hour, (short)t.Minute, (short)t.Second, 0);
+
+    [Fact]
+    public void TheAdminLogRecordsEachChange()
+    {
+        var admin = OpenAdmin();
+        var props = new MgPropertyCollection();
+        props.Add(new MgStringProperty("Timeout", "60"));
+        admin.SetConfigurationProperties("GeneralProperties", props);
+        admin.RemoveConfigurationProperties("GeneralProperties", props);
+        Assert.EndsWith("\tRemoveConfigurationProperties GeneralProperties\n", admin.GetLog("AdminLog", 1).ToString());
+        admin.SetDocument("Welcome", new MgByteReader("<Welcome/>", "text/xml"));
+        Assert.EndsWith("\tSetDocument Welcome\n", admin.GetLog("AdminLog", 1).ToString());
+        admin.RenameLog("Error.log", "Errors.log");
+        Assert.EndsWith("\tRenameLog Error.log Errors.log\n", admin.GetLog("AdminLog", 1).ToString());
+        admin.RenameLog("Errors.log", "Error.log");
     }
 
     static int maps;
@@ -87,7 +114,7 @@ public class CommonTests
         Assert.False(new MgServerAdmin().IsOnline());
         admin.BringOnline();
         Assert.True(admin.IsOnline());
-        Assert.Equal("BringOnline\n", admin.GetLog("AdminLog", 1).ToString());
+        Assert.EndsWith("\tBringOnline\n", admin.GetLog("AdminLog", 1).ToString());
         var elsewhere = new MgServerAdmin();
         elsewhere.Open("example.org", new MgUserInformation("Administrator", "admin"));
         Assert.False(elsewhere.IsOnline());
@@ -127,6 +154,9 @@ public class CommonTests
         status.SetOperationsReceived(4);
         Assert.Equal("Success: backup", status.GetStatusMessage());
         Assert.Equal(4, status.GetOperationsReceived());
+        status.SetStartTime(new MgDateTime(2026, 1, 1, 12, 0, 0, 0));
+        status.SetEndTime(new MgDateTime(2026, 1, 1, 12, 0, 8, 0));
+        Assert.Equal(2, status.GetAverageOperationTime());
 
         var rendering = (MgRenderingService)DesktopTests.Factory.CreateService(ServerRendering);
         var names = new MgStringCollection();
@@ -135,6 +165,7 @@ public class CommonTests
         MgSelection selection = info.GetSelection();
         Assert.Equal("Id = 3", selection.GenerateFilter(map.GetLayers()[0], "Places:Cities"));
         Assert.Contains("<ID>3</ID>", info.ToXml().ToString());
+        Assert.Equal("Tromsø", ((MgStringProperty)info.GetProperties().GetItem("Name")).GetValue());
         selection.Save(DesktopTests.Resources, "Norway");
         var reopened = new MgSelection(map);
         reopened.Open(DesktopTests.Resources, "Norway");

@@ -12,7 +12,7 @@ public class DesktopTests
     static MgByteReader Text(string s) => new MgByteReader(s, "text/xml");
     static MgResourceIdentifier Id(string path) => new MgResourceIdentifier(path);
 
-    static string Content(MgResourceService rs, string path)
+    internal static string Content(MgResourceService rs, string path)
     {
         var paths = new MgStringCollection();
         paths.Add(path);

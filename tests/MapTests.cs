@@ -72,6 +72,9 @@ public class MapTests
         var names = new List<string>();
         while (picked.ReadNext()) names.Add(picked.GetString("Name"));
         Assert.Equal(new[] { "Oslo", "Bergen" }, names);
+        var extents = selection.GetExtents(FeatureTests.Features);
+        Assert.Equal(new[] { 5.32, 59.91, 18.96, 69.65 }, new[] { extents.GetLowerLeftCoordinate().GetX(), extents.GetLowerLeftCoordinate().GetY(),
+            extents.GetUpperRightCoordinate().GetX(), extents.GetUpperRightCoordinate().GetY() });
 
         Assert.True(layers.Remove(north));
         Assert.Equal(new[] { "Towns and cities" }, Names(map.GetLayers()));
@@ -127,6 +130,28 @@ public class MapTests
         Assert.False(layer.IsVisible());
         Assert.True(inner.GetVisible());
         Assert.NotEqual(inner.GetObjectId(), outer.GetObjectId());
+    }
+
+    [Fact]
+    public void AGroupListedBeforeItsParentFindsIt()
+    {
+        var id = new MgResourceIdentifier($"Library://Maps{++count}/Nested.MapDefinition");
+        DesktopTests.Resources.SetResource(id, new MgByteReader("<MapDefinition><Name>Nested</Name><MapLayerGroup><Name>Inner</Name><Group>Outer</Group>" +
+            "</MapLayerGroup><MapLayerGroup><Name>Outer</Name></MapLayerGroup></MapDefinition>", "text/xml"), null);
+        Assert.Equal("Outer", new MgdMap(id).GetLayerGroups().GetItem("Inner").GetGroup().GetName());
+    }
+
+    [Fact]
+    public void AQueryStopsAtItsMaximumAcrossLayers()
+    {
+        var map = CityMap(out _);
+        var rendering = (MgdRenderingService)DesktopTests.Factory.CreateService(DesktopTests.Rendering);
+        var names = new MgStringCollection();
+        names.Add("Cities");
+        names.Add("North");
+        var found = rendering.QueryFeatures(map, names, GeometryTests.Square(0, 55, 20, null), 3, 2).GetSelection();
+        Assert.Equal(2, found.GetSelectedFeaturesCount(map.GetLayers()[0], "Places:Cities"));
+        Assert.Equal(0, found.GetSelectedFeaturesCount(map.GetLayers()[1], "Places:Cities"));
     }
 
     [Fact]

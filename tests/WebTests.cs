@@ -39,6 +39,7 @@ public class WebTests
         var missing = Request("GETRESOURCECONTENT", "Library://Web/None.FeatureSource").Execute().GetResult();
         Assert.Equal(404, missing.GetStatusCode());
         Assert.Equal("Resource not found: Library://Web/None.FeatureSource", missing.GetErrorMessage());
+        Assert.Contains("Library://Web/None.FeatureSource", missing.GetDetailedErrorMessage());
     }
 
     [Fact]
@@ -48,6 +49,7 @@ public class WebTests
         Assert.Equal(400, result.GetStatusCode());
         Assert.Equal("Operation not supported: DRAWMEASHEEP", result.GetErrorMessage());
         Assert.Equal("Bad Request", result.GetHttpStatusMessage());
+        Assert.Contains("DRAWMEASHEEP", result.GetDetailedErrorMessage());
         Assert.Null(result.GetResultObject());
     }
 

@@ -6,6 +6,8 @@
 // the other value classes keep what they are given.
 #include "standin.h"
 #include <algorithm>
+#include <ctime>
+#include <zip.h>
 
 using namespace standin;
 
@@ -22,6 +24,8 @@ static Obj* server() {
   static Obj* s = [] {
     Obj* k = make("Server");
     k->n["Online"] = 1;
+    k->n["Started"] = (double)time(nullptr);
+    k->s["LogDelimiter"] = u"\t";
     k->o["Config"] = Ref(make("Config"), false);
     k->o["Logs"] = Ref(make("Logs"), false);
     k->o["Packages"] = Ref(make("Packages"), false);
@@ -40,10 +44,29 @@ static Obj* named(Obj* list, const ustr& name, const char* key = "Name") {
   return nullptr;
 }
 static bool open(void* admin) { return O(admin)->num("Open") != 0; }
+// A log's entries (strs) with their times (nums, seconds since 1970, UTC). With the maximum log
+// size enabled, a server log keeps only its newest entries within that many kilobytes.
+static ustr line(Obj* log, size_t i) {
+  char stamp[32] = "";
+  time_t t = i < log->nums.size() ? (time_t)log->nums[i] : 0;
+  struct tm tm;
+  if (t) strftime(stamp, sizeof stamp, "%Y-%m-%dT%H:%M:%S", gmtime_r(&t, &tm));
+  return (t ? u16(stamp) + server()->str("LogDelimiter") : ustr()) + log->strs[i] + u"\n";
+}
+static void append(Obj* log, const ustr& entry, bool limited) {
+  log->strs.push_back(entry);
+  log->nums.push_back((double)time(nullptr));
+  size_t bytes = 0, limit = (size_t)server()->num("MaximumLogSize") * 1024;
+  for (size_t i = 0; i < log->strs.size(); i++) bytes += u8(line(log, i)).size();
+  while (limited && server()->num("MaximumLogSizeEnabled") && bytes > limit && log->strs.size() > 1) {
+    bytes -= u8(line(log, 0)).size();
+    log->strs.erase(log->strs.begin());
+    log->nums.erase(log->nums.begin());
+  }
+}
 // Each administration call that changes the server is written to the admin log.
 static void logged(const ustr& entry) {
-  Obj* l = named(server()->obj("Logs"), u"AdminLog");
-  l->strs.push_back(entry);
+  if (Obj* l = named(server()->obj("Logs"), u"AdminLog")) append(l, entry, true);
 }
 CONV(MgServerAdmin, MgGuardDisposable) DEL(MgServerAdmin)
 CONV(MgUserInformation, MgSerializable) DEL(MgUserInformation)
@@ -94,14 +117,64 @@ API void CSharp_MgServerAdmin_RemoveConfigurationProperties(void* a, const char1
   if (!s) return;
   for (auto& p : O(props)->items)
     for (size_t i = 0; i < s->items.size(); i++) if (s->items[i]->str("Name") == p->str("Name")) { s->items.erase(s->items.begin() + i); break; }
+  logged(u"RemoveConfigurationProperties " + in(name));
 }
 
 // Logs: each a name, a file name and its entries.
 static ustr entries(Obj* log, size_t last) {
   ustr r;
   size_t from = log->strs.size() > last ? log->strs.size() - last : 0;
-  for (size_t i = from; i < log->strs.size(); i++) r += log->strs[i] + u"\n";
+  for (size_t i = from; i < log->strs.size(); i++) r += line(log, i);
   return r;
+}
+static double seconds(Obj* dateTime) {
+  struct tm tm = {};
+  auto& v = dateTime->nums;
+  tm.tm_year = (int)v[0] - 1900; tm.tm_mon = (int)v[1] - 1; tm.tm_mday = (int)v[2];
+  tm.tm_hour = (int)v[3]; tm.tm_min = (int)v[4]; tm.tm_sec = (int)v[5];
+  return (double)timegm(&tm) + v[6] / 1e6;
+}
+static Obj* now() {
+  time_t t = time(nullptr);
+  struct tm tm;
+  gmtime_r(&t, &tm);
+  Obj* d = make("MgDateTime");
+  d->nums = {(double)tm.tm_year + 1900, (double)tm.tm_mon + 1, (double)tm.tm_mday, (double)tm.tm_hour, (double)tm.tm_min, (double)tm.tm_sec, 0};
+  return d;
+}
+// The entries between two dates (UTC), both included.
+API void* CSharp_MgServerAdmin_GetLog__SWIG_2(void* a, const char16_t* log, void* from, void* to) {
+  Obj* l = open(a) && from && to ? named(server()->obj("Logs"), in(log)) : nullptr;
+  if (!l) return nullptr;
+  ustr r;
+  for (size_t i = 0; i < l->strs.size() && i < l->nums.size(); i++)
+    if (l->nums[i] >= seconds(O(from)) && l->nums[i] <= seconds(O(to))) r += line(l, i);
+  return byteReader(u8(r), "text/plain");
+}
+API void CSharp_MgServerAdmin_SetMaximumLogSize(void* a, int kilobytes) { if (open(a)) { server()->n["MaximumLogSize"] = kilobytes; logged(u"SetMaximumLogSize"); } }
+API void CSharp_MgServerAdmin_EnableMaximumLogSize(void* a, int on) { if (open(a)) { server()->n["MaximumLogSizeEnabled"] = on != 0; logged(u"EnableMaximumLogSize"); } }
+API int CSharp_MgServerAdmin_IsMaximumLogSizeEnabled(void* a) { return open(a) && server()->num("MaximumLogSizeEnabled") != 0; }
+API void CSharp_MgServerAdmin_SetLogDelimiter(void* a, const char16_t* d) { if (open(a)) { server()->s["LogDelimiter"] = in(d); logged(u"SetLogDelimiter"); } }
+// Warnings of the administration calls: none are raised here, so an empty warnings object.
+API int CSharp_MgServerAdmin_HasWarning(void* a) { return O(a)->obj("Warnings") && !O(a)->obj("Warnings")->strs.empty(); }
+API void* CSharp_MgServerAdmin_GetWarningsObject(void* a) { return O(a)->obj("Warnings") ? clone(O(a)->obj("Warnings")) : make("MgWarnings"); }
+// The server's state as text properties.
+static void* properties(std::vector<std::pair<const char16_t*, ustr>> values) {
+  Obj* r = make("MgPropertyCollection");
+  for (auto& v : values) r->items.push_back(Ref(stringProperty(v.first, v.second), false));
+  return r;
+}
+API void* CSharp_MgServerAdmin_GetInformationProperties(void* a) {
+  if (!open(a)) return nullptr;
+  Obj* s = server();
+  return properties({{u"ServerVersion", u"stand-in 1.0"}, {u"Online", s->num("Online") ? u"true" : u"false"},
+                     {u"Uptime", num16((double)time(nullptr) - s->num("Started"))},
+                     {u"Packages", num16((double)s->obj("Packages")->items.size())}, {u"Logs", num16((double)s->obj("Logs")->items.size())},
+                     {u"ConfigurationSections", num16((double)s->obj("Config")->items.size())}});
+}
+API void* CSharp_MgServerAdmin_GetSiteStatus(void* a) {
+  if (!open(a)) return nullptr;
+  return properties({{u"ServerName", u"localhost"}, {u"Status", server()->num("Online") ? u"Online" : u"Offline"}, {u"Version", u"stand-in 1.0"}});
 }
 API void* CSharp_MgServerAdmin_EnumerateLogs(void* a) {
   if (!open(a)) return nullptr;
@@ -123,17 +196,17 @@ API void* CSharp_MgServerAdmin_GetLogFile(void* a, const char16_t* file) {
 }
 API int CSharp_MgServerAdmin_ClearLog(void* a, const char16_t* log) {
   Obj* l = open(a) ? named(server()->obj("Logs"), in(log)) : nullptr;
-  if (l) l->strs.clear();
+  if (l) { l->strs.clear(); l->nums.clear(); logged(u"ClearLog " + in(log)); }
   return l != nullptr;
 }
 API void CSharp_MgServerAdmin_RenameLog(void* a, const char16_t* from, const char16_t* to) {
   Obj* l = open(a) ? named(server()->obj("Logs"), in(from), "File") : nullptr;
-  if (l && !named(server()->obj("Logs"), in(to), "File")) l->s["File"] = in(to);
+  if (l && !named(server()->obj("Logs"), in(to), "File")) { l->s["File"] = in(to); logged(u"RenameLog " + in(from) + u" " + in(to)); }
 }
 API void CSharp_MgServerAdmin_DeleteLog(void* a, const char16_t* file) {
   if (!open(a)) return;
   auto& v = server()->obj("Logs")->items;
-  for (size_t i = 0; i < v.size(); i++) if (v[i]->str("File") == in(file)) { v.erase(v.begin() + i); return; }
+  for (size_t i = 0; i < v.size(); i++) if (v[i]->str("File") == in(file)) { v.erase(v.begin() + i); logged(u"DeleteLog " + in(file)); return; }
 }
 
 // Packages: a stored resource's content under a name, with its status.
@@ -146,21 +219,25 @@ OBJ(MgPackageStatusInformation, PackageDate) OBJ(MgPackageStatusInformation, Sta
 NUM(MgPackageStatusInformation, long long, PackageSize) NUM(MgPackageStatusInformation, int, OperationsFailed)
 NUM(MgPackageStatusInformation, int, OperationsReceived)
 API char16_t* CSharp_MgPackageStatusInformation_GetStatusMessage(void* p) { return out(O(p)->str("StatusCode") + u": " + O(p)->str("PackageName")); }
+// Seconds from the start to the end time, over the operations received.
 API double CSharp_MgPackageStatusInformation_GetAverageOperationTime(void* p) {
   double n = O(p)->num("OperationsReceived");
-  return n > 0 ? O(p)->num("Duration") / n : 0;
+  Obj* start = O(p)->obj("StartTime"); Obj* end = O(p)->obj("EndTime");
+  return n > 0 && start && end ? (seconds(end) - seconds(start)) / n : 0;
 }
 API void CSharp_MgServerAdmin_MakePackage(void* a, void* id, const char16_t* name, const char16_t* description) {
   if (!open(a)) return;
   Obj* r = resource(pathOf(O(id)));
   Obj* p = make("MgPackageStatusInformation");
+  p->o["StartTime"] = Ref(now(), false);
   p->s["PackageName"] = in(name); p->s["PackageDescription"] = in(description); p->s["ApiName"] = u"MakePackage";
   p->s["StatusCode"] = r ? u"Success" : u"Failed";
   p->s["ErrorMessage"] = r ? ustr() : u"Resource not found: " + pathOf(O(id));
   p->n["PackageSize"] = r ? r->bytes.size() : 0;
   p->n["OperationsReceived"] = 1; p->n["OperationsFailed"] = r ? 0 : 1;
-  p->strs.push_back(u"MakePackage " + pathOf(O(id)));
+  append(p, u"MakePackage " + pathOf(O(id)), false);
   if (r) p->o["Content"] = Ref(clone(r), false);
+  p->o["EndTime"] = Ref(now(), false);
   Obj* all = server()->obj("Packages");
   for (size_t i = 0; i < all->items.size(); i++) if (all->items[i]->str("PackageName") == in(name)) all->items.erase(all->items.begin() + i);
   all->items.push_back(Ref(p, false));
@@ -180,18 +257,21 @@ API void* CSharp_MgServerAdmin_GetPackageLog(void* a, const char16_t* name) {
   Obj* p = package(a, name);
   return p ? byteReader(u8(entries(p, p->strs.size())), "text/plain") : nullptr;
 }
-// Loading a package stores its resource back in the repository.
+// Loading a package puts its resource and the resource's data back in the repository.
 API void CSharp_MgServerAdmin_LoadPackage(void* a, const char16_t* name) {
   Obj* p = package(a, name);
   Obj* content = p ? p->obj("Content") : nullptr;
   if (!content) return;
-  if (!resource(content->str("Path"))) repository()->items.push_back(Ref(clone(content), false));
-  p->strs.push_back(u"LoadPackage " + content->str("Path"));
+  auto& v = repository()->items;
+  for (size_t i = v.size(); i-- > 0;) if (v[i]->str("Path") == content->str("Path")) v.erase(v.begin() + i);
+  v.push_back(Ref(clone(content), false));
+  append(p, u"LoadPackage " + content->str("Path"), false);
+  logged(u"LoadPackage " + in(name));
 }
 API void CSharp_MgServerAdmin_DeletePackage(void* a, const char16_t* name) {
   Obj* p = package(a, name);
   auto& v = server()->obj("Packages")->items;
-  for (size_t i = 0; p && i < v.size(); i++) if (v[i].get() == p) { v.erase(v.begin() + i); return; }
+  for (size_t i = 0; p && i < v.size(); i++) if (v[i].get() == p) { v.erase(v.begin() + i); logged(u"DeletePackage " + in(name)); return; }
 }
 API void* CSharp_MgServerAdmin_GetDocument(void* a, const char16_t* id) {
   Obj* d = open(a) ? named(server(), in(id)) : nullptr;
@@ -202,6 +282,7 @@ API void CSharp_MgServerAdmin_SetDocument(void* a, const char16_t* id, void* dat
   Obj* d = named(server(), in(id));
   if (!d) { d = make("Document"); d->s["Name"] = in(id); server()->items.push_back(Ref(d, false)); }
   d->bytes = O(data)->bytes;
+  logged(u"SetDocument " + in(id));
 }
 
 // ---------------------------------------------------------------------------------------------
@@ -219,19 +300,12 @@ API void* CSharp_MgSelection_GetSelectedFeatures__SWIG_1(void* s, void* l, const
   if (names) q->strs = O(names)->strs;
   return selected(s, l, cls, q);
 }
-// A saved selection is a session resource named after its map.
+// A saved selection is a session resource named after its map, as the base selection keeps it.
 extern "C" char16_t* CSharp_MgSelectionBase_ToXml(void* s);
-static ustr savedSelection(const char16_t* map) { return u"Session:Selections//" + in(map) + u".Selection"; }
-API void CSharp_MgSelection_Save(void* s, void*, const char16_t* map) {
-  Obj* r = resource(savedSelection(map));
-  if (!r) { r = make("Resource"); r->s["Path"] = savedSelection(map); repository()->items.push_back(Ref(r, false)); }
-  char16_t* xml = CSharp_MgSelectionBase_ToXml(s);
-  r->bytes = u8(xml);
-  free(xml);
-}
-API void CSharp_MgSelection_Open(void* s, void*, const char16_t* map) {
-  if (Obj* r = resource(savedSelection(map))) selectionFromXml(O(s), u16(r->bytes));
-}
+extern "C" void CSharp_MgSelectionBase_Save(void* s, void* service, const char16_t* map);
+extern "C" void CSharp_MgSelectionBase_Open(void* s, void* service, const char16_t* map);
+API void CSharp_MgSelection_Save(void* s, void* service, const char16_t* map) { CSharp_MgSelectionBase_Save(s, service, map); }
+API void CSharp_MgSelection_Open(void* s, void* service, const char16_t* map) { CSharp_MgSelectionBase_Open(s, service, map); }
 
 // Feature information: the selection of a query, its properties, tooltip and hyperlink.
 CONV(MgFeatureInformation, MgSerializable) DEL(MgFeatureInformation)
@@ -253,6 +327,25 @@ API void* CSharp_MgRenderingService_RenderMap__SWIG_4(void*, void*, void*, void*
 API void* CSharp_MgRenderingService_RenderMap__SWIG_5(void*, void*, void*, void*, int w, int h, void* c, const char16_t* f, int) { return image(w, h, in(f), O(c)); }
 API void* CSharp_MgRenderingService_RenderMap__SWIG_6(void*, void*, void*, void*, double, int w, int h, void* c, const char16_t* f) { return image(w, h, in(f), O(c)); }
 API void* CSharp_MgRenderingService_RenderMap__SWIG_7(void*, void*, void*, void*, double, int w, int h, void* c, const char16_t* f, int) { return image(w, h, in(f), O(c)); }
+API void* CSharp_MgRenderingService_RenderMap__SWIG_8(void*, void*, void*, void*, double, int w, int h, void* c, const char16_t* f, int, void*) { return image(w, h, in(f), O(c)); }
+// Without a size given, the image is of the map's display size.
+static void* mapImage(void* map, const ustr& format) { return image((int)O(map)->num("Width"), (int)O(map)->num("Height"), format); }
+API void* CSharp_MgRenderingService_RenderMap__SWIG_0(void*, void* map, void*, const char16_t* f) { return mapImage(map, in(f)); }
+API void* CSharp_MgRenderingService_RenderMap__SWIG_1(void*, void* map, void*, const char16_t* f, int) { return mapImage(map, in(f)); }
+API void* CSharp_MgRenderingService_RenderMap__SWIG_2(void*, void* map, void*, const char16_t* f, int, int) { return mapImage(map, in(f)); }
+API void* CSharp_MgRenderingService_RenderMap__SWIG_3(void*, void* map, void*, const char16_t* f, int, int, void*) { return mapImage(map, in(f)); }
+API void* CSharp_MgRenderingService_RenderDynamicOverlay__SWIG_0(void*, void* map, void*, const char16_t* f) { return mapImage(map, in(f)); }
+API void* CSharp_MgRenderingService_RenderDynamicOverlay__SWIG_1(void*, void* map, void*, const char16_t* f, int) { return mapImage(map, in(f)); }
+API void* CSharp_MgRenderingService_RenderDynamicOverlay__SWIG_2(void*, void* map, void*, void* options) {
+  return options ? mapImage(map, O(options)->str("Format")) : nullptr;
+}
+// A tile of a base layer group of the map.
+static void* tileXYZ(void* map, const char16_t* group, const ustr& format) {
+  Obj* groups = O(map)->obj("Groups");
+  return groups && indexOfName(groups, in(group)) >= 0 ? image(tileSize, tileSize, format) : nullptr;
+}
+API void* CSharp_MgRenderingService_RenderTileXYZ__SWIG_0(void*, void* map, const char16_t* g, int, int, int) { return tileXYZ(map, g, u"PNG"); }
+API void* CSharp_MgRenderingService_RenderTileXYZ__SWIG_1(void*, void* map, const char16_t* g, int, int, int, int, const char16_t* f) { return tileXYZ(map, g, in(f)); }
 API void* CSharp_MgRenderingService_RenderMapLegend(void*, void*, int w, int h, void* c, const char16_t* f) { return image(w, h, in(f), O(c)); }
 API void* CSharp_MgRenderingService_RenderTile__SWIG_0(void*, void*, const char16_t*, int, int) { return image(tileSize, tileSize, u"PNG"); }
 API void* CSharp_MgRenderingService_RenderTile__SWIG_1(void*, void*, const char16_t*, int, int, int w, int h, int, const char16_t* f) { return image(w, h, in(f)); }
@@ -265,12 +358,46 @@ API void* CSharp_new_MgRenderingOptions(const char16_t* format, int behavior, vo
 API char16_t* CSharp_MgRenderingOptions_GetImageFormat(void* p) { return out(O(p)->str("Format")); }
 API int CSharp_MgRenderingOptions_GetBehavior(void* p) { return (int)O(p)->num("Behavior"); }
 API void* CSharp_MgRenderingOptions_GetSelectionColor(void* p) { return addref(O(p)->obj("SelectionColor")); }
+// The properties of the features a selection holds, a collection each, at most limit when positive.
+extern "C" void* CSharp_MgSelectionBase_GetLayers(void* s);
+extern "C" void* CSharp_MgSelectionBase_GetClasses(void* s, const char16_t* layer);
+static Obj* selectedProperties(Obj* sel, int limit) {
+  Obj* batch = make("MgBatchPropertyCollection");
+  Obj* layers = O(CSharp_MgSelectionBase_GetLayers(sel));
+  for (auto& l : layers->items) {
+    Obj* classes = O(CSharp_MgSelectionBase_GetClasses(sel, l->str("Name").c_str()));
+    for (auto& cls : classes->strs) {
+      Rows* r = (Rows*)selected(sel, l.get(), cls.c_str(), make("MgFeatureQueryOptions"));
+      while (r && (limit <= 0 || (int)batch->items.size() < limit) && r->pos + 1 < (long)r->rows.size()) {
+        r->pos++;
+        batch->items.push_back(Ref(rowProperties(r), false));
+      }
+      release(r);
+    }
+    release(classes);
+  }
+  release(layers);
+  return batch;
+}
+// Feature information: the selection found, and the properties of its first feature.
 API void* CSharp_MgRenderingService_QueryFeatures__SWIG_1(void* s, void* map, void* names, void* g, int variant, const char16_t* filter, int max, int flags) {
   Obj* info = O(CSharp_MgdRenderingService_QueryFeatures__SWIG_1(s, map, names, g, variant, filter, max, flags));
   info->cls = "MgFeatureInformation";
   info->obj("Selection")->cls = "MgSelection";
-  info->o["Properties"] = Ref(make("MgPropertyCollection"), false);
+  Obj* found = selectedProperties(info->obj("Selection"), 1);
+  info->o["Properties"] = found->items.empty() ? Ref(make("MgPropertyCollection"), false) : found->items[0];
+  release(found);
   return info;
+}
+API void* CSharp_MgRenderingService_QueryFeatureProperties__SWIG_1(void* s, void* map, void* names, void* g, int variant, const char16_t* filter,
+                                                                    int max, int flags) {
+  Obj* info = O(CSharp_MgdRenderingService_QueryFeatures__SWIG_1(s, map, names, g, variant, filter, max, flags));
+  Obj* batch = selectedProperties(info->obj("Selection"), max);
+  release(info);
+  return batch;
+}
+API void* CSharp_MgRenderingService_QueryFeatureProperties__SWIG_0(void* s, void* map, void* names, void* g, int variant, int max) {
+  return CSharp_MgRenderingService_QueryFeatureProperties__SWIG_1(s, map, names, g, variant, nullptr, max, 0);
 }
 API void* CSharp_MgRenderingService_QueryFeatures__SWIG_0(void* s, void* map, void* names, void* g, int variant, int max) {
   return CSharp_MgRenderingService_QueryFeatures__SWIG_1(s, map, names, g, variant, nullptr, max, 0);
@@ -296,8 +423,31 @@ API void* CSharp_MgProfilingService_ProfileRenderDynamicOverlay(void*, void* map
 // document has a placemark a feature in the extents.
 CONV(MgKmlService, MgService) DEL(MgKmlService)
 static ustr kml(const ustr& body) { return u"<?xml version=\"1.0\" encoding=\"UTF-8\"?><kml xmlns=\"http://www.opengis.net/kml/2.2\"><Document>" + body + u"</Document></kml>"; }
+// KMZ: the KML document zipped as doc.kml (libzip).
+static std::string zipped(const std::string& kmlText) {
+  zip_error_t error;
+  zip_error_init(&error);
+  zip_source_t* buffer = zip_source_buffer_create(nullptr, 0, 0, &error);
+  zip_t* archive = buffer ? zip_open_from_source(buffer, ZIP_TRUNCATE, &error) : nullptr;
+  std::string data;
+  if (archive) {
+    zip_source_keep(buffer);
+    zip_source_t* file = zip_source_buffer(archive, kmlText.data(), kmlText.size(), 0);
+    if (!file || zip_file_add(archive, "doc.kml", file, ZIP_FL_ENC_UTF_8) < 0) zip_source_free(file);
+    if (zip_close(archive) != 0) zip_discard(archive);
+    else if (zip_source_open(buffer) == 0) {
+      char chunk[4096];
+      for (zip_int64_t n; (n = zip_source_read(buffer, chunk, sizeof chunk)) > 0;) data.append(chunk, (size_t)n);
+      zip_source_close(buffer);
+    }
+  }
+  if (buffer) zip_source_free(buffer);
+  zip_error_fini(&error);
+  return data;
+}
 static void* kmlReader(const ustr& body, const char16_t* format) {
-  return byteReader(u8(kml(body)), u8(in(format)) == "KMZ" ? "application/vnd.google-earth.kmz" : "application/vnd.google-earth.kml+xml");
+  if (u8(in(format)) == "KMZ") return byteReader(zipped(u8(kml(body))), "application/vnd.google-earth.kmz");
+  return byteReader(u8(kml(body)), "application/vnd.google-earth.kml+xml");
 }
 static ustr box(Obj* e) {
   Obj* ll = e->obj("LowerLeft"); Obj* ur = e->obj("UpperRight");
@@ -379,6 +529,34 @@ API void* CSharp_MgDrawingService_EnumerateSections(void*, void* id) {
 API void* CSharp_MgDrawingService_GetSection(void*, void* id, const char16_t* name) {
   Obj* s = sectionOf(drawing(id), in(name));
   return s ? byteReader(s->bytes, "application/octet-stream") : nullptr;
+}
+// A section's data names its layers (<Layer> with <Name>) and its resources (<Resource> with
+// <Href>, the name of the drawing's data item, and <Role>).
+static std::vector<ustr> sectionBlocks(void* id, const char16_t* section, const char* element) {
+  Obj* s = sectionOf(drawing(id), in(section));
+  return s ? xmlBlocks(u16(s->bytes), element) : std::vector<ustr>();
+}
+API void* CSharp_MgDrawingService_EnumerateLayers(void*, void* id, const char16_t* section) {
+  if (!sectionOf(drawing(id), in(section))) return nullptr;
+  std::vector<ustr> names;
+  for (auto& l : sectionBlocks(id, section, "Layer")) names.push_back(xmlGet(l, "Name"));
+  return stringCollection(names);
+}
+API void* CSharp_MgDrawingService_GetLayer(void*, void* id, const char16_t* section, const char16_t* layer) {
+  for (auto& l : sectionBlocks(id, section, "Layer"))
+    if (xmlGet(l, "Name") == in(layer)) return byteReader(u8(u"<Layer>" + l + u"</Layer>"), "text/xml");
+  return nullptr;
+}
+API void* CSharp_MgDrawingService_EnumerateSectionResources(void*, void* id, const char16_t* section) {
+  if (!sectionOf(drawing(id), in(section))) return nullptr;
+  ustr x = u"<SectionResourceList>";
+  for (auto& r : sectionBlocks(id, section, "Resource"))
+    x += u"<SectionResource>" + xmlTag("Href", xmlGet(r, "Href")) + xmlTag("Role", xmlGet(r, "Role")) + u"</SectionResource>";
+  return byteReader(u8(x + u"</SectionResourceList>"), "text/xml");
+}
+API void* CSharp_MgDrawingService_GetSectionResource(void*, void* id, const char16_t* name) {
+  Obj* d = sectionOf(drawing(id), in(name));
+  return d ? byteReader(d->bytes, "application/octet-stream") : nullptr;
 }
 API char16_t* CSharp_MgDrawingService_GetCoordinateSpace(void*, void* id) {
   Obj* d = drawing(id);

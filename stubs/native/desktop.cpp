@@ -11,7 +11,7 @@
 using namespace standin;
 
 // Service type numbers of the stand-in.
-enum ServiceType { ResourceService = 0, DrawingService = 1, FeatureService = 2, MappingService = 3, RenderingService = 4,
+enum ServiceType { ResourceService = 0, DrawingService = 1, FeatureService = 2, RenderingService = 4,
                    TileService = 5, KmlService = 6, ProfilingService = 7, ServerRenderingService = 8 };
 
 static std::recursive_mutex repoLock;
@@ -592,16 +592,16 @@ struct Transaction : Obj {
   Transaction() : Obj("MgdTransaction") {}
   ~Transaction() { LOCKED; if (num("Open")) exec(((Source*)obj("Source"))->db(), "ROLLBACK"); }
 };
-API void* CSharp_MgdFeatureService_BeginTransaction(void*, void* id) {
+static Obj* begin(Source* s, const ustr& path) {
   LOCKED;
-  Source* s = source(id);
   if (!s || !exec(s->db(), "BEGIN")) return nullptr;
   Obj* t = new Transaction();
   t->o["Source"] = Ref(s);
-  t->s["Path"] = pathOf(O(id));
+  t->s["Path"] = path;
   t->n["Open"] = 1;
   return t;
 }
+API void* CSharp_MgdFeatureService_BeginTransaction(void*, void* id) { return begin(source(id), pathOf(O(id))); }
 static sqlite3* dbOf(void* t) { return ((Source*)O(t)->obj("Source"))->db(); }
 API void CSharp_MgdTransaction_Commit(void* t) { LOCKED; exec(dbOf(t), "COMMIT"); O(t)->n["Open"] = 0; }
 API void CSharp_MgdTransaction_Rollback__SWIG_0(void* t, const char16_t* point) { LOCKED; exec(dbOf(t), "ROLLBACK TO " + quote(in(point))); }
@@ -973,7 +973,16 @@ static Obj* layerContexts(const ustr& src) {
   release(id);
   return O(r);
 }
-static bool hooked = (featureCalls = {layerSelect, layerInsert, layerUpdate, layerErase, layerClass, layerContexts}, true);
+static Obj* layerAggregate(const ustr& src, const ustr& cls, Obj* q) {
+  LOCKED;
+  Rows* r = sources.count(src) ? select((Source*)sources[src].get(), cls, q, "MgDataReader", true) : nullptr;
+  if (r) r->n["ReaderType"] = 1;
+  return r;
+}
+static Obj* layerCommands(const ustr& src, Obj* list) { LOCKED; return sources.count(src) ? O(commands((Source*)sources[src].get(), list, false)) : nullptr; }
+static Obj* layerBegin(const ustr& src) { LOCKED; return sources.count(src) ? begin((Source*)sources[src].get(), src) : nullptr; }
+static bool hooked = (featureCalls = {layerSelect, layerInsert, layerUpdate, layerErase, layerClass, layerContexts, layerAggregate,
+                                      layerCommands, layerBegin}, true);
 
 // ---------------------------------------------------------------------------------------------
 // Groups and layer selects of platformbase.cpp
@@ -998,11 +1007,10 @@ Obj* standin::mapFromDefinition(Obj* id, const char* mapClass, const char* layer
     if (Obj* g = groupNamed(xmlGet(element, "Group"))) o->o["Group"] = Ref(g);
     if (xmlGet(element, "Visible") == u"false") o->n["Visible"] = 0;
   };
-  for (auto& gx : xmlBlocks(xml, "MapLayerGroup")) {
-    Obj* g = O(CSharp_new_MgLayerGroup(xmlGet(gx, "Name").c_str()));
-    groups->items.push_back(Ref(g, false));
-    place(g, gx);
-  }
+  // Every group first, so that a group listed before its parent finds it.
+  std::vector<ustr> groupElements = xmlBlocks(xml, "MapLayerGroup");
+  for (auto& gx : groupElements) groups->items.push_back(Ref(O(CSharp_new_MgLayerGroup(xmlGet(gx, "Name").c_str())), false));
+  for (size_t i = 0; i < groupElements.size(); i++) place(groups->items[i].get(), groupElements[i]);
   for (auto& lx : xmlBlocks(xml, "MapLayer")) {
     Obj* definition = make("MgResourceIdentifier");
     definition->s["Path"] = xmlGet(lx, "ResourceId");
@@ -1023,14 +1031,6 @@ API void* CSharp_new_MgdSelection__SWIG_0(void* map) { return selection(O(map));
 API void* CSharp_new_MgdSelection__SWIG_1(void* map, const char16_t* xml) { Obj* s = selection(O(map)); selectionFromXml(s, in(xml)); return s; }
 API void* CSharp_new_MgdSelection__SWIG_2() { return selection(nullptr); }
 API void CSharp_MgdSelection_Clear(void* s) { O(s)->items.clear(); }
-void* standin::selected(void* s, void* l, const char16_t* cls, Obj* q) {
-  ustr f = selectionFilter(O(s), O(l), in(cls));
-  if (f.empty()) return nullptr;
-  q->s["Filter"] = f;
-  Obj* r = layerSelect(O(l)->str("FeatureSourceId"), in(cls), q);
-  release(q);
-  return r;
-}
 API void* CSharp_MgdSelection_GetSelectedFeatures__SWIG_0(void* s, void* l, const char16_t* cls, int) { return selected(s, l, cls, make("MgFeatureQueryOptions")); }
 API void* CSharp_MgdSelection_GetSelectedFeatures__SWIG_1(void* s, void* l, const char16_t* cls, void* names) {
   Obj* q = make("MgFeatureQueryOptions");
@@ -1072,7 +1072,34 @@ API void* CSharp_MgdRenderingService_RenderDynamicOverlay__SWIG_1(void*, void* m
 API void* CSharp_MgdRenderingService_RenderDynamicOverlay__SWIG_2(void*, void* map, void*, void* options) { return mapImage(map, O(options)->str("Format").c_str()); }
 API void* CSharp_MgdRenderingService_RenderMapLegend(void*, void*, int width, int height, void* color, const char16_t* f) { return image(width, height, in(f), O(color)); }
 API void* CSharp_MgdRenderingService_RenderTile(void*, void*, const char16_t*, int, int) { return image(tileSize, tileSize, u"PNG"); }
-API void* CSharp_MgdTileService_GetTile__SWIG_0(void*, void*, const char16_t*, int, int) { return image(tileSize, tileSize, u"PNG"); }
+// Tiles are cached by map definition, group, column, row and scale index until the map's cache
+// is cleared; a tile of a map definition needs the definition stored and the group in it.
+static Obj* tiles() { static Obj* t = make("TileCache"); return t; }
+static void* tile(const ustr& map, const ustr& group, int column, int row, int scale) {
+  LOCKED;
+  ustr key = map + u"|" + group + u"|" + num16(column) + u"|" + num16(row) + u"|" + num16(scale);
+  for (auto& t : tiles()->items) if (t->str("Key") == key) return byteReader(t->bytes, "image/png");
+  Obj* img = image(tileSize, tileSize, u"PNG");
+  Obj* entry = make("Tile");
+  entry->s["Key"] = key; entry->s["Map"] = map; entry->bytes = img->bytes;
+  tiles()->items.push_back(Ref(entry, false));
+  return img;
+}
+API void* CSharp_MgdTileService_GetTile__SWIG_0(void*, void* map, const char16_t* group, int column, int row) {
+  return tile(pathOf(O(map)->obj("MapDefinition")), in(group), column, row, -1);
+}
+API void* CSharp_MgdTileService_GetTile__SWIG_1(void*, void* definition, const char16_t* group, int column, int row, int scale) {
+  LOCKED;
+  Obj* r = resource(pathOf(O(definition)));
+  bool known = false;
+  for (auto& gx : r ? xmlBlocks(u16(r->bytes), "MapLayerGroup") : std::vector<ustr>()) known |= xmlGet(gx, "Name") == in(group);
+  return known ? tile(pathOf(O(definition)), in(group), column, row, scale) : nullptr;
+}
+API void CSharp_MgdTileService_ClearCache(void*, void* map) {
+  LOCKED;
+  auto& v = tiles()->items;
+  for (size_t i = v.size(); i-- > 0;) if (v[i]->str("Map") == pathOf(O(map)->obj("MapDefinition"))) v.erase(v.begin() + i);
+}
 API int CSharp_MgdTileService_GetDefaultTileSizeX(void*) { return tileSize; }
 API int CSharp_MgdTileService_GetDefaultTileSizeY(void*) { return tileSize; }
 CONV(MgdRenderingOptions, MgSerializable) DEL(MgdRenderingOptions)
@@ -1105,7 +1132,8 @@ API void* CSharp_MgdRenderingService_QueryFeatures__SWIG_1(void*, void* map, voi
     q->n["SpatialOperation"] = variant;
     Obj* r = O(CSharp_MgLayerBase_SelectFeatures__SWIG_0(l, q));
     release(q);
-    if (r) selectionAdd(sel, l, r, max <= 0 ? 0 : max - (int)sel->items.size());
+    int left = max - (int)sel->items.size();
+    if (r && (max <= 0 || left > 0)) selectionAdd(sel, l, r, max <= 0 ? 0 : left);
     release(r);
   }
   Obj* info = make("MgdFeatureInformation");

@@ -674,6 +674,12 @@ API void* CSharp_MgLayerBase_InsertFeatures__SWIG_1(void* p, void* batch, void*)
 API int CSharp_MgLayerBase_UpdateMatchingFeatures(void* p, void* values, const char16_t* f, void*) { return featureCalls.update ? featureCalls.update(sourceOf(p), classOf(p), O(values), in(f)) : 0; }
 API int CSharp_MgLayerBase_DeleteFeatures(void* p, const char16_t* f, void*) { return featureCalls.erase ? featureCalls.erase(sourceOf(p), classOf(p), in(f)) : 0; }
 API void* CSharp_MgLayerBase_GetSpatialContexts(void* p, int) { return featureCalls.spatialContexts ? featureCalls.spatialContexts(sourceOf(p)) : nullptr; }
+API void* CSharp_MgLayerBase_SelectAggregate(void* p, void* options) { return featureCalls.aggregate ? featureCalls.aggregate(sourceOf(p), classOf(p), O(options)) : nullptr; }
+// With or without a transaction, the commands run on the source's connection, inside the
+// transaction when one is open.
+API void* CSharp_MgLayerBase_UpdateFeatures__SWIG_0(void* p, void* list) { return featureCalls.commands ? featureCalls.commands(sourceOf(p), O(list)) : nullptr; }
+API void* CSharp_MgLayerBase_UpdateFeatures__SWIG_1(void* p, void* list, void*) { return CSharp_MgLayerBase_UpdateFeatures__SWIG_0(p, list); }
+API void* CSharp_MgLayerBase_BeginTransaction(void* p) { return featureCalls.begin ? featureCalls.begin(sourceOf(p)) : nullptr; }
 
 // Selections: each entry a layer name, a class, an identity value and its type.
 static Obj* layerNamed(Obj* map, const ustr& name) {
@@ -703,6 +709,23 @@ void standin::selectionAdd(Obj* sel, Obj* layer, Obj* reader, int count) {
   release(cls);
 }
 API void CSharp_MgSelectionBase_AddFeatures(void* sel, void* layer, void* reader, int n) { selectionAdd(O(sel), O(layer), O(reader), n); }
+API void* CSharp_new_MgSelectionBase__SWIG_0(void* map) { Obj* s = selection(O(map)); s->cls = "MgSelectionBase"; return s; }
+API void* CSharp_new_MgSelectionBase__SWIG_1(void* map, const char16_t* xml) {
+  Obj* s = O(CSharp_new_MgSelectionBase__SWIG_0(map));
+  selectionFromXml(s, in(xml));
+  return s;
+}
+// An identity given as text, by layer name.
+API void CSharp_MgSelectionBase_Add(void* s, const char16_t* layer, const char16_t* cls, const char16_t* id) {
+  Obj* l = make("MgLayerBase");
+  l->s["Name"] = in(layer);
+  addId(s, l, in(cls), in(id), String);
+  release(l);
+}
+// Each property of the collection an identity value of its type.
+API void CSharp_MgSelectionBase_AddFeatureIds(void* s, void* l, const char16_t* cls, void* ids) {
+  for (auto& p : O(ids)->items) addId(s, l, in(cls), valueText(p.get()), (int)p->num("Type"));
+}
 API void CSharp_MgSelectionBase_AddFeatureIdInt16(void* s, void* l, const char16_t* c, short id) { addId(s, l, in(c), text(id), Int16); }
 API void CSharp_MgSelectionBase_AddFeatureIdInt32(void* s, void* l, const char16_t* c, int id) { addId(s, l, in(c), text(id), Int32); }
 API void CSharp_MgSelectionBase_AddFeatureIdInt64(void* s, void* l, const char16_t* c, long long id) { addId(s, l, in(c), text(id), Int64); }
@@ -732,8 +755,9 @@ API void* CSharp_MgSelectionBase_GetLayers(void* s) {
   }
   return r;
 }
-// "Id = 1 OR Id = 2", with the identity property of the layer's class; text values quoted.
-ustr standin::selectionFilter(Obj* sel, Obj* layer, const ustr& cls) {
+// "Id = 1", "Id = 2", with the identity property of the layer's class; text values quoted.
+static std::vector<ustr> selectionTerms(Obj* sel, Obj* layer, const ustr& cls) {
+  std::vector<ustr> terms;
   Obj* def = featureCalls.classDefinition ? featureCalls.classDefinition(layer->str("FeatureSourceId"), layer->str("FeatureClassName")) : nullptr;
   Obj* ids = def ? def->obj("Identity") : nullptr;
   ustr name = ids && !ids->items.empty() ? ids->items[0]->str("Name") : u"Id", f;
@@ -746,9 +770,64 @@ ustr standin::selectionFilter(Obj* sel, Obj* layer, const ustr& cls) {
       for (char16_t c : v) { if (c == u'\'') q += u'\''; q += c; }
       v = q + u"'";
     }
-    f += (f.empty() ? u"" : u" OR ") + name + u" = " + v;
+    terms.push_back(name + u" = " + v);
   }
+  return terms;
+}
+static ustr joined(const std::vector<ustr>& terms, size_t from, size_t to) {
+  ustr f;
+  for (size_t i = from; i < to && i < terms.size(); i++) f += (f.empty() ? u"" : u" OR ") + terms[i];
   return f;
+}
+ustr standin::selectionFilter(Obj* sel, Obj* layer, const ustr& cls) { return joined(selectionTerms(sel, layer, cls), 0, SIZE_MAX); }
+// One filter for each chunk of the size given.
+API void* CSharp_MgSelectionBase_GenerateFilters(void* s, void* l, const char16_t* cls, int size) {
+  std::vector<ustr> terms = selectionTerms(O(s), O(l), in(cls)), filters;
+  size_t chunk = size > 0 ? (size_t)size : std::max<size_t>(terms.size(), 1);
+  for (size_t i = 0; i < terms.size(); i += chunk) filters.push_back(joined(terms, i, i + chunk));
+  return stringCollection(filters);
+}
+// The selected features of a layer's class, as its feature source gives them.
+void* standin::selected(void* s, void* l, const char16_t* cls, Obj* q) {
+  ustr f = selectionFilter(O(s), O(l), in(cls));
+  q->s["Filter"] = f;
+  Obj* r = !f.empty() && featureCalls.select ? featureCalls.select(O(l)->str("FeatureSourceId"), in(cls), q) : nullptr;
+  release(q);
+  return r;
+}
+API void* CSharp_MgSelectionBase_GetSelectedFeatures__SWIG_0(void* s, void* l, const char16_t* cls, int) { return selected(s, l, cls, make("MgFeatureQueryOptions")); }
+API void* CSharp_MgSelectionBase_GetSelectedFeatures__SWIG_1(void* s, void* l, const char16_t* cls, void* names) {
+  Obj* q = make("MgFeatureQueryOptions");
+  if (names) q->strs = O(names)->strs;
+  return selected(s, l, cls, q);
+}
+// The envelope of the selected features' geometries, on each selected layer of the map.
+API void* CSharp_MgSelectionBase_GetExtents(void* s, void*) {
+  double box[4] = {HUGE_VAL, HUGE_VAL, -HUGE_VAL, -HUGE_VAL};
+  Obj* layers = O(CSharp_MgSelectionBase_GetLayers(s));
+  for (auto& l : layers->items) {
+    Obj* classes = O(CSharp_MgSelectionBase_GetClasses(s, l->str("Name").c_str()));
+    for (auto& cls : classes->strs) {
+      Rows* r = (Rows*)selected(s, l.get(), cls.c_str(), make("MgFeatureQueryOptions"));
+      int column = r ? r->index(u8(l->str("FeatureGeometryName"))) : -1;
+      for (size_t i = 0; column >= 0 && i < r->rows.size(); i++) {
+        Obj* g = r->rows[i][column].kind == Text ? fromWkt(r->rows[i][column].s) : nullptr;
+        std::vector<Obj*> pts;
+        coords(g, pts);
+        for (Obj* k : pts)
+          for (int j = 0; j < 2; j++) { box[j] = std::min(box[j], k->nums[j]); box[j + 2] = std::max(box[j + 2], k->nums[j]); }
+        release(g);
+      }
+      release(r);
+    }
+    release(classes);
+  }
+  release(layers);
+  if (box[0] > box[2]) return nullptr;
+  Obj* e = make("MgEnvelope");
+  e->o["LowerLeft"] = Ref(coordinate(XY, box[0], box[1]), false);
+  e->o["UpperRight"] = Ref(coordinate(XY, box[2], box[3]), false);
+  return e;
 }
 API char16_t* CSharp_MgSelectionBase_GenerateFilter(void* s, void* l, const char16_t* c) {
   ustr f = selectionFilter(O(s), O(l), in(c));
@@ -772,3 +851,48 @@ void standin::selectionFromXml(Obj* s, const ustr& xml) {
 }
 API void CSharp_MgSelectionBase_FromXml(void* s, const char16_t* xml) { selectionFromXml(O(s), in(xml)); }
 API void CSharp_MgSelectionBase_SetMap(void* s, void* map) { O(s)->o["Map"] = Ref(O(map)); }
+// A saved selection is a session resource named after its map: Session:<session>//<map>.Selection,
+// in the session "Selections".
+API char16_t* CSharp_MgSelectionBase_GetResourceName(void*, const char16_t* session, const char16_t* map) {
+  return out(u"Session:" + in(session) + u"//" + in(map) + u".Selection");
+}
+API void CSharp_MgSelectionBase_Save(void* s, void*, const char16_t* map) {
+  char16_t* path = CSharp_MgSelectionBase_GetResourceName(s, u"Selections", map);
+  Obj* r = resource(path);
+  if (!r) { r = make("Resource"); r->s["Path"] = path; repository()->items.push_back(Ref(r, false)); }
+  free(path);
+  char16_t* xml = CSharp_MgSelectionBase_ToXml(s);
+  r->bytes = u8(xml);
+  free(xml);
+}
+API void CSharp_MgSelectionBase_Open(void* s, void*, const char16_t* map) {
+  char16_t* path = CSharp_MgSelectionBase_GetResourceName(s, u"Selections", map);
+  if (Obj* r = resource(path)) selectionFromXml(O(s), u16(r->bytes));
+  free(path);
+}
+
+// A row as properties: numbers and text of their own types, a geometry as its WKT, the rest as
+// text; a null value is left out.
+Obj* standin::rowProperties(Rows* r) {
+  static const std::map<int, const char*> classes = {{Int16, "MgInt16Property"}, {Int32, "MgInt32Property"},
+    {Int64, "MgInt64Property"}, {Single, "MgSingleProperty"}, {Double, "MgDoubleProperty"}};
+  Obj* props = make("MgPropertyCollection");
+  for (size_t i = 0; i < r->names.size(); i++) {
+    const Cell* c = r->cell((int)i);
+    if (!c || c->kind == Null) continue;
+    auto it = classes.find(r->types[i]);
+    Obj* p;
+    if (r->types[i] == Geometry) {
+      p = property("MgGeometryProperty", nullptr, Geometry);
+      p->o["Value"] = Ref(byteReader(c->s, "text/plain"), false);
+    } else if (it != classes.end()) {
+      p = property(it->second, nullptr, r->types[i]);
+      p->s["Value"] = string(c);
+    } else {
+      p = stringProperty(u"", string(c));
+    }
+    p->s["Name"] = u16(r->names[i]);
+    props->items.push_back(Ref(p, false));
+  }
+  return props;
+}

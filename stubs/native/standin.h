@@ -157,6 +157,9 @@ struct FeatureCalls {
   int (*erase)(const ustr& source, const ustr& cls, const ustr& filter);
   Obj* (*classDefinition)(const ustr& source, const ustr& cls);
   Obj* (*spatialContexts)(const ustr& source);
+  Obj* (*aggregate)(const ustr& source, const ustr& cls, Obj* options);
+  Obj* (*commands)(const ustr& source, Obj* list);   // a feature command collection
+  Obj* (*begin)(const ustr& source);                 // a transaction
 };
 extern FeatureCalls featureCalls;
 Obj* layer(Obj* definition, const char* cls);            // a layer made from its definition
@@ -166,6 +169,7 @@ Obj* selection(Obj* map);                                // an empty selection o
 void selectionAdd(Obj* selection, Obj* layer, Obj* reader, int count);  // the identities read
 ustr selectionFilter(Obj* selection, Obj* layer, const ustr& cls);
 void selectionFromXml(Obj* selection, const ustr& xml);
+Obj* rowProperties(Rows* r);                             // the current row as typed properties
 // A plain PNG image of the size asked, filled with the colour given or transparent; null for a
 // format other than PNG (desktop.cpp).
 Obj* image(int width, int height, const ustr& format, Obj* color = nullptr);

@@ -142,11 +142,13 @@ API void* CSharp_MgHttpRequest_GetRequestMetadata(void* p) { return addref(O(p)-
 
 // The operations served, by the OPERATION parameter: GETRESOURCECONTENT and GETRESOURCEHEADER
 // (a byte reader of XML) and RESOURCEEXISTS (a boolean primitive value), each for RESOURCEID.
-static void answer(Obj* response, int status, const ustr& statusMessage, Obj* object, const ustr& type, const ustr& error) {
+static void answer(Obj* response, int status, const ustr& statusMessage, Obj* object, const ustr& type, const ustr& error,
+                   const ustr& detail = ustr()) {
   Obj* result = response->obj("Result");
   result->n["StatusCode"] = status;
   result->s["HttpStatusMessage"] = statusMessage;
   result->s["ErrorMessage"] = error;
+  result->s["DetailedErrorMessage"] = detail;
   if (object) { result->o["Object"] = Ref(object, false); result->s["ContentType"] = type; }
   if (!type.empty()) add(response->obj("Header"), u"Content-Type", type.c_str(), false);
 }
@@ -161,9 +163,11 @@ API void* CSharp_MgHttpRequest_Execute(void* p) {
   if (operation == u"RESOURCEEXISTS")
     answer(response, 200, u"OK", primitive(1, stored ? u"true" : u"false"), u"text/plain", ustr());
   else if (operation != u"GETRESOURCECONTENT" && operation != u"GETRESOURCEHEADER")
-    answer(response, 400, u"Bad Request", nullptr, ustr(), u"Operation not supported: " + (op ? op->str("Value") : u"(none)"));
+    answer(response, 400, u"Bad Request", nullptr, ustr(), u"Operation not supported: " + (op ? op->str("Value") : u"(none)"),
+           u"The operation " + (op ? op->str("Value") : u"(none)") + u" is not one of GETRESOURCECONTENT, GETRESOURCEHEADER, RESOURCEEXISTS");
   else if (!stored)
-    answer(response, 404, u"Not Found", nullptr, ustr(), u"Resource not found: " + path);
+    answer(response, 404, u"Not Found", nullptr, ustr(), u"Resource not found: " + path,
+           operation + u" failed: the resource " + path + u" is not in the repository");
   else
     answer(response, 200, u"OK", byteReader(operation == u"GETRESOURCECONTENT" ? stored->bytes : u8(stored->str("Header")), "text/xml"), u"text/xml", ustr());
   return response;
