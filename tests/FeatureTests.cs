@@ -88,6 +88,7 @@ public class FeatureTests
         var geom = Assert.IsType<MgGeometricPropertyDefinition>(back[0].GetClasses().GetItem(0).GetProperties().GetItem("Geom"));
         Assert.Equal(1, geom.GetGeometryTypes());
         Assert.Equal(xml, fs.DescribeSchemaAsXml(id, "Places"));
+        Assert.Equal(xml, schemas.ToXml().ToString());
 
         var contexts = fs.GetSpatialContexts(id, true);
         Assert.True(contexts.ReadNext());
