@@ -155,9 +155,11 @@ API void CSharp_MgServerAdmin_SetMaximumLogSize(void* a, int kilobytes) { if (op
 API void CSharp_MgServerAdmin_EnableMaximumLogSize(void* a, int on) { if (open(a)) { server()->n["MaximumLogSizeEnabled"] = on != 0; logged(u"EnableMaximumLogSize"); } }
 API int CSharp_MgServerAdmin_IsMaximumLogSizeEnabled(void* a) { return open(a) && server()->num("MaximumLogSizeEnabled") != 0; }
 API void CSharp_MgServerAdmin_SetLogDelimiter(void* a, const char16_t* d) { if (open(a)) { server()->s["LogDelimiter"] = in(d); logged(u"SetLogDelimiter"); } }
-// Warnings of the administration calls: none are raised here, so an empty warnings object.
-API int CSharp_MgServerAdmin_HasWarning(void* a) { return O(a)->obj("Warnings") && !O(a)->obj("Warnings")->strs.empty(); }
-API void* CSharp_MgServerAdmin_GetWarningsObject(void* a) { return O(a)->obj("Warnings") ? clone(O(a)->obj("Warnings")) : make("MgWarnings"); }
+// Warnings of the administration calls, kept as a service keeps its own.
+extern "C" int CSharp_MgService_HasWarnings(void* s);
+extern "C" void* CSharp_MgService_GetWarningsObject(void* s);
+API int CSharp_MgServerAdmin_HasWarning(void* a) { return CSharp_MgService_HasWarnings(a); }
+API void* CSharp_MgServerAdmin_GetWarningsObject(void* a) { return CSharp_MgService_GetWarningsObject(a); }
 // The server's state as text properties.
 static void* properties(std::vector<std::pair<const char16_t*, ustr>> values) {
   Obj* r = make("MgPropertyCollection");
@@ -359,24 +361,14 @@ API char16_t* CSharp_MgRenderingOptions_GetImageFormat(void* p) { return out(O(p
 API int CSharp_MgRenderingOptions_GetBehavior(void* p) { return (int)O(p)->num("Behavior"); }
 API void* CSharp_MgRenderingOptions_GetSelectionColor(void* p) { return addref(O(p)->obj("SelectionColor")); }
 // The properties of the features a selection holds, a collection each, at most limit when positive.
-extern "C" void* CSharp_MgSelectionBase_GetLayers(void* s);
-extern "C" void* CSharp_MgSelectionBase_GetClasses(void* s, const char16_t* layer);
 static Obj* selectedProperties(Obj* sel, int limit) {
   Obj* batch = make("MgBatchPropertyCollection");
-  Obj* layers = O(CSharp_MgSelectionBase_GetLayers(sel));
-  for (auto& l : layers->items) {
-    Obj* classes = O(CSharp_MgSelectionBase_GetClasses(sel, l->str("Name").c_str()));
-    for (auto& cls : classes->strs) {
-      Rows* r = (Rows*)selected(sel, l.get(), cls.c_str(), make("MgFeatureQueryOptions"));
-      while (r && (limit <= 0 || (int)batch->items.size() < limit) && r->pos + 1 < (long)r->rows.size()) {
-        r->pos++;
-        batch->items.push_back(Ref(rowProperties(r), false));
-      }
-      release(r);
+  eachSelected(sel, [&](Obj*, Rows* r) {
+    while ((limit <= 0 || (int)batch->items.size() < limit) && r->pos + 1 < (long)r->rows.size()) {
+      r->pos++;
+      batch->items.push_back(Ref(rowProperties(r), false));
     }
-    release(classes);
-  }
-  release(layers);
+  });
   return batch;
 }
 // Feature information: the selection found, and the properties of its first feature.
@@ -485,11 +477,8 @@ static ustr placemark(const std::string& wkt, const ustr& name) {
 }
 API void* CSharp_MgKmlService_GetFeaturesKml__SWIG_0(void*, void* layer, void* extents, int, int, double, int, const char16_t* format) {
   Obj* e = O(extents);
-  Obj* ll = e->obj("LowerLeft"); Obj* ur = e->obj("UpperRight");
-  char wkt[256];
-  snprintf(wkt, sizeof wkt, "POLYGON ((%.17g %.17g, %.17g %.17g, %.17g %.17g, %.17g %.17g, %.17g %.17g))", ll->nums[0], ll->nums[1], ur->nums[0], ll->nums[1],
-           ur->nums[0], ur->nums[1], ll->nums[0], ur->nums[1], ll->nums[0], ll->nums[1]);
-  Obj* area = fromWkt(wkt);
+  double box[4] = {e->obj("LowerLeft")->nums[0], e->obj("LowerLeft")->nums[1], e->obj("UpperRight")->nums[0], e->obj("UpperRight")->nums[1]};
+  Obj* area = fromWkt(boxWkt(box));
   Obj* q = make("MgFeatureQueryOptions");
   q->s["SpatialProperty"] = O(layer)->str("FeatureGeometryName");
   q->o["SpatialGeometry"] = Ref(area, false);

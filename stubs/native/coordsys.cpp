@@ -555,8 +555,8 @@ API void* CSharp_MgCoordinateSystemTransform_GetGeodeticTransformation(void* t, 
 API int CSharp_MgCoordinateSystemTransform_GetGeodeticTransformationDirection(void* t, int i) {
   return inRange(geodeticSteps(t), i) ? (int)geodeticSteps(t)->nums[i] : 0;
 }
-// No explicit geodetic path is ever set on a transform here.
-API void* CSharp_MgCoordinateSystemTransform_GetExplicitGeodeticPath(void* t) { return addref(O(t)->obj("ExplicitPath")); }
+// Nothing sets an explicit geodetic path on a transform here.
+API void* CSharp_MgCoordinateSystemTransform_GetExplicitGeodeticPath(void*) { return nullptr; }
 #define TRANSFORM_FLAG(S, G, N) \
   API void CSharp_MgCoordinateSystemTransform_##S(void* t, int v) { O(t)->n[#N] = v; } \
   API int CSharp_MgCoordinateSystemTransform_##G(void* t) { return O(t)->num(#N) != 0; }
@@ -880,9 +880,9 @@ API void* CSharp_MgCoordinateSystemFactory_GetMgrs(void*, double a, double e, sh
 }
 static Obj* mgrsOf(PJ* ellipsoid, int lettering) {
   PROJ_LOCKED;
-  double a = 0, b, invf = 0;
-  int computed;
-  if (!ellipsoid || !proj_ellipsoid_get_parameters(ctx(), ellipsoid, &a, &b, &computed, &invf)) a = 0;
+  Obj* e = ellipsoid ? ellipsoidOf(ellipsoid) : nullptr;
+  double a = e ? e->num("A") : 0, invf = e ? e->num("InvF") : 0;
+  release(e);
   if (ellipsoid) proj_destroy(ellipsoid);
   return mgrs(a, invf == 0 ? 0 : 1 / invf, lettering);
 }

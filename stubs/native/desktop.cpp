@@ -475,16 +475,8 @@ static Rows* reprojected(Rows* r, Source* s, const ustr& system) {
   Ref to(O(CSharp_MgCoordinateSystemFactory_CreateFromCode(nullptr, system.c_str())), false);
   Ref t(from && to ? O(CSharp_MgCoordinateSystemFactory_GetTransform(nullptr, from.get(), to.get())) : nullptr, false);
   for (auto& row : r->rows)
-    for (size_t i = 0; t && i < row.size(); i++) {
-      if (r->types[i] != Geometry || row[i].kind != Text) continue;
-      Obj* g = fromWkt(row[i].s);
-      std::vector<Obj*> c;
-      coords(g, c);
-      bool ok = g != nullptr;
-      for (Obj* k : c) ok = ok && transformXYZ(t.get(), k->nums[0], k->nums[1], k->nums[2]);
-      if (ok) row[i].s = wkt(g);
-      release(g);
-    }
+    for (size_t i = 0; t && i < row.size(); i++)
+      if (r->types[i] == Geometry && row[i].kind == Text) row[i].s = transformedWkt(row[i].s, t.get());
   return r;
 }
 API void* CSharp_MgdFeatureService_SelectFeatures__SWIG_1(void*, void* id, const char16_t* cls, void* q, const char16_t* system) {
@@ -752,23 +744,11 @@ API void* CSharp_MgdFeatureService_GetSpatialContexts(void*, void* id, int) {
       for (auto& p : cls->obj("Properties")->items) {
         if ((int)p->num("Type") != Geometry) continue;
         Rows* rows = run(s->db(), "SELECT " + quote(p->str("Name")) + " FROM " + quote(cls->str("Name")), {}, nullptr, "MgReader", nullptr);
-        for (size_t i = 0; rows && i < rows->rows.size(); i++) {
-          Obj* g = rows->rows[i][0].kind == Text ? fromWkt(rows->rows[i][0].s) : nullptr;
-          std::vector<Obj*> pts;
-          coords(g, pts);
-          for (Obj* k : pts)
-            for (int j = 0; j < 2; j++) { box[j] = std::min(box[j], k->nums[j]); box[j + 2] = std::max(box[j + 2], k->nums[j]); }
-          release(g);
-        }
+        for (size_t i = 0; rows && i < rows->rows.size(); i++) if (rows->rows[i][0].kind == Text) widen(box, rows->rows[i][0].s);
         release(rows);
       }
   }
-  if (box[0] <= box[2]) {
-    char text[200];
-    snprintf(text, sizeof text, "POLYGON ((%.17g %.17g, %.17g %.17g, %.17g %.17g, %.17g %.17g, %.17g %.17g))", box[0], box[1], box[2], box[1],
-             box[2], box[3], box[0], box[3], box[0], box[1]);
-    c->s["Extent"] = u16(text);
-  }
+  if (box[0] <= box[2]) c->s["Extent"] = u16(boxWkt(box));
   r->items.push_back(Ref(c, false));
   return r;
 }

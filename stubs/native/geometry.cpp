@@ -2,6 +2,7 @@
 // keep their coordinates as given; predicates, simplification and geometry text are handed to
 // GEOS's C API.
 #include "standin.h"
+#include <algorithm>
 #include <cmath>
 #include <geos_c.h>
 
@@ -237,6 +238,38 @@ bool relate(Obj* a, Obj* b, const char* predicate) {
   if (ga) GEOSGeom_destroy_r(geos(), ga);
   if (gb) GEOSGeom_destroy_r(geos(), gb);
   return r;
+}
+
+std::string transformedWkt(const std::string& text, Obj* transform, int precision) {
+  Obj* g = transform || precision >= 0 ? fromWkt(text) : nullptr;
+  if (!g) return text;
+  std::vector<Obj*> c;
+  coords(g, c);
+  double scale = std::pow(10.0, precision);
+  bool ok = true;
+  for (Obj* k : c) {
+    ok = ok && (!transform || transformXYZ(transform, k->nums[0], k->nums[1], k->nums[2]));
+    for (int i = 0; precision >= 0 && i < 2; i++) k->nums[i] = std::round(k->nums[i] * scale) / scale;
+  }
+  std::string r = ok ? wkt(g) : text;
+  release(g);
+  return r;
+}
+
+void widen(double box[4], const std::string& text) {
+  Obj* g = fromWkt(text);
+  std::vector<Obj*> c;
+  coords(g, c);
+  for (Obj* k : c)
+    for (int j = 0; j < 2; j++) { box[j] = std::min(box[j], k->nums[j]); box[j + 2] = std::max(box[j + 2], k->nums[j]); }
+  release(g);
+}
+
+std::string boxWkt(const double b[4]) {
+  char text[256];
+  snprintf(text, sizeof text, "POLYGON ((%.17g %.17g, %.17g %.17g, %.17g %.17g, %.17g %.17g, %.17g %.17g))", b[0], b[1], b[2], b[1], b[2], b[3],
+           b[0], b[3], b[0], b[1]);
+  return text;
 }
 
 // A geometry prepared once by GEOS for repeated predicate tests.

@@ -467,28 +467,13 @@ static std::string json(const Cell* c) {
   if (c->kind == Real) return u8(text(c->d));
   return jsonString(c->s);
 }
-// A geometry transformed, and its coordinates rounded to a number of decimals (-1: kept).
-static std::string moved(const std::string& wkt, Obj* transform, int precision) {
-  Obj* g = transform || precision >= 0 ? fromWkt(wkt) : nullptr;
-  if (!g) return wkt;
-  std::vector<Obj*> c;
-  coords(g, c);
-  double scale = std::pow(10.0, precision);
-  for (Obj* k : c) {
-    if (transform) transformXYZ(transform, k->nums[0], k->nums[1], k->nums[2]);
-    for (int i = 0; precision >= 0 && i < 2; i++) k->nums[i] = std::round(k->nums[i] * scale) / scale;
-  }
-  std::string r = standin::wkt(g);
-  release(g);
-  return r;
-}
 static char16_t* feature(Obj* writer, Rows* r, Obj* transform, const std::string& idName, const std::string& geomName) {
   int precision = writer->num("PrecisionEnabled") ? (int)writer->num("Precision") : -1;
   if (!r->cell(0)) return nullptr;
   std::string props, id = "null", geometry = "null";
   for (size_t i = 0; i < r->names.size(); i++) {
     const Cell* c = r->cell((int)i);
-    if (r->names[i] == geomName || (geomName.empty() && r->types[i] == Geometry)) { if (c->kind != Null) geometry = geoJson(moved(c->s, transform, precision)); continue; }
+    if (r->names[i] == geomName || (geomName.empty() && r->types[i] == Geometry)) { if (c->kind != Null) geometry = geoJson(transformedWkt(c->s, transform, precision)); continue; }
     if (r->names[i] == idName) { id = json(c); continue; }
     props += (props.empty() ? "" : ",") + jsonString(r->names[i]) + ":" + json(c);
   }
@@ -687,11 +672,11 @@ static Obj* layerNamed(Obj* map, const ustr& name) {
   int i = layers ? indexOfName(layers, name) : -1;
   return i >= 0 ? layers->items[i].get() : nullptr;
 }
-static void addId(void* sel, void* layer, const ustr& cls, const ustr& id, int type) {
+static void addId(void* sel, const ustr& layer, const ustr& cls, const ustr& id, int type) {
   for (auto& e : O(sel)->items)
-    if (e->str("Layer") == O(layer)->str("Name") && e->str("Class") == cls && e->str("Id") == id) return;
+    if (e->str("Layer") == layer && e->str("Class") == cls && e->str("Id") == id) return;
   Obj* e = make("SelectedFeature");
-  e->s["Layer"] = O(layer)->str("Name"); e->s["Class"] = cls; e->s["Id"] = id; e->n["Type"] = type;
+  e->s["Layer"] = layer; e->s["Class"] = cls; e->s["Id"] = id; e->n["Type"] = type;
   O(sel)->items.push_back(Ref(e, false));
 }
 Obj* standin::selection(Obj* map) {
@@ -705,7 +690,7 @@ void standin::selectionAdd(Obj* sel, Obj* layer, Obj* reader, int count) {
   Rows* r = (Rows*)reader;
   int column = ids && !ids->items.empty() ? r->index(u8(ids->items[0]->str("Name"))) : -1;
   for (int n = 0; column >= 0 && (count <= 0 || n < count) && CSharp_MgReader_ReadNext(r); n++)
-    addId(sel, layer, layer->str("FeatureClassName"), string(r->cell(column)), r->types[column]);
+    addId(sel, layer->str("Name"), layer->str("FeatureClassName"), string(r->cell(column)), r->types[column]);
   release(cls);
 }
 API void CSharp_MgSelectionBase_AddFeatures(void* sel, void* layer, void* reader, int n) { selectionAdd(O(sel), O(layer), O(reader), n); }
@@ -716,21 +701,16 @@ API void* CSharp_new_MgSelectionBase__SWIG_1(void* map, const char16_t* xml) {
   return s;
 }
 // An identity given as text, by layer name.
-API void CSharp_MgSelectionBase_Add(void* s, const char16_t* layer, const char16_t* cls, const char16_t* id) {
-  Obj* l = make("MgLayerBase");
-  l->s["Name"] = in(layer);
-  addId(s, l, in(cls), in(id), String);
-  release(l);
-}
+API void CSharp_MgSelectionBase_Add(void* s, const char16_t* layer, const char16_t* cls, const char16_t* id) { addId(s, in(layer), in(cls), in(id), String); }
 // Each property of the collection an identity value of its type.
 API void CSharp_MgSelectionBase_AddFeatureIds(void* s, void* l, const char16_t* cls, void* ids) {
-  for (auto& p : O(ids)->items) addId(s, l, in(cls), valueText(p.get()), (int)p->num("Type"));
+  for (auto& p : O(ids)->items) addId(s, O(l)->str("Name"), in(cls), valueText(p.get()), (int)p->num("Type"));
 }
-API void CSharp_MgSelectionBase_AddFeatureIdInt16(void* s, void* l, const char16_t* c, short id) { addId(s, l, in(c), text(id), Int16); }
-API void CSharp_MgSelectionBase_AddFeatureIdInt32(void* s, void* l, const char16_t* c, int id) { addId(s, l, in(c), text(id), Int32); }
-API void CSharp_MgSelectionBase_AddFeatureIdInt64(void* s, void* l, const char16_t* c, long long id) { addId(s, l, in(c), text(id), Int64); }
-API void CSharp_MgSelectionBase_AddFeatureIdDouble(void* s, void* l, const char16_t* c, double id) { addId(s, l, in(c), text(id), Double); }
-API void CSharp_MgSelectionBase_AddFeatureIdString(void* s, void* l, const char16_t* c, const char16_t* id) { addId(s, l, in(c), in(id), String); }
+API void CSharp_MgSelectionBase_AddFeatureIdInt16(void* s, void* l, const char16_t* c, short id) { addId(s, O(l)->str("Name"), in(c), text(id), Int16); }
+API void CSharp_MgSelectionBase_AddFeatureIdInt32(void* s, void* l, const char16_t* c, int id) { addId(s, O(l)->str("Name"), in(c), text(id), Int32); }
+API void CSharp_MgSelectionBase_AddFeatureIdInt64(void* s, void* l, const char16_t* c, long long id) { addId(s, O(l)->str("Name"), in(c), text(id), Int64); }
+API void CSharp_MgSelectionBase_AddFeatureIdDouble(void* s, void* l, const char16_t* c, double id) { addId(s, O(l)->str("Name"), in(c), text(id), Double); }
+API void CSharp_MgSelectionBase_AddFeatureIdString(void* s, void* l, const char16_t* c, const char16_t* id) { addId(s, O(l)->str("Name"), in(c), in(id), String); }
 API int CSharp_MgSelectionBase_GetSelectedFeaturesCount(void* s, void* l, const char16_t* c) {
   int n = 0;
   for (auto& e : O(s)->items) n += e->str("Layer") == O(l)->str("Name") && e->str("Class") == in(c);
@@ -801,28 +781,27 @@ API void* CSharp_MgSelectionBase_GetSelectedFeatures__SWIG_1(void* s, void* l, c
   if (names) q->strs = O(names)->strs;
   return selected(s, l, cls, q);
 }
-// The envelope of the selected features' geometries, on each selected layer of the map.
-API void* CSharp_MgSelectionBase_GetExtents(void* s, void*) {
-  double box[4] = {HUGE_VAL, HUGE_VAL, -HUGE_VAL, -HUGE_VAL};
+// The selected features of each selected layer of the map, class by class.
+void standin::eachSelected(Obj* s, const std::function<void(Obj* layer, Rows* features)>& f) {
   Obj* layers = O(CSharp_MgSelectionBase_GetLayers(s));
   for (auto& l : layers->items) {
     Obj* classes = O(CSharp_MgSelectionBase_GetClasses(s, l->str("Name").c_str()));
     for (auto& cls : classes->strs) {
       Rows* r = (Rows*)selected(s, l.get(), cls.c_str(), make("MgFeatureQueryOptions"));
-      int column = r ? r->index(u8(l->str("FeatureGeometryName"))) : -1;
-      for (size_t i = 0; column >= 0 && i < r->rows.size(); i++) {
-        Obj* g = r->rows[i][column].kind == Text ? fromWkt(r->rows[i][column].s) : nullptr;
-        std::vector<Obj*> pts;
-        coords(g, pts);
-        for (Obj* k : pts)
-          for (int j = 0; j < 2; j++) { box[j] = std::min(box[j], k->nums[j]); box[j + 2] = std::max(box[j + 2], k->nums[j]); }
-        release(g);
-      }
+      if (r) f(l.get(), r);
       release(r);
     }
     release(classes);
   }
   release(layers);
+}
+// The envelope of the selected features' geometries.
+API void* CSharp_MgSelectionBase_GetExtents(void* s, void*) {
+  double box[4] = {HUGE_VAL, HUGE_VAL, -HUGE_VAL, -HUGE_VAL};
+  eachSelected(O(s), [&](Obj* l, Rows* r) {
+    int column = r->index(u8(l->str("FeatureGeometryName")));
+    for (size_t i = 0; column >= 0 && i < r->rows.size(); i++) if (r->rows[i][column].kind == Text) widen(box, r->rows[i][column].s);
+  });
   if (box[0] > box[2]) return nullptr;
   Obj* e = make("MgEnvelope");
   e->o["LowerLeft"] = Ref(coordinate(XY, box[0], box[1]), false);

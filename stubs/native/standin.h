@@ -7,6 +7,7 @@
 #include <cstdint>
 #include <cstdlib>
 #include <cstring>
+#include <functional>
 #include <map>
 #include <string>
 #include <vector>
@@ -112,6 +113,11 @@ Obj* clone(Obj* g);                             // a deep copy
 std::string wkt(Obj* g);                        // GEOS-readable text, arcs made linear
 Obj* fromWkt(const std::string& text);          // a geometry from WKT, null when unreadable
 bool relate(Obj* a, Obj* b, const char* predicate); // a GEOS predicate between two geometries
+// A geometry's text transformed (the text as given when a point fails) and its coordinates
+// rounded to a number of decimals (-1: kept).
+std::string transformedWkt(const std::string& wkt, Obj* transform, int precision = -1);
+void widen(double box[4], const std::string& wkt);  // box (x0, y0, x1, y1) widened to take in the geometry
+std::string boxWkt(const double box[4]);            // the box as a polygon
 // Applies a coordinate system transform in place (coordsys.cpp); false when it fails.
 bool transformXYZ(Obj* transform, double& x, double& y, double& z);
 }
@@ -165,6 +171,7 @@ extern FeatureCalls featureCalls;
 Obj* layer(Obj* definition, const char* cls);            // a layer made from its definition
 Obj* mapFromDefinition(Obj* id, const char* mapClass, const char* layerClass);  // desktop.cpp
 void* selected(void* selection, void* layer, const char16_t* cls, Obj* options);  // its features
+void eachSelected(Obj* selection, const std::function<void(Obj* layer, Rows* features)>& f);  // by layer and class
 Obj* selection(Obj* map);                                // an empty selection of a map
 void selectionAdd(Obj* selection, Obj* layer, Obj* reader, int count);  // the identities read
 ustr selectionFilter(Obj* selection, Obj* layer, const ustr& cls);
