@@ -128,7 +128,10 @@ public class CoordinateSystemTests
         Assert.False(systems.Has("EPSG:999999"));
         var osgb = Cs.CreateFromCode("EPSG:27700").GetDatumDefinition();
         Assert.Equal("EPSG:7001", osgb.GetEllipsoid());
-        Assert.Equal(6377563.396, osgb.GetEllipsoidDefinition().GetEquatorialRadius(), 3);
+        var comparator = catalog.GetMathComparator();
+        var airy = osgb.GetEllipsoidDefinition();
+        Assert.True(comparator.SameEllipsoid(airy, Cs.CreateFromCode("EPSG:4277").GetDatumDefinition().GetEllipsoidDefinition()));
+        Assert.False(comparator.SameEllipsoid(airy, Cs.CreateFromCode("EPSG:4326").GetDatumDefinition().GetEllipsoidDefinition()));
 
         var datum = Cs.CreateFromCode("EPSG:25832").GetDatumDefinition();
         Assert.Equal("EPSG:6258", datum.GetDtCode());
@@ -137,7 +140,6 @@ public class CoordinateSystemTests
         renamed.SetDescription("copy");
         Assert.False(datum.IsSameAs(renamed));
 
-        var comparator = catalog.GetMathComparator();
         Assert.True(comparator.SameCoordinateSystem(Cs.CreateFromCode("EPSG:4326"), Cs.Create(Cs.ConvertEpsgCodeToWkt(4326))));
         Assert.True(comparator.SameDatum(datum, datum.CreateClone()));
 

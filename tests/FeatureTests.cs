@@ -263,11 +263,31 @@ public class FeatureTests
     }
 
     [Fact]
+    public void AFeatureSourceCopiedOrMovedKeepsItsFeatures()
+    {
+        var fs = Features;
+        var rs = DesktopTests.Resources;
+        var original = CitySource(fs);
+        var copy = new MgResourceIdentifier("Library://Features/Copies/A.FeatureSource");
+        rs.CopyResource(original, copy, false);
+        Assert.Equal(1, fs.DeleteFeatures(copy, "Cities", "Id = 1"));
+        Assert.Equal(new[] { "Oslo", "Bergen", "Tromsø" }, Names(fs.SelectFeatures(original, "Cities", Query())));
+        rs.MoveResource(copy, new MgResourceIdentifier("Library://Features/Copies/B.FeatureSource"), false);
+        rs.MoveResource(new MgResourceIdentifier("Library://Features/Copies/"), new MgResourceIdentifier("Library://Features/Moved/"), false);
+        Assert.Null(fs.SelectFeatures(copy, "Cities", Query()));
+        Assert.Equal(new[] { "Bergen", "Tromsø" },
+            Names(fs.SelectFeatures(new MgResourceIdentifier("Library://Features/Moved/B.FeatureSource"), "Cities", Query())));
+    }
+
+    [Fact]
     public void FiltersOrderingAndNullsFollowTheRules()
     {
         var fs = Features;
         var id = CitySource(fs);
         Assert.Empty(Names(fs.SelectFeatures(id, "Cities", Query("Name = 'Paris'"))));
+        var misspelt = Query();
+        misspelt.AddFeatureProperty("Nmae");
+        Assert.Null(fs.SelectFeatures(id, "Cities", misspelt));
         var ordered = Query();
         var by = new MgStringCollection();
         by.Add("Name");

@@ -167,6 +167,9 @@ public class GeometryTests
         var end = simple.GetEndCoordinate();
         Assert.Equal(new[] { 2, 0, 200, 3.0 }, new[] { end.GetX(), end.GetY(), end.GetZ(), end.GetM() });
         Assert.Equal(3, end.GetDimension());
+        var closed = new MgCoordinateCollection();
+        foreach (var (x, y, z) in new[] { (0, 0, 1), (10, 0, 2), (10, 10, 3), (0, 0, 4) }) closed.Add(F.CreateCoordinateXYZ(x, y, z));
+        Assert.Equal(4, ((MgLineString)new MgGeometrySimplifier().Simplify(F.CreateLineString(closed), 1, 0)).GetEndCoordinate().GetZ());
     }
 
     [Fact]

@@ -194,6 +194,7 @@ public class MapTests
         Assert.Equal((640, 480), PngSize(rendering.RenderDynamicOverlay(map, selection, new MgdRenderingOptions("PNG", 1, new MgColor(255, 0, 0, 255)))));
         Assert.Equal((200, 300), PngSize(rendering.RenderMapLegend(map, 200, 300, new MgColor(255, 255, 255, 255), "PNG")));
         Assert.Equal((tiles.GetDefaultTileSizeX(), tiles.GetDefaultTileSizeY()), PngSize(tiles.GetTile(map, "Towns", 0, 0)));
+        Assert.Null(tiles.GetTile(map, "NoSuchGroup", 0, 0));
         Assert.Equal((256, 256), PngSize(rendering.RenderTile(map, "Towns", 1, 1)));
 
         var names = new MgStringCollection();
@@ -231,6 +232,11 @@ public class MapTests
         int rows = 0;
         while (all.ReadNext()) rows++;
         Assert.Equal(4, rows);
+        var count = new MgFeatureAggregateOptions();
+        count.AddComputedProperty("Total", "COUNT(Id)");
+        var total = north.SelectAggregate(count);
+        Assert.True(total.ReadNext());
+        Assert.Equal(1, total.GetInt64("Total"));
         var only = north.SelectFeatures(new MgFeatureQueryOptions());
         Assert.True(only.ReadNext());
         Assert.Equal("Tromsø", only.GetString("Name"));

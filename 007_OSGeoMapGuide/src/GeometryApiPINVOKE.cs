@@ -343,9 +343,6 @@ internal partial class GeometryApiPINVOKE {
   [DllImport("GeometryUnmanagedApi", EntryPoint="CSharp_MgCoordinateSystemDatum_SetEllipsoid")]
   public static extern void MgCoordinateSystemDatum_SetEllipsoid(IntPtr jarg1, [MarshalAs(UnmanagedType.LPWStr)]string jarg2);
 
-  [DllImport("GeometryUnmanagedApi", EntryPoint="CSharp_MgCoordinateSystemEllipsoid_GetEquatorialRadius")]
-  public static extern double MgCoordinateSystemEllipsoid_GetEquatorialRadius(IntPtr jarg1);
-
   [DllImport("GeometryUnmanagedApi", EntryPoint="CSharp_MgCoordinateSystemDatum_GetEllipsoidDefinition")]
   public static extern IntPtr MgCoordinateSystemDatum_GetEllipsoidDefinition(IntPtr jarg1);
 

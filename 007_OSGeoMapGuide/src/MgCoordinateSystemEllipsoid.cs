@@ -33,10 +33,6 @@ public class MgCoordinateSystemEllipsoid : MgGuardDisposable {
     return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
   }
 
-  public virtual double GetEquatorialRadius() {
-    return GeometryApiPINVOKE.MgCoordinateSystemEllipsoid_GetEquatorialRadius(swigCPtr);
-  }
-
 }
 
 }

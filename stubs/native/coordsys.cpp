@@ -711,7 +711,6 @@ API void CSharp_MgCoordinateSystemDatum_SetEllipsoidDefinition(void* p, void* e)
   O(p)->o["EllipsoidDefinition"] = Ref(clone(O(e)), false);
   CSharp_MgCoordinateSystemDatum_SetEllipsoid(p, O(e)->str("ElCode").c_str());
 }
-API double CSharp_MgCoordinateSystemEllipsoid_GetEquatorialRadius(void* p) { return O(p)->num("A"); }
 API void* CSharp_MgCoordinateSystemDatum_CreateClone(void* p) { return clone(O(p)); }
 API int CSharp_MgCoordinateSystemDatum_IsSameAs(void* p, void* q) { return same(O(p), O(q)); }
 

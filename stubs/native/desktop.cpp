@@ -80,19 +80,20 @@ static bool copyOne(const ustr& from, const ustr& to, bool overwrite) {
   repository()->items.push_back(Ref(copy, false));
   return true;
 }
-static std::vector<ustr> copied(const ustr& from, const ustr& to, bool overwrite) {
+static void sourceCopied(const ustr& from, const ustr& to, bool move);
+static std::vector<ustr> copied(const ustr& from, const ustr& to, bool overwrite, bool move = false) {
   std::vector<ustr> done, paths;
   bool folder = !from.empty() && from.back() == u'/';
   for (auto& r : repository()->items)
     if (r->str("Path") == from || (folder && r->str("Path").compare(0, from.size(), from) == 0)) paths.push_back(r->str("Path"));
   for (auto& p : paths)
-    if (copyOne(p, to + p.substr(from.size()), overwrite)) done.push_back(p);
+    if (copyOne(p, to + p.substr(from.size()), overwrite)) { done.push_back(p); sourceCopied(p, to + p.substr(from.size()), move); }
   return done;
 }
 API void CSharp_MgdResourceService_CopyResource(void*, void* from, void* to, int overwrite) { LOCKED; copied(pathOf(O(from)), pathOf(O(to)), overwrite); }
 API void CSharp_MgdResourceService_MoveResource__SWIG_0(void*, void* from, void* to, int overwrite) {
   LOCKED;
-  for (auto& p : copied(pathOf(O(from)), pathOf(O(to)), overwrite)) remove(p);
+  for (auto& p : copied(pathOf(O(from)), pathOf(O(to)), overwrite, true)) remove(p);
 }
 API void CSharp_MgdResourceService_MoveResource__SWIG_1(void* s, void* from, void* to, int overwrite, int) {
   CSharp_MgdResourceService_MoveResource__SWIG_0(s, from, to, overwrite);
@@ -221,6 +222,8 @@ struct Source : Obj {
   ~Source() { if (handle) sqlite3_close(handle); }
   sqlite3* db() {
     if (!handle && sqlite3_open(u8(str("File")).c_str(), &handle) != SQLITE_OK) { sqlite3_close(handle); handle = nullptr; }
+    // A double-quoted name is always a name: one that names no column fails the statement.
+    if (handle) { sqlite3_db_config(handle, SQLITE_DBCONFIG_DQS_DML, 0, nullptr); sqlite3_db_config(handle, SQLITE_DBCONFIG_DQS_DDL, 0, nullptr); }
     return handle;
   }
 };
@@ -370,6 +373,9 @@ API void CSharp_MgdRdbmsFeatureSourceParams_SetFeatureSchema(void* p, void* v) {
 API void* CSharp_MgdRdbmsFeatureSourceParams_GetSpatialContextExtents(void* p) { return addref(O(p)->obj("SpatialContextExtents")); }
 API void CSharp_MgdRdbmsFeatureSourceParams_SetSpatialContextExtents(void* p, void* v) { O(p)->o["SpatialContextExtents"] = Ref(O(v)); }
 
+static std::string content(Source* s) {
+  return u8(u"<FeatureSource>" + xmlTag("Provider", s->str("ProviderName")) + xmlTag("File", s->str("File")) + u"</FeatureSource>");
+}
 API void CSharp_MgdFeatureService_CreateFeatureSource(void*, void* id, void* params) {
   LOCKED;
   Obj* p = O(params);
@@ -393,7 +399,25 @@ API void CSharp_MgdFeatureService_CreateFeatureSource(void*, void* id, void* par
   for (auto& pr : providers) known |= pr == s->str("ProviderName");
   if (!known) providers.push_back(s->str("ProviderName"));
   Obj* r = store(pathOf(O(id)));
-  r->bytes = u8(u"<FeatureSource>" + xmlTag("Provider", s->str("ProviderName")) + xmlTag("File", s->str("File")) + u"</FeatureSource>");
+  r->bytes = content(s);
+}
+// A feature source goes with its resource: moved, it is handed to the new path; copied, the copy
+// gets its own copy of the data in a new file.
+static void sourceCopied(const ustr& from, const ustr& to, bool move) {
+  auto it = sources.find(from);
+  if (it == sources.end()) return;
+  Source* s = (Source*)it->second.get();
+  if (move) { Ref keep = it->second; sources.erase(it); sources[to] = keep; return; }
+  Source* c = new Source();
+  c->s = s->s; c->n = s->n;
+  for (auto& kv : s->o) c->o[kv.first] = Ref(clone(kv.second.get()), false);
+  std::string file = u8(s->str("File"));
+  c->s["File"] = u16(folder() + "/" + std::to_string(sources.size()) + "-copy-" + file.substr(file.rfind('/') + 1));
+  unlink(u8(c->str("File")).c_str());
+  Cell target; target.kind = Text; target.s = u8(c->str("File"));
+  change(s->db(), "VACUUM INTO ?", {target});
+  sources[to] = Ref(c, false);
+  resource(to)->bytes = content(c);
 }
 // New classes become tables and new properties columns.
 API void CSharp_MgdFeatureService_ApplySchema(void*, void* id, void* schema) {
@@ -1053,7 +1077,7 @@ API void* CSharp_MgdRenderingService_RenderDynamicOverlay__SWIG_2(void*, void* m
 API void* CSharp_MgdRenderingService_RenderMapLegend(void*, void*, int width, int height, void* color, const char16_t* f) { return image(width, height, in(f), O(color)); }
 API void* CSharp_MgdRenderingService_RenderTile(void*, void*, const char16_t*, int, int) { return image(tileSize, tileSize, u"PNG"); }
 // Tiles are cached by map definition, group, column, row and scale index until the map's cache
-// is cleared; a tile of a map definition needs the definition stored and the group in it.
+// is cleared; a tile needs the group in the map, or in the map definition stored.
 static Obj* tiles() { static Obj* t = make("TileCache"); return t; }
 static void* tile(const ustr& map, const ustr& group, int column, int row, int scale) {
   LOCKED;
@@ -1066,6 +1090,8 @@ static void* tile(const ustr& map, const ustr& group, int column, int row, int s
   return img;
 }
 API void* CSharp_MgdTileService_GetTile__SWIG_0(void*, void* map, const char16_t* group, int column, int row) {
+  Obj* groups = O(map)->obj("Groups");
+  if (!groups || indexOfName(groups, in(group)) < 0) return nullptr;
   return tile(pathOf(O(map)->obj("MapDefinition")), in(group), column, row, -1);
 }
 API void* CSharp_MgdTileService_GetTile__SWIG_1(void*, void* definition, const char16_t* group, int column, int row, int scale) {

@@ -464,9 +464,12 @@ API void* CSharp_MgGeometrySimplifier_Simplify(void*, void* g, double tolerance,
   std::vector<Obj*> before, after;
   coords(O(g), before);
   coords(r, after);
+  size_t next = 0;  // the kept vertices follow the input's order
   for (Obj* k : after)
-    for (Obj* b : before)
-      if (same(k, b)) { k->cls = b->cls; k->nums = b->nums; k->n["Dim"] = b->num("Dim"); break; }
+    for (size_t i = 0; i < before.size(); i++) {
+      Obj* b = before[(next + i) % before.size()];
+      if (same(k, b)) { k->cls = b->cls; k->nums = b->nums; k->n["Dim"] = b->num("Dim"); next = (next + i + 1) % before.size(); break; }
+    }
   return r;
 }
 

@@ -640,15 +640,20 @@ API char16_t* CSharp_MgLayerBase_GetFeatureClassName(void* p) { return out(O(p)-
 API char16_t* CSharp_MgLayerBase_GetFeatureGeometryName(void* p) { return out(O(p)->str("FeatureGeometryName")); }
 API char16_t* CSharp_MgLayerBase_GetFilter(void* p) { return out(O(p)->str("Filter")); }
 
-// A layer's feature calls go to its feature source, with the layer's filter added to a select.
+// A layer's feature calls go to its feature source, with the layer's filter added to a select
+// and an aggregate select.
 static ustr sourceOf(void* p) { return O(p)->str("FeatureSourceId"); }
 static ustr classOf(void* p) { return O(p)->str("FeatureClassName"); }
 API void* CSharp_MgLayerBase_GetClassDefinition(void* p) { return featureCalls.classDefinition ? featureCalls.classDefinition(sourceOf(p), classOf(p)) : nullptr; }
-API void* CSharp_MgLayerBase_SelectFeatures__SWIG_0(void* p, void* options) {
-  if (!featureCalls.select) return nullptr;
-  Obj* q = options ? clone(O(options)) : make("MgFeatureQueryOptions");
+static Obj* filtered(void* p, void* options, const char* cls) {
+  Obj* q = options ? clone(O(options)) : make(cls);
   ustr own = O(p)->str("Filter"), given = q->str("Filter");
   if (!own.empty()) q->s["Filter"] = given.empty() ? own : u"(" + own + u") AND (" + given + u")";
+  return q;
+}
+API void* CSharp_MgLayerBase_SelectFeatures__SWIG_0(void* p, void* options) {
+  if (!featureCalls.select) return nullptr;
+  Obj* q = filtered(p, options, "MgFeatureQueryOptions");
   Obj* r = featureCalls.select(sourceOf(p), classOf(p), q);
   release(q);
   return r;
@@ -659,7 +664,13 @@ API void* CSharp_MgLayerBase_InsertFeatures__SWIG_1(void* p, void* batch, void*)
 API int CSharp_MgLayerBase_UpdateMatchingFeatures(void* p, void* values, const char16_t* f, void*) { return featureCalls.update ? featureCalls.update(sourceOf(p), classOf(p), O(values), in(f)) : 0; }
 API int CSharp_MgLayerBase_DeleteFeatures(void* p, const char16_t* f, void*) { return featureCalls.erase ? featureCalls.erase(sourceOf(p), classOf(p), in(f)) : 0; }
 API void* CSharp_MgLayerBase_GetSpatialContexts(void* p, int) { return featureCalls.spatialContexts ? featureCalls.spatialContexts(sourceOf(p)) : nullptr; }
-API void* CSharp_MgLayerBase_SelectAggregate(void* p, void* options) { return featureCalls.aggregate ? featureCalls.aggregate(sourceOf(p), classOf(p), O(options)) : nullptr; }
+API void* CSharp_MgLayerBase_SelectAggregate(void* p, void* options) {
+  if (!featureCalls.aggregate) return nullptr;
+  Obj* q = filtered(p, options, "MgFeatureAggregateOptions");
+  Obj* r = featureCalls.aggregate(sourceOf(p), classOf(p), q);
+  release(q);
+  return r;
+}
 // With or without a transaction, the commands run on the source's connection, inside the
 // transaction when one is open.
 API void* CSharp_MgLayerBase_UpdateFeatures__SWIG_0(void* p, void* list) { return featureCalls.commands ? featureCalls.commands(sourceOf(p), O(list)) : nullptr; }
