@@ -587,19 +587,7 @@ API void CSharp_MgMapPlot_SetExtent(void* p, void* e, int expand) { O(p)->o["Ext
 
 // Map plots by position or by name (their map's name).
 API void* CSharp_new_MgMapPlotCollection() { return make("MgMapPlotCollection"); }
-API int CSharp_MgMapPlotCollection_GetCount(void* p) { return (int)O(p)->items.size(); }
-API void* CSharp_MgMapPlotCollection_GetItem__SWIG_0(void* p, int i) { return inRange(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; }
-API void* CSharp_MgMapPlotCollection_GetItem__SWIG_1(void* p, const char16_t* n) { int i = indexOfName(O(p), in(n)); return i >= 0 ? addref(O(p)->items[i].get()) : nullptr; }
-API void CSharp_MgMapPlotCollection_SetItem(void* p, int i, void* v) { if (inRange(O(p), i)) O(p)->items[i] = Ref(O(v)); }
-API void CSharp_MgMapPlotCollection_Add(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); }
-API void CSharp_MgMapPlotCollection_Insert(void* p, int i, void* v) { if (inRange(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(O(v))); }
-API void CSharp_MgMapPlotCollection_Clear(void* p) { O(p)->items.clear(); }
-API void CSharp_MgMapPlotCollection_RemoveAt(void* p, int i) { if (inRange(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); }
-API int CSharp_MgMapPlotCollection_Remove(void* p, void* v) { int i = indexOf(O(p), O(v)); CSharp_MgMapPlotCollection_RemoveAt(p, i); return i >= 0; }
-API int CSharp_MgMapPlotCollection_Contains__SWIG_0(void* p, const char16_t* n) { return indexOfName(O(p), in(n)) >= 0; }
-API int CSharp_MgMapPlotCollection_Contains__SWIG_1(void* p, void* v) { return indexOf(O(p), O(v)) >= 0; }
-API int CSharp_MgMapPlotCollection_IndexOf__SWIG_0(void* p, const char16_t* n) { return indexOfName(O(p), in(n)); }
-API int CSharp_MgMapPlotCollection_IndexOf__SWIG_1(void* p, void* v) { return indexOf(O(p), O(v)); }
+NAMED_LIST(MgMapPlotCollection)
 
 API void* CSharp_new_MgPlotSpecification(float w, float h, const char16_t* units, float left, float top, float right, float bottom) {
   Obj* s = make("MgPlotSpecification");

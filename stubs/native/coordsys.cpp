@@ -1062,12 +1062,12 @@ API int CSharp_MgCoordinateSystemGridTick_GetTickOrientation(void* p) { return (
 API double CSharp_MgCoordinateSystemGridTick_GetValue(void* p) { return O(p)->num("Value"); }
 API void* CSharp_MgCoordinateSystemGridTick_GetPosition(void* p) { return addref(O(p)->obj("Position")); }
 API void* CSharp_MgCoordinateSystemGridTick_GetDirectionVector(void* p) { return addref(O(p)->obj("Direction")); }
-#define LIST(C) \
+#define GRID_LIST(C) \
   API int CSharp_##C##_GetCount(void* p) { return (int)O(p)->items.size(); } \
   API void* CSharp_##C##_GetItem(void* p, int i) { return inRange(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; } \
   API void CSharp_##C##_RemoveAt(void* p, int i) { if (inRange(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); } \
   API void CSharp_##C##_Clear(void* p) { O(p)->items.clear(); }
-LIST(MgCoordinateSystemGridTickCollection) LIST(MgCoordinateSystemGridRegionCollection)
+GRID_LIST(MgCoordinateSystemGridTickCollection) GRID_LIST(MgCoordinateSystemGridRegionCollection)
 
 EXCEPTION(MgCoordinateSystemComputationFailedException, MgApplicationException)
 EXCEPTION(MgCoordinateSystemConversionFailedException, MgApplicationException)

@@ -215,17 +215,7 @@ static int removeItem(Obj* c, Obj* v) { int i = indexOf(c, v); if (i >= 0) c->it
 static void removeAt(Obj* c, int i) { if (inRange(c, i)) c->items.erase(c->items.begin() + i); }
 
 CONV(MgDisposableCollection, MgCollection) DEL(MgDisposableCollection)
-API void* CSharp_new_MgDisposableCollection() { return make("MgDisposableCollection"); }
-API int CSharp_MgDisposableCollection_GetCount(void* p) { return (int)O(p)->items.size(); }
-API void* CSharp_MgDisposableCollection_GetItem(void* p, int i) { return itemAt(O(p), i); }
-API void CSharp_MgDisposableCollection_SetItem(void* p, int i, void* v) { setAt(O(p), i, O(v)); }
-API void CSharp_MgDisposableCollection_Add(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); }
-API void CSharp_MgDisposableCollection_Insert(void* p, int i, void* v) { insertAt(O(p), i, O(v)); }
-API void CSharp_MgDisposableCollection_Clear(void* p) { O(p)->items.clear(); }
-API int CSharp_MgDisposableCollection_Remove(void* p, void* v) { return removeItem(O(p), O(v)); }
-API void CSharp_MgDisposableCollection_RemoveAt(void* p, int i) { removeAt(O(p), i); }
-API int CSharp_MgDisposableCollection_Contains(void* p, void* v) { return indexOf(O(p), O(v)) >= 0; }
-API int CSharp_MgDisposableCollection_IndexOf(void* p, void* v) { return indexOf(O(p), O(v)); }
+LIST(MgDisposableCollection)
 API void* CSharp_MgDisposableCollection_ToXml(void* p) {
   ustr x = u"<DisposableCollection>";
   for (auto& i : O(p)->items) x += xmlTag("Item", u16(i->cls));

@@ -398,20 +398,9 @@ GEOMETRY(MgMultiCurvePolygon) COUNT(MgMultiCurvePolygon) ITEM(MgMultiCurvePolygo
 GEOMETRY(MgMultiGeometry) COUNT(MgMultiGeometry) ITEM(MgMultiGeometry, GetGeometry)
 
 // Collections of geometries and their parts
-#define COLLECTION(C) \
-  API void* CSharp_new_##C() { return make(#C); } \
-  COUNT(C) ITEM(C, GetItem) \
-  API void CSharp_##C##_SetItem(void* p, int i, void* v) { if (inRange(O(p), i)) O(p)->items[i] = Ref(O(v)); } \
-  API void CSharp_##C##_Add(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); } \
-  API void CSharp_##C##_Insert(void* p, int i, void* v) { if (inRange(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(O(v))); } \
-  API void CSharp_##C##_Clear(void* p) { O(p)->items.clear(); } \
-  API int CSharp_##C##_IndexOf(void* p, void* v) { return indexOf(O(p), O(v)); } \
-  API int CSharp_##C##_Contains(void* p, void* v) { return indexOf(O(p), O(v)) >= 0; } \
-  API void CSharp_##C##_RemoveAt(void* p, int i) { if (inRange(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); } \
-  API int CSharp_##C##_Remove(void* p, void* v) { int i = indexOf(O(p), O(v)); CSharp_##C##_RemoveAt(p, i); return i >= 0; }
-COLLECTION(MgPointCollection) COLLECTION(MgLineStringCollection) COLLECTION(MgPolygonCollection)
-COLLECTION(MgCurvePolygonCollection) COLLECTION(MgCurveRingCollection) COLLECTION(MgCurveSegmentCollection)
-COLLECTION(MgLinearRingCollection)
+LIST(MgPointCollection) LIST(MgLineStringCollection) LIST(MgPolygonCollection)
+LIST(MgCurvePolygonCollection) LIST(MgCurveRingCollection) LIST(MgCurveSegmentCollection)
+LIST(MgLinearRingCollection)
 API void* CSharp_new_MgCoordinateCollection() { return make("MgCoordinateCollection"); }
 API void CSharp_MgCoordinateCollection_Add(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); }
 API void* CSharp_new_MgCurveStringCollection() { return make("MgCurveStringCollection"); }

@@ -48,21 +48,6 @@ OBJECT(MgGeometryProperty, Geometry) OBJECT(MgFeatureProperty, Feature) OBJECT(M
 CONV(MgRaster, MgSerializable) DEL(MgRaster)
 API void* CSharp_new_MgRaster() { return make("MgRaster"); }
 
-// Collections of objects, with the reference rules of the foundation collections.
-#define ITEMS(C) \
-  API int CSharp_##C##_GetCount(void* p) { return (int)O(p)->items.size(); } \
-  API void* CSharp_##C##_GetItem(void* p, int i) { return inRange(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; } \
-  API void CSharp_##C##_Add(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); }
-#define LIST(C) ITEMS(C) \
-  API void* CSharp_new_##C() { return make(#C); } \
-  API void CSharp_##C##_SetItem(void* p, int i, void* v) { if (inRange(O(p), i)) O(p)->items[i] = Ref(O(v)); } \
-  API void CSharp_##C##_Insert(void* p, int i, void* v) { if (inRange(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(O(v))); } \
-  API void CSharp_##C##_Clear(void* p) { O(p)->items.clear(); } \
-  API int CSharp_##C##_IndexOf(void* p, void* v) { return indexOf(O(p), O(v)); } \
-  API int CSharp_##C##_Contains(void* p, void* v) { return indexOf(O(p), O(v)) >= 0; } \
-  API void CSharp_##C##_RemoveAt(void* p, int i) { if (inRange(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); } \
-  API int CSharp_##C##_Remove(void* p, void* v) { int i = indexOf(O(p), O(v)); CSharp_##C##_RemoveAt(p, i); return i >= 0; }
-
 // A property's value as text: its own, or the text of its value object (a geometry's WKT).
 static ustr valueText(Obj* p) { return p->s.count("Value") || !p->obj("Value") ? p->str("Value") : u16(p->obj("Value")->bytes); }
 CONV(MgParameterCollection, MgCollection) DEL(MgParameterCollection) LIST(MgParameterCollection)
@@ -563,20 +548,6 @@ API void* CSharp_MgMapBase_GetLayers(void* p) { return addref(O(p)->obj("Layers"
 API void* CSharp_MgMapBase_GetLayerGroups(void* p) { return addref(O(p)->obj("Groups")); }
 
 // Layers and groups by name or position
-#define NAMED_LIST(C) \
-  API int CSharp_##C##_GetCount(void* p) { return (int)O(p)->items.size(); } \
-  API void* CSharp_##C##_GetItem__SWIG_0(void* p, int i) { return inRange(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; } \
-  API void* CSharp_##C##_GetItem__SWIG_1(void* p, const char16_t* n) { int i = indexOfName(O(p), in(n)); return i >= 0 ? addref(O(p)->items[i].get()) : nullptr; } \
-  API void CSharp_##C##_SetItem(void* p, int i, void* v) { if (inRange(O(p), i)) O(p)->items[i] = Ref(O(v)); } \
-  API void CSharp_##C##_Add(void* p, void* v) { O(p)->items.push_back(Ref(O(v))); } \
-  API void CSharp_##C##_Insert(void* p, int i, void* v) { if (inRange(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, Ref(O(v))); } \
-  API void CSharp_##C##_Clear(void* p) { O(p)->items.clear(); } \
-  API void CSharp_##C##_RemoveAt(void* p, int i) { if (inRange(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); } \
-  API int CSharp_##C##_Remove(void* p, void* v) { int i = indexOf(O(p), O(v)); CSharp_##C##_RemoveAt(p, i); return i >= 0; } \
-  API int CSharp_##C##_Contains__SWIG_0(void* p, const char16_t* n) { return indexOfName(O(p), in(n)) >= 0; } \
-  API int CSharp_##C##_Contains__SWIG_1(void* p, void* v) { return indexOf(O(p), O(v)) >= 0; } \
-  API int CSharp_##C##_IndexOf__SWIG_0(void* p, const char16_t* n) { return indexOfName(O(p), in(n)); } \
-  API int CSharp_##C##_IndexOf__SWIG_1(void* p, void* v) { return indexOf(O(p), O(v)); }
 NAMED_LIST(MgLayerCollection) NAMED_LIST(MgLayerGroupCollection)
 API int CSharp_MgReadOnlyLayerCollection_GetCount(void* p) { return (int)O(p)->items.size(); }
 API void* CSharp_MgReadOnlyLayerCollection_GetItem(void* p, int i) { return inRange(O(p), i) ? addref(O(p)->items[i].get()) : nullptr; }

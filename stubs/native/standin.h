@@ -101,6 +101,36 @@ void* newException(const char* cls, const char16_t* method, int line, const char
 #define EXCEPTION(A, B) CONV(A, B) DEL(A) \
   API void* CSharp_new_##A(const char16_t* m, int l, const char16_t* f, void* w, const char16_t* y, void* ya) { return newException(#A, m, l, f, w, y, ya); }
 
+// Lists of objects, with the reference rules of the foundation collections: by position, and
+// (NAMED_LIST) by name too.
+#define ITEMS(C) \
+  API int CSharp_##C##_GetCount(void* p) { return (int)O(p)->items.size(); } \
+  API void* CSharp_##C##_GetItem(void* p, int i) { return standin::inRange(O(p), i) ? standin::addref(O(p)->items[i].get()) : nullptr; } \
+  API void CSharp_##C##_Add(void* p, void* v) { O(p)->items.push_back(standin::Ref(O(v))); }
+#define LIST(C) ITEMS(C) \
+  API void* CSharp_new_##C() { return standin::make(#C); } \
+  API void CSharp_##C##_SetItem(void* p, int i, void* v) { if (standin::inRange(O(p), i)) O(p)->items[i] = standin::Ref(O(v)); } \
+  API void CSharp_##C##_Insert(void* p, int i, void* v) { if (standin::inRange(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, standin::Ref(O(v))); } \
+  API void CSharp_##C##_Clear(void* p) { O(p)->items.clear(); } \
+  API int CSharp_##C##_IndexOf(void* p, void* v) { return standin::indexOf(O(p), O(v)); } \
+  API int CSharp_##C##_Contains(void* p, void* v) { return standin::indexOf(O(p), O(v)) >= 0; } \
+  API void CSharp_##C##_RemoveAt(void* p, int i) { if (standin::inRange(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); } \
+  API int CSharp_##C##_Remove(void* p, void* v) { int i = standin::indexOf(O(p), O(v)); CSharp_##C##_RemoveAt(p, i); return i >= 0; }
+#define NAMED_LIST(C) \
+  API int CSharp_##C##_GetCount(void* p) { return (int)O(p)->items.size(); } \
+  API void* CSharp_##C##_GetItem__SWIG_0(void* p, int i) { return standin::inRange(O(p), i) ? standin::addref(O(p)->items[i].get()) : nullptr; } \
+  API void* CSharp_##C##_GetItem__SWIG_1(void* p, const char16_t* n) { int i = standin::indexOfName(O(p), standin::in(n)); return i >= 0 ? standin::addref(O(p)->items[i].get()) : nullptr; } \
+  API void CSharp_##C##_SetItem(void* p, int i, void* v) { if (standin::inRange(O(p), i)) O(p)->items[i] = standin::Ref(O(v)); } \
+  API void CSharp_##C##_Add(void* p, void* v) { O(p)->items.push_back(standin::Ref(O(v))); } \
+  API void CSharp_##C##_Insert(void* p, int i, void* v) { if (standin::inRange(O(p), i, true)) O(p)->items.insert(O(p)->items.begin() + i, standin::Ref(O(v))); } \
+  API void CSharp_##C##_Clear(void* p) { O(p)->items.clear(); } \
+  API void CSharp_##C##_RemoveAt(void* p, int i) { if (standin::inRange(O(p), i)) O(p)->items.erase(O(p)->items.begin() + i); } \
+  API int CSharp_##C##_Remove(void* p, void* v) { int i = standin::indexOf(O(p), O(v)); CSharp_##C##_RemoveAt(p, i); return i >= 0; } \
+  API int CSharp_##C##_Contains__SWIG_0(void* p, const char16_t* n) { return standin::indexOfName(O(p), standin::in(n)) >= 0; } \
+  API int CSharp_##C##_Contains__SWIG_1(void* p, void* v) { return standin::indexOf(O(p), O(v)) >= 0; } \
+  API int CSharp_##C##_IndexOf__SWIG_0(void* p, const char16_t* n) { return standin::indexOfName(O(p), standin::in(n)); } \
+  API int CSharp_##C##_IndexOf__SWIG_1(void* p, void* v) { return standin::indexOf(O(p), O(v)); }
+
 // Geometry (geometry.cpp): coordinates are objects of class MgCoordinateXY/XYZ/XYM/XYZM with
 // nums {x, y, z, m} and n["Dim"]; a point holds o["Coord"]; line strings, rings and segments hold
 // their coordinates as items; curve strings and rings their segments; polygons o["Outer"] and
