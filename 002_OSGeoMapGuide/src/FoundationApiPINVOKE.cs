@@ -38,11 +38,13 @@ internal partial class FoundationApiPINVOKE {
     Marshal.FreeCoTaskMem(nameSpace);
     Marshal.FreeCoTaskMem(className);
     Type type;
-    if (!classMap.TryGetValue(classId, out type)) {
-      string assemblyName;
-      Assembly assembly = assemblyNameMap.TryGetValue(ns, out assemblyName) ? Assembly.Load(assemblyName) : typeof(FoundationApiPINVOKE).Assembly;
-      type = assembly.GetType(ns + "." + name, true);
-      classMap[classId] = type;
+    lock (classMap) {
+      if (!classMap.TryGetValue(classId, out type)) {
+        string assemblyName;
+        Assembly assembly = assemblyNameMap.TryGetValue(ns, out assemblyName) ? Assembly.Load(assemblyName) : typeof(FoundationApiPINVOKE).Assembly;
+        type = assembly.GetType(ns + "." + name, true);
+        classMap[classId] = type;
+      }
     }
     return Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { cPtr, ownMemory }, null);
   }
