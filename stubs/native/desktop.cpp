@@ -584,7 +584,7 @@ static void* commands(Source* s, Obj* list, bool ownTransaction) {
       Rows* r = v && v->cls == "MgBatchPropertyCollection" ? insertBatch(s, cls, v) : insert(s, cls, v);
       ok = ok && r;
       p = make("MgFeatureProperty");
-      p->n["Type"] = 12;
+      p->n["Type"] = Feature;
       if (r) p->o["Value"] = Ref(r, false);
     } else {
       int n = c->cls == "MgUpdateFeatures" ? update(s, cls, c->obj("Values"), c->str("Filter")) : erase(s, cls, c->str("Filter"));
