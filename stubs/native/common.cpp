@@ -470,8 +470,8 @@ static ustr placemark(const std::string& wkt, const ustr& name) {
   for (Obj* k : c) points += (points.empty() ? u"" : u" ") + num16(k->nums[0]) + u"," + num16(k->nums[1]);
   int type = (int)g->num("Type");
   release(g);
-  ustr shape = type == 1 ? u"<Point>" + xmlTag("coordinates", points) + u"</Point>"
-             : type == 2 ? u"<LineString>" + xmlTag("coordinates", points) + u"</LineString>"
+  ustr shape = type == Point ? u"<Point>" + xmlTag("coordinates", points) + u"</Point>"
+             : type == LineString ? u"<LineString>" + xmlTag("coordinates", points) + u"</LineString>"
              : u"<Polygon><outerBoundaryIs><LinearRing>" + xmlTag("coordinates", points) + u"</LinearRing></outerBoundaryIs></Polygon>";
   return u"<Placemark>" + xmlTag("name", name) + shape + u"</Placemark>";
 }

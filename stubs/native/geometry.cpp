@@ -8,9 +8,7 @@
 
 namespace standin {
 
-// Geometry type codes and component type codes of the stand-in.
-enum GeomType { Point = 1, LineString = 2, Polygon = 3, MultiPoint = 4, MultiLineString = 5, MultiPolygon = 6,
-                MultiGeometry = 7, CurveString = 10, CurvePolygon = 11, MultiCurveString = 12, MultiCurvePolygon = 13 };
+// Component type codes of the stand-in.
 enum ComponentType { LinearRing = 129, ArcSegment = 130, LinearSegment = 131, CurveRing = 132 };
 
 static GEOSContextHandle_t geos() {

@@ -137,6 +137,9 @@ void* newException(const char* cls, const char16_t* method, int line, const char
 // their inner rings as items; multi geometries their members as items.
 namespace standin {
 enum Dim { XY = 0, XYZ = 1, XYM = 2, XYZM = 3 };
+// Geometry type codes of the stand-in.
+enum GeomType { Point = 1, LineString = 2, Polygon = 3, MultiPoint = 4, MultiLineString = 5, MultiPolygon = 6,
+                MultiGeometry = 7, CurveString = 10, CurvePolygon = 11, MultiCurveString = 12, MultiCurvePolygon = 13 };
 Obj* coordinate(int dim, double x, double y, double z = 0, double m = 0);
 void coords(Obj* g, std::vector<Obj*>& out);  // every coordinate of g, in order
 Obj* clone(Obj* g);                             // a deep copy
